@@ -1,0 +1,131 @@
+using System;
+
+internal unsafe partial class Module1
+{
+    /// Limit value to the range [minValue, maxValue].
+    internal static unsafe double clamp(double* value, double* minValue, double* maxValue)
+    {
+        if (*value >= *maxValue)
+        {
+            return *maxValue;
+        }
+        if (*value <= *minValue)
+        {
+            return *minValue;
+        }
+        return *value;
+    }
+
+    /// Round value to the given number of significant digits.
+    internal static unsafe double round2(double* value, int digits)
+    {
+        if (*value == 0d)
+        {
+            return 0d;
+        }
+        return round(value, digits - (int)Math.Floor(Math.Log10(Math.Abs(*value))) - 1);
+    }
+
+    /// Return the sign of x.
+    internal static double sign(double x)
+    {
+        if (x > 0f)
+            return 1f;
+
+        if (x < 0f)
+            return -1f;
+
+        return 0f;
+    }
+
+    /// Check if two double values are really close for a specified number of digits.
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool doubleEquals(double* Val1, double* Val2, int decimals)
+    {
+        int c;
+        if (Math.Abs(round(Val1, decimals) - round(Val2, decimals)) < Math.Pow(10d, -decimals) * 0.5)
+        {
+            c = 1;
+        }
+        else
+        {
+            c = 0;
+        }
+        return c != 0;
+    }
+
+    /// Compare two strings S1 and S2.
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool stringEquals(std.ad* S1, std.ad* S2)
+    {
+        return alw(S1, S2) == 0;
+    }
+
+    /// Check whether Reference equals any of the given strings.
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2)
+    {
+        if (alw(Reference, S1) == 0)
+        {
+            return true;
+        }
+        return alw(Reference, S2) == 0;
+    }
+
+    /// Check whether Reference equals any of the given strings.
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2, std.ad* S3)
+    {
+        if (alw(Reference, S1) == 0)
+        {
+            return true;
+        }
+        if (alw(Reference, S2) == 0)
+        {
+            return true;
+        }
+        return alw(Reference, S3) == 0;
+    }
+
+    /// Check whether Reference equals any of the given strings.
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2, std.ad* S3, std.ad* S4)
+    {
+        if (alw(Reference, S1) == 0)
+        {
+            return true;
+        }
+        if (alw(Reference, S2) == 0)
+        {
+            return true;
+        }
+        if (alw(Reference, S3) == 0)
+        {
+            return true;
+        }
+        return alw(Reference, S4) == 0;
+    }
+
+    /// Check whether Reference equals any of the given strings.
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2, std.ad* S3, std.ad* S4, std.ad* S5)
+    {
+        if (alw(Reference, S1) == 0)
+        {
+            return true;
+        }
+        if (alw(Reference, S2) == 0)
+        {
+            return true;
+        }
+        if (alw(Reference, S3) == 0)
+        {
+            return true;
+        }
+        if (alw(Reference, S4) == 0)
+        {
+            return true;
+        }
+        return alw(Reference, S5) == 0;
+    }
+}
