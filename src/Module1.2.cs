@@ -26,6 +26,14 @@ internal unsafe partial class Module1
         return round(value, digits - (int)Math.Floor(Math.Log10(Math.Abs(*value))) - 1);
     }
 
+    /// Round value to the given number of decimals, halves upward as round(double*) does.
+    internal static unsafe double round(double* value, int digits)
+    {
+        double factor = Math.Pow(10d, digits);
+        double scaled = *value * factor;
+        return round(&scaled) / factor;
+    }
+
     /// Return the sign of x.
     internal static double sign(double x)
     {

@@ -831,7 +831,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ctt((std._Container_base0*)self);
+            ContainerOrphanAll((std._Container_base0*)self);
             delete((void*)(*(int*)self));
         }
         *(int*)self = 0;
@@ -880,7 +880,7 @@ internal partial class Module1
     {
         if (self != _Right)
         {
-            cwb((std._Container_base0*)self, (std._Container_base0*)_Right);
+            ContainerSwapAll((std._Container_base0*)self, (std._Container_base0*)_Right);
             int capacityEnd, last;
             int first = *(int*)self;
             *(int*)self = *(int*)_Right;
@@ -973,7 +973,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ctt((std._Container_base0*)self);
+            ContainerOrphanAll((std._Container_base0*)self);
             delete((void*)(*(int*)self));
         }
         *(int*)self = 0;

@@ -459,7 +459,7 @@ internal partial class Module1
                 {
                     if (hole != next)
                     {
-                        cwb((std._Container_base0*)hole, (std._Container_base0*)next);
+                        ContainerSwapAll((std._Container_base0*)hole, (std._Container_base0*)next);
                         double* end;
                         double* capacity;
                         double* begin = *(double**)hole;
@@ -566,7 +566,7 @@ internal partial class Module1
     {
         if (_Left != _Right)
         {
-            cwb((std._Container_base0*)_Left, (std._Container_base0*)_Right);
+            ContainerSwapAll((std._Container_base0*)_Left, (std._Container_base0*)_Right);
             double* capacity;
             double* end;
             double* begin = *(double**)_Left;
@@ -628,7 +628,7 @@ internal partial class Module1
     {
         if (_Left != _Right)
         {
-            cwb((std._Container_base0*)_Left, (std._Container_base0*)_Right);
+            ContainerSwapAll((std._Container_base0*)_Left, (std._Container_base0*)_Right);
             double* capacity;
             double* end;
             double* begin = *(double**)_Left;
@@ -685,7 +685,7 @@ internal partial class Module1
     {
         if (self != _Right)
         {
-            cwb((std._Container_base0*)self, (std._Container_base0*)_Right);
+            ContainerSwapAll((std._Container_base0*)self, (std._Container_base0*)_Right);
             double* capacity;
             double* end;
             double* begin = *(double**)self;
@@ -1312,10 +1312,6 @@ internal partial class Module1
             inside = 0;
         }
         return (byte)inside != 0;
-    }
-
-    internal static unsafe void DestroyParameterRange(std.dd* self, TParameter* first, TParameter* last)
-    {
     }
 
     internal static unsafe std.dz* InitVector(std.dz* self, std.ei* _Al)

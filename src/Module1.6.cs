@@ -349,7 +349,7 @@ internal unsafe partial class Module1 {
         SyncLockObject* created;
         try {
             if (lockObject != null) {
-                created = bfr(lockObject);
+                created = InitSyncLock(lockObject);
             } else {
                 created = null;
             }
@@ -360,40 +360,40 @@ internal unsafe partial class Module1 {
             }
         }
         *(SyncLockObject**)((nint)c + 8) = created;
-        bft(created);
+        EnterSyncLock(created);
         *(double*)c = value;
-        bfv(*(SyncLockObject**)((nint)c + 8));
+        LeaveSyncLock(*(SyncLockObject**)((nint)c + 8));
         return c;
     }
 
     internal static void DestroyLockedValue(pi* c) {
         SyncLockObject* lockObject = *(SyncLockObject**)((nint)c + 8);
         if (lockObject != null) {
-            bfs(lockObject);
+            DeleteSyncLock(lockObject);
             delete((void*)lockObject);
         }
         *(SyncLockObject**)((nint)c + 8) = null;
     }
 
     internal static void LockValue(pi* c) {
-        bft(*(SyncLockObject**)((nint)c + 8));
+        EnterSyncLock(*(SyncLockObject**)((nint)c + 8));
     }
 
     internal static void UnlockValue(pi* c) {
-        bfv(*(SyncLockObject**)((nint)c + 8));
+        LeaveSyncLock(*(SyncLockObject**)((nint)c + 8));
     }
 
     internal static pi* AssignValue(pi* c, double* newValue) {
-        bft(*(SyncLockObject**)((nint)c + 8));
+        EnterSyncLock(*(SyncLockObject**)((nint)c + 8));
         *(double*)c = *newValue;
-        bfv(*(SyncLockObject**)((nint)c + 8));
+        LeaveSyncLock(*(SyncLockObject**)((nint)c + 8));
         return c;
     }
 
     internal static double GetValue(pi* c) {
-        bft(*(SyncLockObject**)((nint)c + 8));
+        EnterSyncLock(*(SyncLockObject**)((nint)c + 8));
         double value = *(double*)c;
-        bfv(*(SyncLockObject**)((nint)c + 8));
+        LeaveSyncLock(*(SyncLockObject**)((nint)c + 8));
         return value;
     }
 }

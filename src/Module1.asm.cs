@@ -142,15 +142,15 @@ internal partial class Module1
 
 	/// <summary>
 	/// runtime_error, system_error and ios_base.failure share this teardown: each is cast to its
-	/// exception base and handed to ctz.
+	/// exception base and handed to ExceptionDestroy.
 	/// </summary>
 	internal static unsafe void DestroyRuntimeError(runtime_error* self)
 	{
-		ctz((exception*)self);
+		ExceptionDestroy((exception*)self);
 	}
 
 	/// <summary>
-	/// Copies the implementation field into self before passing that same value to ctu, then
+	/// Copies the implementation field into self before passing that same value to FacetIncref, then
 	/// returns self.
 	/// </summary>
 	[SpecialName]
@@ -158,18 +158,18 @@ internal partial class Module1
 	{
 		int implementation = *(int*)_Right;
 		*(int*)self = implementation;
-		ctu(implementation);
+		FacetIncref((std.locale.facet*)implementation);
 		return self;
 	}
 
 	internal static unsafe void DestroySystemError(system_error* self)
 	{
-		ctz((exception*)self);
+		ExceptionDestroy((exception*)self);
 	}
 
 	internal static unsafe void DestroyIosFailure(ios_base.failure* self)
 	{
-		ctz((exception*)self);
+		ExceptionDestroy((exception*)self);
 	}
 
 	/// <summary>
@@ -254,7 +254,7 @@ internal partial class Module1
 	{
 		if (*(void**)self != null)
 		{
-			ctt((_Container_base0*)self);
+			ContainerOrphanAll((_Container_base0*)self);
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
@@ -271,7 +271,7 @@ internal partial class Module1
 	/// Windows Forms needs the main thread to be a single-threaded apartment.
 	/// </summary>
 	[STAThread]
-	internal static int main(string[] args)
+	internal static int Main(string[] args)
 	{
 		// Must run before any control is created, or the first controls keep the classic look.
 		Application.EnableVisualStyles();
@@ -643,7 +643,7 @@ internal partial class Module1
 	{
 		if (*(void**)self != null)
 		{
-			ctt((_Container_base0*)self);
+			ContainerOrphanAll((_Container_base0*)self);
 			DestroyNestedRange(self, (em*)(*(int*)self), (em*)(*(int*)((IntPtr)(void*)self + 4)));
 			delete(*(void**)self);
 		}
@@ -659,7 +659,7 @@ internal partial class Module1
 	{
 		if (*(void**)self != null)
 		{
-			ctt((_Container_base0*)self);
+			ContainerOrphanAll((_Container_base0*)self);
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
@@ -841,7 +841,7 @@ internal partial class Module1
 	{
 		if (*(void**)self != null)
 		{
-			ctt((_Container_base0*)self);
+			ContainerOrphanAll((_Container_base0*)self);
 			ad* first = (ad*)(*(int*)self);
 			ad* last = (ad*)(*(int*)((IntPtr)(void*)self + 4));
 			if (first != last)
@@ -913,7 +913,7 @@ internal partial class Module1
 	{
 		if (*(void**)self != null)
 		{
-			ctt((_Container_base0*)self);
+			ContainerOrphanAll((_Container_base0*)self);
 			TParameter* first = (TParameter*)(*(int*)self);
 			TParameter* last = (TParameter*)(*(int*)((IntPtr)(void*)self + 4));
 			if (first != last)
@@ -944,7 +944,7 @@ internal partial class Module1
 	{
 		if (*(void**)self != null)
 		{
-			ctt((_Container_base0*)self);
+			ContainerOrphanAll((_Container_base0*)self);
 			TModuleDefinition.TGroup* first = (TModuleDefinition.TGroup*)(*(int*)self);
 			TModuleDefinition.TGroup* last = (TModuleDefinition.TGroup*)(*(int*)((IntPtr)(void*)self + 4));
 			if (first != last)
@@ -972,7 +972,7 @@ internal partial class Module1
 	{
 		if (*(void**)self != null)
 		{
-			ctt((_Container_base0*)self);
+			ContainerOrphanAll((_Container_base0*)self);
 			DestroyNestedRange(self, (em*)(*(int*)self), (em*)(*(int*)((IntPtr)(void*)self + 4)));
 			delete(*(void**)self);
 		}
@@ -989,7 +989,7 @@ internal partial class Module1
 	{
 		if (*(void**)self != null)
 		{
-			ctt((_Container_base0*)self);
+			ContainerOrphanAll((_Container_base0*)self);
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
@@ -1212,7 +1212,7 @@ internal partial class Module1
 			{
 				if (*(void**)current != null)
 				{
-					ctt((_Container_base0*)current);
+					ContainerOrphanAll((_Container_base0*)current);
 					delete(*(void**)current);
 				}
 				*(int*)current = 0;

@@ -44,7 +44,7 @@ internal partial class Module1
 	/// Marshal.GetLastWin32Error can read it even if later runtime work overwrites the native
 	/// value.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void ContainerOrphanAll(std._Container_base0* p0);
@@ -53,7 +53,7 @@ internal partial class Module1
 	/// Raises a locale facet's reference count. Each call has to be balanced by exactly one
 	/// FacetDecref on the same facet, or the facet's count never returns to its starting level.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void FacetIncref(std.locale.facet* p0);
@@ -63,7 +63,7 @@ internal partial class Module1
 	/// just under 4 GiB. Memory from here is released with delete, never with DeleteArray or a
 	/// managed API. The @ prefix lets the C# keyword serve as the method name.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void* @new(uint p0);
@@ -72,7 +72,7 @@ internal partial class Module1
 	/// Takes no arguments and returns an int size value from the C++ exception support. Because the
 	/// value depends only on the runtime, callers can read it once rather than on every use.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern int __CxxQueryExceptionSize();
@@ -81,7 +81,7 @@ internal partial class Module1
 	/// Takes a pointer to exception information and returns an int that tells the caller whether
 	/// the exception in flight is being thrown again rather than thrown for the first time.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int __CxxDetectRethrow(void* p0);
@@ -92,7 +92,7 @@ internal partial class Module1
 	/// after the call on the same path runs only through unwinding. Unlike the neighbouring
 	/// exception helpers it uses StdCall.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
@@ -101,12 +101,12 @@ internal partial class Module1
 	/// Undoes __CxxRegisterExceptionObject for the same storage. The int argument carries the
 	/// result of that earlier registration, so the two are called as a matched pair on one thread.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void delete(void* p0);
@@ -115,7 +115,7 @@ internal partial class Module1
 	/// Receives two pointers, an int and a further pointer, and returns the int filter decision
 	/// used when a C++ catch clause is tested against the exception currently in flight.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
@@ -124,7 +124,7 @@ internal partial class Module1
 	/// Releases memory obtained from NewArray. The array and non-array allocation pairs must not be
 	/// mixed. A null pointer is accepted without effect.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void DeleteArray(void* p0);
@@ -137,7 +137,7 @@ internal partial class Module1
 	/// reason. The process and thread handles written to p9 stay open until each is passed to
 	/// CloseHandle.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int CreateProcessA(sbyte* p0, sbyte* p1, _SECURITY_ATTRIBUTES* p2, _SECURITY_ATTRIBUTES* p3, int p4, uint p5, void* p6, sbyte* p7, _STARTUPINFOA* p8, _PROCESS_INFORMATION* p9);
@@ -147,7 +147,7 @@ internal partial class Module1
 	/// failure, for example when the file does not exist or another handle has it open without
 	/// delete sharing. The @ prefix only makes the name usable as an identifier.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int @remove(sbyte* p0);
@@ -157,7 +157,7 @@ internal partial class Module1
 	/// int that must later be handed to __CxxUnregisterExceptionObject together with that same
 	/// storage.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int __CxxRegisterExceptionObject(void* p0, void* p1);
@@ -166,7 +166,7 @@ internal partial class Module1
 	/// Copies p2 bytes from p1 to p0 and returns p0. Unlike memcpy it gives correct results when
 	/// the ranges overlap, such as shifting bytes 0 to 9 of a buffer up to 2 to 11 in place.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void* memmove(void* p0, void* p1, uint p2);
@@ -175,7 +175,7 @@ internal partial class Module1
 	/// Takes two exception-pointer slots so that afterwards both refer to the same captured
 	/// exception, which keeps the exception alive for as long as either slot holds it.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void __ExceptionPtrCopy(void* p0, void* p1);
@@ -184,7 +184,7 @@ internal partial class Module1
 	/// Receives a null-terminated ANSI message and raises the length-error condition with it, the
 	/// case where a requested size is more than a container can hold.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void RaiseLengthError(sbyte* p0);
@@ -193,7 +193,7 @@ internal partial class Module1
 	/// Same shape as RaiseLengthError, but for a position outside the valid range, such as position
 	/// 12 in a 10-character string.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void RaiseOutOfRange(sbyte* p0);
@@ -202,7 +202,7 @@ internal partial class Module1
 	/// Copy-constructs the exception at p0 from p1 and returns p0. p0 must point to raw storage big
 	/// enough for the object, and that object is later torn down with ExceptionDestroy.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.exception* ExceptionConstruct(std.exception* p0, std.exception* p1);
@@ -211,7 +211,7 @@ internal partial class Module1
 	/// Overload that builds the exception at p0 from a pointer to a message pointer rather than
 	/// from another exception. It also returns p0 so the call can be used as an expression.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.exception* ExceptionConstruct(std.exception* p0, sbyte** p1);
@@ -220,7 +220,7 @@ internal partial class Module1
 	/// Runs the destructor of an exception built by either ExceptionConstruct overload but does not
 	/// free the storage. Freeing stays with whoever allocated that storage.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void ExceptionDestroy(std.exception* p0);
@@ -229,7 +229,7 @@ internal partial class Module1
 	/// Returns the uint index that identifies one facet kind inside a locale. Lookups rely on this
 	/// number, so it has to come from the same id object every time.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern uint LocaleIdValue(std.locale.id* p0);
@@ -238,7 +238,7 @@ internal partial class Module1
 	/// Lowers the facet's reference count, undoing one FacetIncref, and returns a facet pointer to
 	/// the caller.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.locale.facet* FacetDecref(std.locale.facet* p0);
@@ -250,7 +250,7 @@ internal partial class Module1
 	/// attribute serves every bool return and argument below.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern bool CodecvtAlwaysNoconv(std.codecvt_base* p0);
@@ -259,7 +259,7 @@ internal partial class Module1
 	/// Returns a pointer-sized value that callers test as a condition: null when the stream's state
 	/// shows failure, non-null otherwise.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void* IosStateOk(std.ios_base* p0);
@@ -269,7 +269,7 @@ internal partial class Module1
 	/// returns the previous flag word. Example: flags 0x0201, p1 0x0004 and mask 0x000E leave
 	/// 0x0205, and 0x0201 is returned.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int IosSetFlags(std.ios_base* p0, int p1, int p2);
@@ -278,7 +278,7 @@ internal partial class Module1
 	/// Runs the destructor of the std.ci object at p0 without freeing its memory. It must only
 	/// follow a matching construction of that object, such as StreambufConstruct.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void StreambufDestroy(std.ci* p0);
@@ -287,7 +287,7 @@ internal partial class Module1
 	/// Destroys the std.cq object at p0 in place and leaves the storage to its owner. It is the
 	/// counterpart of IosConstruct.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void IosDestroy(std.cq* p0);
@@ -296,7 +296,7 @@ internal partial class Module1
 	/// The int carries state bits for the std.cq object at p0. The trailing bool is marshalled as a
 	/// single byte, as are the bool returns in this class.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void IosSetState(std.cq* p0, int p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2);
@@ -305,7 +305,7 @@ internal partial class Module1
 	/// Formats the int p1 into the std.cs object p0 and returns p0, so callers can chain several
 	/// writes on the same object.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.cs* OstreamWrite(std.cs* p0, int p1);
@@ -314,7 +314,7 @@ internal partial class Module1
 	/// Double overload of the same chain. The precision set through IosPrecision decides how many
 	/// digits appear, so 3.14159 at precision 3 in default notation prints as 3.14.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.cs* OstreamWrite(std.cs* p0, double p1);
@@ -322,7 +322,7 @@ internal partial class Module1
 	/// <summary>
 	/// Tears down the std.bx object at p0. It pairs with IstreamConstruct on the same storage.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void IstreamDestroy(std.bx* p0);
@@ -332,7 +332,7 @@ internal partial class Module1
 	/// buffer must hold at least p2 bytes. Getting fewer bytes than asked sets the end-of-file and
 	/// fail states, which IosEof and IosFailed then report.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.bx* IstreamRead(std.bx* p0, sbyte* p1, long p2);
@@ -341,7 +341,7 @@ internal partial class Module1
 	/// Moves the read position by offset p1 relative to the direction p2 (start, current or end)
 	/// and returns p0. Seeking to offset 100 from the start makes the next read begin at byte 100.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.bx* IstreamSeek(std.bx* p0, long p1, int p2);
@@ -350,7 +350,7 @@ internal partial class Module1
 	/// Writes the current read position into the caller-supplied std.cz slot at p1 and returns p1.
 	/// This is the usual way a native structure result comes back through a pointer.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.cz* IstreamTell(std.bx* p0, std.cz* p1);
@@ -358,7 +358,7 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys the std.cx object at p0 that IostreamConstruct built.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void IostreamDestroy(std.cx* p0);
@@ -370,7 +370,7 @@ internal partial class Module1
 	/// error and 3 noconv. A partial result with p4 short of p3 means the caller must supply more
 	/// input or more output room.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int CodecvtIn(std.ch* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
@@ -380,7 +380,7 @@ internal partial class Module1
 	/// result codes. The state at p1 carries over from one call to the next, so one stream must
 	/// keep passing the same state object.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int CodecvtOut(std.ch* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
@@ -389,7 +389,7 @@ internal partial class Module1
 	/// Returns the first character of the get area. The get pointers always satisfy begin &lt;=
 	/// next &lt;= end, and next equal to end means nothing buffered is left to read.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte* StreambufGetBegin(std.ci* p0);
@@ -398,7 +398,7 @@ internal partial class Module1
 	/// Returns the position the next read will take. The distance from here to StreambufGetEnd is
 	/// the count still buffered: next at begin+4 with end at begin+10 leaves 6.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte* StreambufGetNext(std.ci* p0);
@@ -407,7 +407,7 @@ internal partial class Module1
 	/// Returns one past the last readable character of the get area, the bound used with
 	/// StreambufGetNext.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte* StreambufGetEnd(std.ci* p0);
@@ -416,7 +416,7 @@ internal partial class Module1
 	/// Returns the start of the put area. The put pointers keep the same begin &lt;= next &lt;= end
 	/// order as the get side.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte* StreambufPutBegin(std.ci* p0);
@@ -425,7 +425,7 @@ internal partial class Module1
 	/// Returns where the next written character will be stored. Next minus begin is how many
 	/// characters are waiting for output.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte* StreambufPutNext(std.ci* p0);
@@ -434,7 +434,7 @@ internal partial class Module1
 	/// Advances the read position by p1 characters without reading them. p1 must not carry it past
 	/// StreambufGetEnd: with 6 characters left, a bump of 4 leaves 2.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void StreambufGetBump(std.ci* p0, int p1);
@@ -444,7 +444,7 @@ internal partial class Module1
 	/// must hold. Passing buf, buf, buf+10 gives a 10-character area of which nothing has been read
 	/// yet.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void StreambufSetGet(std.ci* p0, sbyte* p1, sbyte* p2, sbyte* p3);
@@ -453,7 +453,7 @@ internal partial class Module1
 	/// Returns one past the last writable slot of the put area. When next equals this value the
 	/// area is full, and the next character has to go through the object's overflow path.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte* StreambufPutEnd(std.ci* p0);
@@ -462,7 +462,7 @@ internal partial class Module1
 	/// Steps the read position back by one and returns a char pointer. It is valid only while next
 	/// is after StreambufGetBegin.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte* StreambufGetDecrement(std.ci* p0);
@@ -471,7 +471,7 @@ internal partial class Module1
 	/// Steps the read position forward by one and returns a char pointer. It is valid only while
 	/// next is before StreambufGetEnd.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte* StreambufGetIncrement(std.ci* p0);
@@ -480,7 +480,7 @@ internal partial class Module1
 	/// Advances the write position by p1 once the caller has stored that many characters directly
 	/// into the put area, keeping next at or below StreambufPutEnd.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void StreambufPutBump(std.ci* p0, int p1);
@@ -488,7 +488,7 @@ internal partial class Module1
 	/// <summary>
 	/// Sets the put area to begin p1 and end p2 and places next at p1, so the area starts empty.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void StreambufSetPut(std.ci* p0, sbyte* p1, sbyte* p2);
@@ -497,7 +497,7 @@ internal partial class Module1
 	/// Three-pointer overload that gives begin p1, next p2 and end p3 explicitly. It restores a put
 	/// area that already has characters pending between p1 and p2.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void StreambufSetPut(std.ci* p0, sbyte* p1, sbyte* p2, sbyte* p3);
@@ -506,7 +506,7 @@ internal partial class Module1
 	/// Steps the write position forward by one and returns a char pointer. It is valid only while
 	/// next is before StreambufPutEnd.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte* StreambufPutIncrement(std.ci* p0);
@@ -515,7 +515,7 @@ internal partial class Module1
 	/// Runs the constructor of the std.cq object in the storage at p0 and returns p0. The storage
 	/// must stay in place until IosDestroy has run on it.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.cq* IosConstruct(std.cq* p0);
@@ -525,7 +525,7 @@ internal partial class Module1
 	/// marshalled as one byte. p1 is passed by pointer, so keeping it alive for as long as p0 is
 	/// used stays with the caller.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.bx* IstreamConstruct(std.bx* p0, std.ci* p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, int p3);
@@ -534,7 +534,7 @@ internal partial class Module1
 	/// Builds the std.cx object at p0 around the std.ci object p1 and returns p0. As with
 	/// IstreamConstruct, p1 travels by pointer and its lifetime remains the caller's duty.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.cx* IostreamConstruct(std.cx* p0, std.ci* p1, int p2);
@@ -544,7 +544,7 @@ internal partial class Module1
 	/// stores the stop position in p4. It returns the CodecvtIn result codes, with 3 when no such
 	/// sequence is needed.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int CodecvtUnshift(std.ch* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4);
@@ -553,7 +553,7 @@ internal partial class Module1
 	/// Constructs the std.ci object at p0 in place and returns p0. Its get and put areas can
 	/// afterwards be set through StreambufSetGet and StreambufSetPut.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.ci* StreambufConstruct(std.ci* p0);
@@ -562,7 +562,7 @@ internal partial class Module1
 	/// Writes the locale of p0 into the caller-provided slot p1 and returns p1, the usual shape of
 	/// a C++ by-value return carried through a pointer.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.locale* StreambufGetLocale(std.ci* p0, std.locale* p1);
@@ -571,7 +571,7 @@ internal partial class Module1
 	/// One-argument form of StreambufInit, taking only the std.ci object itself and acting on that
 	/// object's own pointer state.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void StreambufInit(std.ci* p0);
@@ -581,7 +581,7 @@ internal partial class Module1
 	/// and an int*, then two more char** and an int*. Passing addresses lets the native side read
 	/// and update those slots directly, so they must stay valid while the object depends on them.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void StreambufInit(std.ci* p0, sbyte** p1, sbyte** p2, int* p3, sbyte** p4, sbyte** p5, int* p6);
@@ -590,7 +590,7 @@ internal partial class Module1
 	/// Cdecl free function with a facet** out slot and a locale pointer. It returns a uint category
 	/// value for the conversion facet kind.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern uint CodecvtGetcat(std.locale.facet** p0, std.locale* p1);
@@ -600,7 +600,7 @@ internal partial class Module1
 	/// -1 when the path cannot be examined. This variant has 64-bit times but a 32-bit size field,
 	/// so files of 2 GiB or more need _stat64.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int _stat64i32(sbyte* p0, _stat64i32* p1);
@@ -609,7 +609,7 @@ internal partial class Module1
 	/// Flushes and closes the stream and returns 0 or EOF. The _iobuf pointer is no longer valid
 	/// afterwards whatever the result, so it must not be closed a second time.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int fclose(_iobuf* p0);
@@ -618,7 +618,7 @@ internal partial class Module1
 	/// Sends a null-terminated ANSI string to an attached debugger. With no debugger attached the
 	/// call has no visible effect.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void OutputDebugStringA(sbyte* p0);
@@ -628,7 +628,7 @@ internal partial class Module1
 	/// value is fixed at boot, so reading it once suffices. Elapsed time is (end - start) /
 	/// frequency: 5,000,000 ticks at 10,000,000 per second is 0.5 s.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int QueryPerformanceFrequency(_LARGE_INTEGER* p0);
@@ -638,7 +638,7 @@ internal partial class Module1
 	/// zero when nothing is left. The saved last error then reads ERROR_NO_MORE_FILES, which marks
 	/// the normal end of the listing rather than a failure.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int FindNextFileA(void* p0, _WIN32_FIND_DATAA* p1);
@@ -649,7 +649,7 @@ internal partial class Module1
 	/// p2 means the path was cut short: a 300-character path into a 260-character buffer returns
 	/// 260.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern uint GetModuleFileNameA(HINSTANCE__* p0, sbyte* p1, uint p2);
@@ -658,7 +658,7 @@ internal partial class Module1
 	/// Fills the structure with processor and memory-page details, such as the count of logical
 	/// processors and the page size. It has no failure result to check.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void GetSystemInfo(_SYSTEM_INFO* p0);
@@ -668,7 +668,7 @@ internal partial class Module1
 	/// (65). The argument must be EOF or fit an unsigned char. A negative sbyte has to be widened
 	/// through byte first, so -23 is passed as 233.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern int toupper(int p0);
@@ -678,7 +678,7 @@ internal partial class Module1
 	/// result below p2, such as 7 of 10, signals an error on the stream. Both sizes are 32-bit uint
 	/// values.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern uint fwrite(void* p0, uint p1, uint p2, _iobuf* p3);
@@ -688,7 +688,7 @@ internal partial class Module1
 	/// exceeds p1, such as 32 bytes into a 16-byte buffer, it clears the destination and returns an
 	/// error code instead of writing past its end.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int memcpy_s(void* p0, uint p1, void* p2, uint p3);
@@ -697,7 +697,7 @@ internal partial class Module1
 	/// Ends a search started by FindFirstFileA. Search handles are released here and not through
 	/// CloseHandle.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int FindClose(void* p0);
@@ -706,7 +706,7 @@ internal partial class Module1
 	/// Deletes a directory that must already be empty. If entries remain it returns zero with the
 	/// reason in the saved last error, so the contents must be removed first.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int RemoveDirectoryA(sbyte* p0);
@@ -716,7 +716,7 @@ internal partial class Module1
 	/// the first match. It returns INVALID_HANDLE_VALUE when nothing matches or the path is bad.
 	/// Any other handle has to reach FindClose.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void* FindFirstFileA(sbyte* p0, _WIN32_FIND_DATAA* p1);
@@ -725,7 +725,7 @@ internal partial class Module1
 	/// Creates one directory level, so the parent must already exist. An existing target makes it
 	/// return zero with ERROR_ALREADY_EXISTS. A null p1 gives the directory default security.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int CreateDirectoryA(sbyte* p0, _SECURITY_ATTRIBUTES* p1);
@@ -734,7 +734,7 @@ internal partial class Module1
 	/// Takes the stream's lock so that a run of operations on it is not interleaved with other
 	/// threads. Every call needs a matching _unlock_file on every exit path, including error paths.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void _lock_file(_iobuf* p0);
@@ -744,7 +744,7 @@ internal partial class Module1
 	/// runtime allocate one. It has to come after opening and before any read or write. It returns
 	/// nonzero for a bad mode or size.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int setvbuf(_iobuf* p0, sbyte* p1, int p2, uint p3);
@@ -753,7 +753,7 @@ internal partial class Module1
 	/// Restores a position saved earlier by fgetpos. The 64-bit value is opaque and means something
 	/// only for the stream it came from.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int fsetpos(_iobuf* p0, long* p1);
@@ -761,7 +761,7 @@ internal partial class Module1
 	/// <summary>
 	/// Inverse of toupper, with the same argument range rule: 'Q' (81) becomes 'q' (113).
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern int tolower(int p0);
@@ -770,7 +770,7 @@ internal partial class Module1
 	/// Returns the next byte as a value from 0 to 255, or EOF (-1) at end of file or on error. That
 	/// is why the result is an int rather than an sbyte.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int fgetc(_iobuf* p0);
@@ -780,7 +780,7 @@ internal partial class Module1
 	/// 10 gives 42 with p1 at 'k'. Out-of-range input clamps to the int limits and sets errno. Base
 	/// 0 lets a 0x or 0 prefix choose the base.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int strtol(sbyte* p0, sbyte** p1, int p2);
@@ -789,7 +789,7 @@ internal partial class Module1
 	/// Writes the stream's buffered output to the file and returns 0 or EOF. A null argument
 	/// flushes every open output stream.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int fflush(_iobuf* p0);
@@ -798,7 +798,7 @@ internal partial class Module1
 	/// Moves the stream position by the 64-bit offset p1 from origin p2 (0 start, 1 current, 2
 	/// end), which allows positions beyond 2 GiB. It returns 0 on success.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int _fseeki64(_iobuf* p0, long p1, int p2);
@@ -807,7 +807,7 @@ internal partial class Module1
 	/// Searches the first p2 bytes at p0 for p1 converted to an unsigned char and returns its
 	/// address, or null when it does not occur. A length of 0 always yields null.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void* memchr(void* p0, int p1, uint p2);
@@ -816,7 +816,7 @@ internal partial class Module1
 	/// Saves the stream's current position into the 64-bit slot at p1 for a later fsetpos. It
 	/// returns 0 on success.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int fgetpos(_iobuf* p0, long* p1);
@@ -825,7 +825,7 @@ internal partial class Module1
 	/// Pushes byte p0 back so the next fgetc returns it. Only one pushed-back byte is guaranteed,
 	/// and pushing EOF fails and leaves the stream unchanged.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int ungetc(int p0, _iobuf* p1);
@@ -834,7 +834,7 @@ internal partial class Module1
 	/// Like _stat64i32 but with a 64-bit size field, so files over 2 GiB report their true size.
 	/// The two structures have different layouts and must not be passed to each other's function.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int _stat64(sbyte* p0, _stat64* p1);
@@ -844,7 +844,7 @@ internal partial class Module1
 	/// QueryPerformanceFrequency value gives seconds: 120,000 ticks at 3,000,000 per second is 40
 	/// ms.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int QueryPerformanceCounter(_LARGE_INTEGER* p0);
@@ -852,7 +852,7 @@ internal partial class Module1
 	/// <summary>
 	/// Releases the lock that _lock_file took on the same stream, from the same thread.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void _unlock_file(_iobuf* p0);
@@ -861,7 +861,7 @@ internal partial class Module1
 	/// Splits p0 into its parts with the sign kept on both. 3.75 returns 0.75 and stores 3.0 at p1,
 	/// while -2.5 returns -0.5 and stores -2.0.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern double modf(double p0, double* p1);
@@ -870,7 +870,7 @@ internal partial class Module1
 	/// Takes an ANSI path and two int arguments and returns a C stream pointer of the kind that
 	/// fwrite, fgetc, fflush and fclose declared here accept.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern _iobuf* FileOpen(sbyte* p0, int p1, int p2);
@@ -879,7 +879,7 @@ internal partial class Module1
 	/// Takes no arguments and returns a std.locale._Locimp pointer, the implementation object that
 	/// locale instances are built on.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.locale._Locimp* LocaleInit();
@@ -888,7 +888,7 @@ internal partial class Module1
 	/// Enters the runtime lock selected by int p0. Every entry must be followed by LockitLeave with
 	/// the same value, or other threads waiting on that lock stay blocked.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern void LockitEnter(int p0);
@@ -896,7 +896,7 @@ internal partial class Module1
 	/// <summary>
 	/// Leaves the lock that LockitEnter entered for the same p0, on the same thread.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern void LockitLeave(int p0);
@@ -905,7 +905,7 @@ internal partial class Module1
 	/// Constructs the std.bad_cast object at p0 with message p1 and returns p0, like the
 	/// ExceptionConstruct overloads.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.bad_cast* BadCastConstruct(std.bad_cast* p0, sbyte* p1);
@@ -914,7 +914,7 @@ internal partial class Module1
 	/// Writes one byte and returns it as an unsigned value, or EOF on error. Writing 0xE9 returns
 	/// 233, not -23, so a negative result can only mean failure.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int fputc(int p0, _iobuf* p1);
@@ -924,7 +924,7 @@ internal partial class Module1
 	/// with p1 at 'x'. It follows the current C locale's decimal point, which is '.' unless
 	/// setlocale changed it.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern double strtod(sbyte* p0, sbyte** p1);
@@ -934,7 +934,7 @@ internal partial class Module1
 	/// leaves it false.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern bool IosFailed(std.ios_base* p0);
@@ -942,7 +942,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the stream's current format flag word without changing it.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int IosFlags(std.ios_base* p0);
@@ -952,7 +952,7 @@ internal partial class Module1
 	/// previous word. The three-argument form is needed to switch between flags that exclude each
 	/// other.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int IosSetFlags(std.ios_base* p0, int p1);
@@ -960,7 +960,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the field width for the next formatted output item, as a 64-bit long.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern long IosWidth(std.ios_base* p0);
@@ -969,7 +969,7 @@ internal partial class Module1
 	/// Sets the width to p1 and returns the old width. Formatted output resets it to 0 after one
 	/// item, so a width of 8 pads only the next value: 42 prints as six spaces then 42.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern long IosWidth(std.ios_base* p0, long p1);
@@ -977,7 +977,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the std.ci object that the std.cq object at p0 reads and writes through.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.ci* IosStreambuf(std.cq* p0);
@@ -985,7 +985,7 @@ internal partial class Module1
 	/// <summary>
 	/// Pushes the pending output of p0 to its destination and returns p0 for chaining.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.cs* OstreamFlush(std.cs* p0);
@@ -993,7 +993,7 @@ internal partial class Module1
 	/// <summary>
 	/// Writes one character and returns it as an int, or -1 (EOF) when it cannot be stored.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int StreambufPutChar(std.ci* p0, sbyte p1);
@@ -1001,7 +1001,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the character used to pad output up to the width, a space unless it was changed.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte IosFill(std.cq* p0);
@@ -1010,7 +1010,7 @@ internal partial class Module1
 	/// Returns the tied std.cs object, or null when there is none. A tied object is flushed before
 	/// input on this one.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.cs* IosTie(std.cq* p0);
@@ -1019,7 +1019,7 @@ internal partial class Module1
 	/// Runs after an output operation on p0 to complete it, such as flushing when the object is set
 	/// to flush after every write.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void OstreamSuffix(std.cs* p0);
@@ -1028,7 +1028,7 @@ internal partial class Module1
 	/// Writes p2 characters from p1 and returns the count accepted. A result below p2 means the
 	/// destination stopped taking output partway.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern long StreambufPutString(std.ci* p0, sbyte* p1, long p2);
@@ -1038,7 +1038,7 @@ internal partial class Module1
 	/// -1 if it could not start. With a null argument it only reports whether an interpreter is
 	/// available.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int system(sbyte* p0);
@@ -1048,7 +1048,7 @@ internal partial class Module1
 	/// Cleanup code can use it to tell a normal exit from unwinding.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern bool UncaughtException();
@@ -1057,7 +1057,7 @@ internal partial class Module1
 	/// Takes two container-base pointers, the first as this, for the bookkeeping that goes with
 	/// exchanging the contents of two containers.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void ContainerSwapAll(std._Container_base0* p0, std._Container_base0* p1);
@@ -1066,7 +1066,7 @@ internal partial class Module1
 	/// Releases a kernel handle, such as the process and thread handles from CreateProcessA. Each
 	/// handle is closed exactly once, and search handles go to FindClose instead.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int CloseHandle(void* p0);
@@ -1076,7 +1076,7 @@ internal partial class Module1
 	/// signalled, otherwise when any one is, giving 0 plus that handle's index: with three handles
 	/// and the third signalled first, the result is 2. p3 is the timeout in milliseconds.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern uint WaitForMultipleObjects(uint p0, void** p1, int p2, uint p3);
@@ -1085,7 +1085,7 @@ internal partial class Module1
 	/// Returns a pseudo-random int from 0 to 32767. Reducing it with % 1000 favours 0 to 767
 	/// slightly, since 32768 = 32 x 1000 + 768 and those values occur 33 times instead of 32.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern int rand();
@@ -1094,7 +1094,7 @@ internal partial class Module1
 	/// Sets the priority of thread handle p0 to level p1 and returns nonzero on success. The handle
 	/// needs the right to set thread information.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int SetThreadPriority(void* p0, int p1);
@@ -1103,7 +1103,7 @@ internal partial class Module1
 	/// Suspends the calling thread for at least p0 milliseconds. A value of 0 gives up the rest of
 	/// the time slice to other ready threads.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern void Sleep(uint p0);
@@ -1113,7 +1113,7 @@ internal partial class Module1
 	/// Result 0 means signalled, 0x102 a timeout, and 0xFFFFFFFF a failure whose reason is in the
 	/// saved last error.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern uint WaitForSingleObject(void* p0, uint p1);
@@ -1122,7 +1122,7 @@ internal partial class Module1
 	/// Frees the resources of a section set up by InitializeCriticalSection. No thread may own or
 	/// wait on it at that point, and it must be initialised again before any reuse.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -1131,7 +1131,7 @@ internal partial class Module1
 	/// Blocks until the calling thread owns the section. The owner may enter again, and each entry
 	/// counts, so two entries need two LeaveCriticalSection calls.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -1140,7 +1140,7 @@ internal partial class Module1
 	/// Gives up one level of ownership. Only the owning thread may call it, and other threads can
 	/// enter once the count reaches zero.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -1149,7 +1149,7 @@ internal partial class Module1
 	/// Prepares the structure at p0. It must run before any Enter, TryEnter or Leave on that
 	/// structure.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void InitializeCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -1158,7 +1158,7 @@ internal partial class Module1
 	/// Tries to take ownership without blocking and returns nonzero on success or zero when another
 	/// thread holds the section. A success must be matched by LeaveCriticalSection.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int TryEnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -1168,7 +1168,7 @@ internal partial class Module1
 	/// it false.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern bool IosGood(std.ios_base* p0);
@@ -1176,7 +1176,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the current character without consuming it, or -1 (EOF) when none can be obtained.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int StreambufGetChar(std.ci* p0);
@@ -1184,7 +1184,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the current character and moves past it, or -1 when the input is exhausted.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int StreambufBumpChar(std.ci* p0);
@@ -1193,7 +1193,7 @@ internal partial class Module1
 	/// Moves one position forward first and then returns the new current character, or -1 at the
 	/// end. This is the reverse order of StreambufBumpChar.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int StreambufNextChar(std.ci* p0);
@@ -1203,7 +1203,7 @@ internal partial class Module1
 	/// go ahead. The bool argument is marshalled as a single byte as well.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern bool IstreamPrefix(std.bx* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
@@ -1212,7 +1212,7 @@ internal partial class Module1
 	/// Converts the narrow character p1 using the std.cq object's locale and returns the converted
 	/// character.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern sbyte IosWiden(std.cq* p0, sbyte p1);
@@ -1221,7 +1221,7 @@ internal partial class Module1
 	/// Opens path p1 with a mode string p2 such as "rb" and stores the stream in *p0. It returns 0
 	/// on success or an error number, and on failure *p0 is set to null.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int fopen_s(_iobuf** p0, sbyte* p1, sbyte* p2);
@@ -1230,7 +1230,7 @@ internal partial class Module1
 	/// Returns nonzero for space, tab, newline, vertical tab, form feed and carriage return in the
 	/// C locale. It follows the same argument range rule as toupper.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern int isspace(int p0);
@@ -1239,7 +1239,7 @@ internal partial class Module1
 	/// Rounds up to the next whole number: 2.1 gives 3.0 and -2.1 gives -2.0. Whole inputs come
 	/// back unchanged.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern double ceil(double p0);
@@ -1253,7 +1253,7 @@ internal partial class Module1
 	/// read successfully.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern bool IosEof(std.ios_base* p0);
@@ -1262,7 +1262,7 @@ internal partial class Module1
 	/// Sets the number of digits used for floating output and returns the previous value. Unlike
 	/// the width, it stays in force across later items.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern long IosPrecision(std.ios_base* p0, long p1);
@@ -1271,7 +1271,7 @@ internal partial class Module1
 	/// Overload that takes a std.ci pointer as the thing to write into p0 and returns p0 for
 	/// chaining.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern std.cs* OstreamWrite(std.cs* p0, std.ci* p1);
@@ -1280,7 +1280,7 @@ internal partial class Module1
 	/// Converts the leading numeric text to a double with no error reporting. "abc" gives 0.0, the
 	/// same as "0", so strtod is needed whenever that difference matters.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern double atof(sbyte* p0);
@@ -1291,7 +1291,7 @@ internal partial class Module1
 	/// written and the needed size is returned. p6 and p7 set and report the substitute for
 	/// unmappable characters.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
@@ -1300,7 +1300,7 @@ internal partial class Module1
 	/// Converts leading digits to an int with no error reporting: "12ab" gives 12 and "ab" gives 0.
 	/// The C standard leaves the result of overflowing input undefined.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int atoi(sbyte* p0);
@@ -1309,7 +1309,7 @@ internal partial class Module1
 	/// Returns nonzero for letters in the current C locale. It follows the same argument range rule
 	/// as toupper.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern int isalpha(int p0);
@@ -1318,7 +1318,7 @@ internal partial class Module1
 	/// Sets the thread count for the parallel regions that follow. The argument is a pointer-sized
 	/// nint.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("VCOMP100.DLL", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern void __vcomp_set_num_threads(nint p0);
@@ -1327,7 +1327,7 @@ internal partial class Module1
 	/// Sets up a dynamically scheduled loop from one pointer-sized and four int arguments. It has
 	/// to run before __vcomp_for_dynamic_next hands out any work.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("VCOMP100.DLL", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern void __vcomp_for_dynamic_init(nint p0, int p1, int p2, int p3, int p4);
@@ -1336,7 +1336,7 @@ internal partial class Module1
 	/// Writes the bounds of the next block of iterations into the two ints and returns a nonzero
 	/// nint while blocks remain. A zero result means the calling thread is finished with the loop.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("VCOMP100.DLL", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern nint __vcomp_for_dynamic_next(int* p0, int* p1);
@@ -1345,7 +1345,7 @@ internal partial class Module1
 	/// Adds p1 to the double at p0 as one indivisible step, so threads accumulating into a shared
 	/// total lose no updates. Two threads adding 1.5 and 2.5 to 0.0 always end at 4.0.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("VCOMP100.DLL", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void __vcomp_atomic_add_r8(double* p0, double p1);
@@ -1361,7 +1361,7 @@ internal partial class Module1
 	/// <summary>
 	/// Ends the process with a runtime error for the int code p0 and does not return to the caller.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern void _amsg_exit(int p0);
@@ -1379,7 +1379,7 @@ internal partial class Module1
 	/// Runs registered exit handlers and flushes streams but leaves the process running, so control
 	/// returns to the caller afterwards.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern void _cexit();
@@ -1388,7 +1388,7 @@ internal partial class Module1
 	/// Exception filter that receives the exception pointers and returns the int decision used
 	/// while frames are being unwound.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
@@ -1396,7 +1396,7 @@ internal partial class Module1
 	/// <summary>
 	/// Ends the program abnormally through the C++ terminate handler and does not return.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static extern void terminate();
@@ -1405,7 +1405,7 @@ internal partial class Module1
 	/// Copies p2 bytes from p1 to p0 and returns p0. The ranges must not overlap; memmove is the
 	/// choice when they can.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
 	internal static unsafe extern void* memcpy(void* p0, void* p1, uint p2);
