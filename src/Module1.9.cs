@@ -6,5 +6,4 @@ internal unsafe partial class Module1
     internal static void alm(TLightMap2* self) => throw new NotImplementedException();
     internal static double bgk(TLightMap2* self, double zenith, double azimuth) => throw new NotImplementedException();
     internal static double bhf(SimpleFunction* self, double x) => throw new NotImplementedException();
-    internal static void aza(MultiThreading.HandleList* self) => throw new NotImplementedException();
 }
