@@ -1,45 +1,611 @@
 // Container helpers of the native side: strings, vectors, lists and trees, and their allocators.
 using System;
+using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-    internal static int alw(std.ad* left, std.ad* right) => throw new NotImplementedException();
-    internal static int alw(std.ad* self, uint offset, uint count, sbyte* text, uint length) => throw new NotImplementedException();
-    internal static std.ad* amy(std.ad* self, std.ad* right, uint offset = 0u, uint count = uint.MaxValue) => throw new NotImplementedException();
-    internal static std.ad* amy(std.ad* self, sbyte* text, uint count) => throw new NotImplementedException();
-    internal static std.ad* aoo(std.ad* self, std.ad* right, uint offset, uint count) => throw new NotImplementedException();
-    internal static std.ad* aoo(std.ad* self, uint count, sbyte ch) => throw new NotImplementedException();
-    internal static std.cb* ani(std.cb* self, std.cb* right, uint offset, uint count) => throw new NotImplementedException();
-    internal static void anp(std.db* self, uint count) => throw new NotImplementedException();
-    internal static void aps(std.dh* self) => throw new NotImplementedException();
-    internal static void arm(std.ev* self) => throw new NotImplementedException();
-    internal static std.ad* asf(uint count, int hint) => throw new NotImplementedException();
-    internal static char* ask(uint count, int hint) => throw new NotImplementedException();
-    internal static void** bfa(std.ix first, std.ix last, void** dest, std.jd* al, std._Nonscalar_ptr_iterator_tag tag) => throw new NotImplementedException();
-    internal static std.jb* bfd(std.jb* first, std.jb* last, std.jb* dest, std.jf* al, int hint, std._Nonscalar_ptr_iterator_tag tag) => throw new NotImplementedException();
-    internal static void bhr(std.df* self, uint newSize) => throw new NotImplementedException();
-    internal static void bib(std.dg* self) => throw new NotImplementedException();
-    internal static void bie(std.em* self, uint newSize, double value) => throw new NotImplementedException();
-    internal static void bjf(std.dg* self, int count) => throw new NotImplementedException();
-    internal static std.em* bnc(uint count, int hint) => throw new NotImplementedException();
-    internal static void bnz(std.em* dest, std.em* src) => throw new NotImplementedException();
-    internal static void bqf(std.df* self, std.kf where, std.kd first, std.kd last, std.forward_iterator_tag tag) => throw new NotImplementedException();
-    internal static std.em* brl(std.kd first, std.kd last, std.em* dest, std.en* al, std._Nonscalar_ptr_iterator_tag tag) => throw new NotImplementedException();
-    internal static double* brw(std.kg first, std.kg last, double* dest, std.fb* al, std._Nonscalar_ptr_iterator_tag tag) => throw new NotImplementedException();
-    internal static void bvk(std.dd* self, uint count) => throw new NotImplementedException();
-    internal static void bvq(std.de* self, uint count) => throw new NotImplementedException();
-    internal static void bwf(std.lb* self) => throw new NotImplementedException();
-    internal static std.lk._Node* byh(uint count, int hint) => throw new NotImplementedException();
-    internal static TParameter* byk(uint count, int hint) => throw new NotImplementedException();
-    internal static TModuleDefinition.TGroup* byl(uint count, int hint) => throw new NotImplementedException();
-    internal static void bza(std.lb* self, std.ky where, std.ky first, std.ky last, std.forward_iterator_tag tag) => throw new NotImplementedException();
-    internal static TParameter* caa(TParameter* first, TParameter* last, TParameter* dest, std.ei* al, int hint, std._Nonscalar_ptr_iterator_tag tag) => throw new NotImplementedException();
-    internal static TModuleDefinition.TGroup* cac(TModuleDefinition.TGroup* first, TModuleDefinition.TGroup* last, TModuleDefinition.TGroup* dest, std.ek* al, int hint, std._Nonscalar_ptr_iterator_tag tag) => throw new NotImplementedException();
-    internal static void caw(std.mf* self) => throw new NotImplementedException();
-    internal static void cbz(std.mg* self) => throw new NotImplementedException();
-    internal static std.mo._Node* ccz(std.mg* self, std.me* key) => throw new NotImplementedException();
-    internal static void cdv(std.mq* self) => throw new NotImplementedException();
-    internal static bool cef(std.me* left, std.me* right) => throw new NotImplementedException();
-    internal static std.mo._Node* cem(uint count, int hint) => throw new NotImplementedException();
-    internal static void amf(std.dc* self) => throw new NotImplementedException();
+    // Narrow strings: text or heap pointer 0, length 16, capacity 20 (16 or more means heap text).
+
+    /// Compares two whole strings like std::string::compare.
+    internal static int alw(std.ad* left, std.ad* right)
+    {
+        return alw(left, 0u, (uint)*(int*)((byte*)left + 16), StringText(right), (uint)*(int*)((byte*)right + 16));
+    }
+
+    /// Compares self's substring [offset, offset + count), clipped to the size, with text[0..length):
+    /// unsigned bytes decide, then a shorter prefix sorts first.
+    internal static int alw(std.ad* self, uint offset, uint count, sbyte* text, uint length)
+    {
+        uint size = (uint)*(int*)((byte*)self + 16);
+        if (offset > size)
+        {
+            offset = size;
+        }
+        if (count > size - offset)
+        {
+            count = size - offset;
+        }
+        int result = CompareChars(StringText(self) + offset, text, count < length ? count : length);
+        if (result != 0)
+        {
+            return result;
+        }
+        return count < length ? -1 : (count > length ? 1 : 0);
+    }
+
+    /// Moves the text (with its terminator) to a heap buffer for at least needed characters:
+    /// needed | 15, or half as much again as now if that is more.
+    internal static sbyte* GrowStringBuffer(std.ad* self, uint needed)
+    {
+        uint capacity = (uint)*(int*)((byte*)self + 20);
+        uint newCapacity = needed | 15u;
+        if (newCapacity < capacity + capacity / 2u)
+        {
+            newCapacity = capacity + capacity / 2u;
+        }
+        sbyte* buffer = (sbyte*)@new(newCapacity + 1u);
+        memmove(buffer, StringText(self), (uint)*(int*)((byte*)self + 16) + 1u);
+        if (capacity >= 16u)
+        {
+            delete((void*)*(int*)self);
+        }
+        *(int*)self = (int)buffer;
+        *(int*)((byte*)self + 20) = (int)newCapacity;
+        return buffer;
+    }
+
+    /// Assigns right's substring; count is clipped (uint.MaxValue = to the end). When right is self
+    /// the text already fits, so the chars are only moved down (an erase/substring in place).
+    internal static std.ad* amy(std.ad* self, std.ad* right, uint offset = 0u, uint count = uint.MaxValue)
+    {
+        uint size = (uint)*(int*)((byte*)right + 16);
+        if (offset > size)
+        {
+            offset = size;
+        }
+        if (count > size - offset)
+        {
+            count = size - offset;
+        }
+        return amy(self, StringText(right) + offset, count);
+    }
+
+    /// Assigns count chars of text, which may lie inside self (then it fits and is only moved).
+    internal static std.ad* amy(std.ad* self, sbyte* text, uint count)
+    {
+        sbyte* buffer = count > (uint)*(int*)((byte*)self + 20) ? GrowStringBuffer(self, count) : StringText(self);
+        memmove(buffer, text, count);
+        buffer[count] = 0;
+        *(int*)((byte*)self + 16) = (int)count;
+        return self;
+    }
+
+    /// Appends right's substring; right may be self, so its text is read after any growth.
+    internal static std.ad* aoo(std.ad* self, std.ad* right, uint offset, uint count)
+    {
+        uint rightSize = (uint)*(int*)((byte*)right + 16);
+        if (offset > rightSize)
+        {
+            offset = rightSize;
+        }
+        if (count > rightSize - offset)
+        {
+            count = rightSize - offset;
+        }
+        uint size = (uint)*(int*)((byte*)self + 16);
+        if (size + count > (uint)*(int*)((byte*)self + 20))
+        {
+            GrowStringBuffer(self, size + count);
+        }
+        sbyte* buffer = StringText(self);
+        memmove(buffer + size, StringText(right) + offset, count);
+        buffer[size + count] = 0;
+        *(int*)((byte*)self + 16) = (int)(size + count);
+        return self;
+    }
+
+    internal static std.ad* aoo(std.ad* self, uint count, sbyte ch)
+    {
+        uint size = (uint)*(int*)((byte*)self + 16);
+        if (size + count > (uint)*(int*)((byte*)self + 20))
+        {
+            GrowStringBuffer(self, size + count);
+        }
+        sbyte* buffer = StringText(self);
+        for (uint index = 0; index < count; index++)
+        {
+            buffer[size + index] = ch;
+        }
+        buffer[size + count] = 0;
+        *(int*)((byte*)self + 16) = (int)(size + count);
+        return self;
+    }
+
+    /// Wide-string copy of a substring: 2-byte chars, inline capacity 7, heap when capacity >= 8.
+    internal static std.cb* ani(std.cb* self, std.cb* right, uint offset, uint count)
+    {
+        uint size = WideStringSize(right);
+        if (offset > size)
+        {
+            offset = size;
+        }
+        if (count > size - offset)
+        {
+            count = size - offset;
+        }
+        char* text = (*(int*)((byte*)right + 20) >= 8 ? (char*)*(int*)right : (char*)right) + offset;
+        uint capacity = (uint)*(int*)((byte*)self + 20);
+        // Only another string can be too long for self, so the old buffer may go first.
+        if (count > capacity)
+        {
+            uint newCapacity = count | 7u;
+            if (newCapacity < capacity + capacity / 2u)
+            {
+                newCapacity = capacity + capacity / 2u;
+            }
+            if (capacity >= 8u)
+            {
+                delete((void*)*(int*)self);
+            }
+            *(int*)self = (int)@new((newCapacity + 1u) * 2u);
+            *(int*)((byte*)self + 20) = (int)newCapacity;
+        }
+        wmemmove(*(int*)((byte*)self + 20) >= 8 ? (char*)*(int*)self : (char*)self, text, count);
+        SetWideStringEnd(self, count);
+        return self;
+    }
+
+    // Allocators: count elements of a fixed size from @new (a count of 0 is fine).
+    internal static std.ad* asf(uint count, int hint) { return (std.ad*)@new(count * 28u); }
+    internal static char* ask(uint count, int hint) { return (char*)@new(count * 2u); }
+    internal static std.em* bnc(uint count, int hint) { return (std.em*)@new(count * 16u); }
+    internal static std.lk._Node* byh(uint count, int hint) { return (std.lk._Node*)@new(count * 72u); }
+    internal static TParameter* byk(uint count, int hint) { return (TParameter*)@new(count * 240u); }
+    internal static TModuleDefinition.TGroup* byl(uint count, int hint) { return (TModuleDefinition.TGroup*)@new(count * 56u); }
+    internal static std.mo._Node* cem(uint count, int hint) { return (std.mo._Node*)@new(count * 76u); }
+
+    // Vectors: first 0, last 4, end of storage 8.
+
+    internal static void SetVectorPointers(void* self, byte* block, uint usedBytes, uint capacityBytes)
+    {
+        *(int*)self = (int)block;
+        *(int*)((byte*)self + 4) = (int)(block + usedBytes);
+        *(int*)((byte*)self + 8) = (int)(block + capacityBytes);
+    }
+
+    /// Half as much again as the current capacity, or needed if that is more.
+    internal static uint VectorGrowCapacity(void* self, uint elementSize, uint needed)
+    {
+        uint capacity = (uint)(*(int*)((byte*)self + 8) - *(int*)self) / elementSize;
+        capacity += capacity / 2u;
+        return capacity < needed ? needed : capacity;
+    }
+
+    /// Moves the elements bytewise into block and frees the old block; right for records that
+    /// hold no pointer to themselves (strings, vectors, plain values).
+    internal static void RelocateVector(void* self, void* block, uint capacityBytes)
+    {
+        byte* first = (byte*)*(int*)self;
+        uint used = (uint)(*(int*)((byte*)self + 4) - *(int*)self);
+        if (first != null)
+        {
+            memmove(block, first, used);
+            delete(first);
+        }
+        SetVectorPointers(self, (byte*)block, used, capacityBytes);
+    }
+
+    /// Makes room for count more strings.
+    internal static void anp(std.db* self, uint count)
+    {
+        uint size = StringVectorSize(self);
+        if (StringVectorCapacity(self) - size >= count)
+        {
+            return;
+        }
+        uint capacity = StringVectorGrowTo(self, size + count);
+        RelocateVector(self, asf(capacity, 0), capacity * 28u);
+    }
+
+    /// Makes room for count more parameters: copies with cap, destroys the old ones with car.
+    internal static void bvk(std.dd* self, uint count)
+    {
+        uint size = ParameterVectorSize(self);
+        if (bwm(self) - size >= count)
+        {
+            return;
+        }
+        TParameter* first = (TParameter*)*(int*)self;
+        TParameter* last = (TParameter*)*(int*)((byte*)self + 4);
+        uint capacity = bwp(self, size + count);
+        TParameter* block = byk(capacity, 0);
+        caa(first, last, block, (std.ei*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
+        DestroyParameterRange(self, first, last);
+        delete(first);
+        SetVectorPointers(self, (byte*)block, size * 240u, capacity * 240u);
+    }
+
+    /// Makes room for count more groups: copies with btq, destroys the old ones with auj.
+    internal static void bvq(std.de* self, uint count)
+    {
+        uint size = GroupVectorSize(self);
+        if (bws(self) - size >= count)
+        {
+            return;
+        }
+        TModuleDefinition.TGroup* first = (TModuleDefinition.TGroup*)*(int*)self;
+        TModuleDefinition.TGroup* last = (TModuleDefinition.TGroup*)*(int*)((byte*)self + 4);
+        uint capacity = bwv(self, size + count);
+        TModuleDefinition.TGroup* block = byl(capacity, 0);
+        cac(first, last, block, (std.ek*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
+        DestroyGroupRange(self, first, last);
+        delete(first);
+        SetVectorPointers(self, (byte*)block, size * 56u, capacity * 56u);
+    }
+
+    /// Makes room for count more 16-byte points.
+    internal static void bjf(std.dg* self, int count)
+    {
+        uint size = DgSize(self);
+        if ((uint)(*(int*)((byte*)self + 8) - *(int*)self) / 16u - size >= (uint)count)
+        {
+            return;
+        }
+        uint capacity = VectorGrowCapacity(self, 16u, size + (uint)count);
+        RelocateVector(self, @new(capacity * 16u), capacity * 16u);
+    }
+
+    /// Frees the block of a vector of points and zeroes the three pointers.
+    internal static void bib(std.dg* self)
+    {
+        if (*(int*)self != 0)
+        {
+            delete((void*)*(int*)self);
+        }
+        SetVectorPointers(self, null, 0u, 0u);
+    }
+
+    /// Resizes a vector of vectors: new elements are empty, removed ones are destroyed.
+    internal static void bhr(std.df* self, uint newSize)
+    {
+        uint size = DfSize(self);
+        if (newSize < size)
+        {
+            byte* newLast = (byte*)*(int*)self + newSize * 16u;
+            DestroyNestedRange(self, (std.em*)newLast, (std.em*)*(int*)((byte*)self + 4));
+            *(int*)((byte*)self + 4) = (int)newLast;
+            return;
+        }
+        if (newSize > DfCapacity(self))
+        {
+            uint capacity = VectorGrowCapacity(self, 16u, newSize);
+            RelocateVector(self, bnc(capacity, 0), capacity * 16u);
+        }
+        byte* first = (byte*)*(int*)self;
+        for (uint index = size; index < newSize; index++)
+        {
+            SetVectorPointers(first + index * 16u, null, 0u, 0u);
+        }
+        *(int*)((byte*)self + 4) = (int)(first + newSize * 16u);
+    }
+
+    /// Resizes a vector of doubles; new elements get value.
+    internal static void bie(std.em* self, uint newSize, double value)
+    {
+        uint size = EmSize(self);
+        if (newSize > (uint)(*(int*)((byte*)self + 8) - *(int*)self) / 8u)
+        {
+            uint capacity = VectorGrowCapacity(self, 8u, newSize);
+            RelocateVector(self, @new(capacity * 8u), capacity * 8u);
+        }
+        double* first = (double*)*(int*)self;
+        for (uint index = size; index < newSize; index++)
+        {
+            first[index] = value;
+        }
+        *(int*)((byte*)self + 4) = (int)(first + newSize);
+    }
+
+    /// Copy-constructs a vector of doubles into uninitialised dest (its own exact-size buffer).
+    internal static void bnz(std.em* dest, std.em* src)
+    {
+        uint used = (uint)(*(int*)((byte*)src + 4) - *(int*)src);
+        byte* block = null;
+        if (used != 0u)
+        {
+            block = (byte*)@new(used);
+            memmove(block, (void*)*(int*)src, used);
+        }
+        SetVectorPointers(dest, block, used, used);
+    }
+
+    // Uninitialised copies of ranges; iterators passed by value hold the element pointer first.
+
+    internal static void** bfa(std.ix first, std.ix last, void** dest, std.jd* al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        uint bytes = (uint)(*(int*)&last - *(int*)&first);
+        memmove(dest, (void*)*(int*)&first, bytes);
+        return (void**)((byte*)dest + bytes);
+    }
+
+    internal static std.jb* bfd(std.jb* first, std.jb* last, std.jb* dest, std.jf* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        uint bytes = (uint)((byte*)last - (byte*)first);
+        memmove(dest, first, bytes);
+        return (std.jb*)((byte*)dest + bytes);
+    }
+
+    internal static std.em* brl(std.kd first, std.kd last, std.em* dest, std.en* al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        for (byte* source = (byte*)*(int*)&first; source != (byte*)*(int*)&last; source += 16)
+        {
+            bnz(dest, (std.em*)source);
+            dest = (std.em*)((byte*)dest + 16);
+        }
+        return dest;
+    }
+
+    internal static double* brw(std.kg first, std.kg last, double* dest, std.fb* al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        uint bytes = (uint)(*(int*)&last - *(int*)&first);
+        memmove(dest, (void*)*(int*)&first, bytes);
+        return (double*)((byte*)dest + bytes);
+    }
+
+    internal static TParameter* caa(TParameter* first, TParameter* last, TParameter* dest, std.ei* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        for (; first != last; first = (TParameter*)((byte*)first + 240))
+        {
+            cap(dest, first);
+            dest = (TParameter*)((byte*)dest + 240);
+        }
+        return dest;
+    }
+
+    internal static TModuleDefinition.TGroup* cac(TModuleDefinition.TGroup* first, TModuleDefinition.TGroup* last, TModuleDefinition.TGroup* dest, std.ek* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        for (; first != last; first = (TModuleDefinition.TGroup*)((byte*)first + 56))
+        {
+            btq(dest, first);
+            dest = (TModuleDefinition.TGroup*)((byte*)dest + 56);
+        }
+        return dest;
+    }
+
+    /// Inserts copies of the vectors [first, last) before where. The copies are made before any
+    /// element moves, so the range may come from this same vector.
+    internal static void bqf(std.df* self, std.kf where, std.kd first, std.kd last, std.forward_iterator_tag tag)
+    {
+        uint count = (uint)(*(int*)&last - *(int*)&first) / 16u;
+        if (count == 0u)
+        {
+            return;
+        }
+        byte* oldFirst = (byte*)*(int*)self;
+        uint size = DfSize(self);
+        uint index = (uint)(*(int*)&where - *(int*)self) / 16u;
+        if (DfCapacity(self) - size < count)
+        {
+            uint capacity = VectorGrowCapacity(self, 16u, size + count);
+            byte* block = (byte*)bnc(capacity, 0);
+            brl(first, last, (std.em*)(block + index * 16u), null, default(std._Nonscalar_ptr_iterator_tag));
+            memmove(block, oldFirst, index * 16u);
+            memmove(block + (index + count) * 16u, oldFirst + index * 16u, (size - index) * 16u);
+            delete(oldFirst);
+            SetVectorPointers(self, block, (size + count) * 16u, capacity * 16u);
+            return;
+        }
+        byte* copies = (byte*)bnc(count, 0);
+        brl(first, last, (std.em*)copies, null, default(std._Nonscalar_ptr_iterator_tag));
+        memmove(oldFirst + (index + count) * 16u, oldFirst + index * 16u, (size - index) * 16u);
+        memmove(oldFirst + index * 16u, copies, count * 16u);
+        delete(copies);
+        *(int*)((byte*)self + 4) += (int)(count * 16u);
+    }
+
+    // Lists: head node 0, size 4; node next 0, previous 4, value 8; circular through the head.
+
+    /// Destroys every tag node, then the head.
+    internal static void bwf(std.lb* self)
+    {
+        byte* head = (byte*)*(int*)self;
+        if (head != null)
+        {
+            for (byte* node = (byte*)*(int*)head; node != head;)
+            {
+                byte* next = (byte*)*(int*)node;
+                btl((XmlTag*)(node + 8));
+                delete(node);
+                node = next;
+            }
+            delete(head);
+        }
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+    }
+
+    /// Destroys every string node, then the head.
+    internal static void aps(std.dh* self)
+    {
+        byte* head = (byte*)*(int*)self;
+        if (head != null)
+        {
+            for (byte* node = (byte*)*(int*)head; node != head;)
+            {
+                byte* next = (byte*)*(int*)node;
+                DestroyString((std.ad*)(node + 8));
+                delete(node);
+                node = next;
+            }
+            delete(head);
+        }
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+    }
+
+    /// Inserts copies of the tags [first, last) before where. The copies are chained first and
+    /// linked in at the end, so a range of this same list is read unchanged.
+    internal static void bza(std.lb* self, std.ky where, std.ky first, std.ky last, std.forward_iterator_tag tag)
+    {
+        byte* chainFirst = null;
+        byte* chainLast = null;
+        int count = 0;
+        for (byte* source = (byte*)*(int*)&first; source != (byte*)*(int*)&last; source = (byte*)*(int*)source)
+        {
+            byte* node = (byte*)byh(1u, 0);
+            btm((XmlTag*)(node + 8), (XmlTag*)(source + 8));
+            if (chainFirst == null)
+            {
+                chainFirst = node;
+            }
+            else
+            {
+                *(int*)chainLast = (int)node;
+                *(int*)(node + 4) = (int)chainLast;
+            }
+            chainLast = node;
+            count++;
+        }
+        if (count == 0)
+        {
+            return;
+        }
+        byte* after = (byte*)*(int*)&where;
+        byte* before = (byte*)*(int*)(after + 4);
+        *(int*)(chainFirst + 4) = (int)before;
+        *(int*)before = (int)chainFirst;
+        *(int*)chainLast = (int)after;
+        *(int*)(after + 4) = (int)chainLast;
+        *(int*)((byte*)self + 4) += count;
+    }
+
+    // Trees: comparator 0, head 4, size 8; node left 0, parent 4, right 8. The head holds the root
+    // as parent, leftmost as left, rightmost as right; leaves point at the head (nil flag 1).
+    // mo._Node (76): key 12, TVariable* 40, text 44, colour 72, nil 73.
+    // eh._Node (292): key 16, TParameter 48, colour 288, nil 289.
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool cef(std.me* left, std.me* right)
+    {
+        return alw((std.ad*)left, (std.ad*)right) < 0;
+    }
+
+    /// Node whose key equals key, or the head when there is none.
+    internal static std.mo._Node* ccz(std.mg* self, std.me* key)
+    {
+        byte* head = (byte*)*(int*)((byte*)self + 4);
+        byte* result = head;
+        byte* node = (byte*)*(int*)(head + 4);
+        while (node[73] == 0)
+        {
+            if (cef((std.me*)(node + 12), key))
+            {
+                node = (byte*)*(int*)(node + 8);
+            }
+            else
+            {
+                result = node;
+                node = (byte*)*(int*)node;
+            }
+        }
+        if (result != head && cef(key, (std.me*)(result + 12)))
+        {
+            result = head;
+        }
+        return (std.mo._Node*)result;
+    }
+
+    /// Moves the iterator to the in-order successor; the end (head) stays where it is.
+    internal static void cdv(std.mq* self)
+    {
+        byte* node = (byte*)*(int*)self;
+        if (node[73] != 0)
+        {
+            return;
+        }
+        byte* next = (byte*)*(int*)(node + 8);
+        if (next[73] == 0)
+        {
+            while (((byte*)*(int*)next)[73] == 0)
+            {
+                next = (byte*)*(int*)next;
+            }
+        }
+        else
+        {
+            next = (byte*)*(int*)(node + 4);
+            while (next[73] == 0 && node == (byte*)*(int*)(next + 8))
+            {
+                node = next;
+                next = (byte*)*(int*)(node + 4);
+            }
+        }
+        *(int*)self = (int)next;
+    }
+
+    internal static void caw(std.mf* self)
+    {
+        DestroyString((std.ad*)self);
+    }
+
+    /// Frees node and everything below it: right subtrees recursively, left ones in the loop.
+    internal static void EraseTreeNodes(byte* node, bool parameterTree)
+    {
+        while (node[parameterTree ? 289 : 73] == 0)
+        {
+            EraseTreeNodes((byte*)*(int*)(node + 8), parameterTree);
+            byte* left = (byte*)*(int*)node;
+            if (parameterTree)
+            {
+                DestroyString((std.ad*)(node + 16));
+                car((TParameter*)(node + 48));
+            }
+            else
+            {
+                DestroyString((std.ad*)(node + 12));
+                byte* variable = (byte*)*(int*)(node + 40);
+                if (variable != null)
+                {
+                    DestroyString((std.ad*)(variable + 24));
+                    TidyStringVector((std.db*)(variable + 52));
+                    delete(variable);
+                }
+                DestroyString((std.ad*)(node + 44));
+            }
+            delete(node);
+            node = left;
+        }
+    }
+
+    /// Destroys the whole name -> TVariable* tree, then its head.
+    internal static void cbz(std.mg* self)
+    {
+        byte* head = (byte*)*(int*)((byte*)self + 4);
+        if (head != null)
+        {
+            EraseTreeNodes((byte*)*(int*)(head + 4), false);
+            delete(head);
+        }
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+    }
+
+    /// Destroys the whole name -> TParameter tree, then its head.
+    internal static void amf(std.dc* self)
+    {
+        byte* head = (byte*)*(int*)((byte*)self + 4);
+        if (head != null)
+        {
+            EraseTreeNodes((byte*)*(int*)(head + 4), true);
+            delete(head);
+        }
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+    }
+
+    internal static void arm(std.ev* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+    }
 }
