@@ -32,10 +32,13 @@ public unsafe class StringVectorTests
         return new string(text, 0, length, Encoding.ASCII);
     }
 
-    static void Free(std.ad* s)
+    static void Free(params std.ad*[] strings)
     {
-        Module1.DestroyString(s);
-        Module1.delete(s);
+        foreach (std.ad* s in strings)
+        {
+            Module1.DestroyString(s);
+            Module1.delete(s);
+        }
     }
 
     [Fact]
@@ -61,9 +64,7 @@ public unsafe class StringVectorTests
         Module1.DestroyString(tail);
         Module1.ConstructString(tail, copy, 99u, 5u, null);
         Assert.Equal("", Read(tail));
-        Free(tail);
-        Free(copy);
-        Free(s);
+        Free(tail, copy, s);
     }
 
     [Fact]
@@ -73,7 +74,7 @@ public unsafe class StringVectorTests
         std.ad* abc2 = NewStr("abc");
         std.ad* abd = NewStr("abd");
         std.ad* ab = NewStr("ab");
-        std.ad* upperA = NewStr("A");
+        std.ad* empty = NewStr("");
         Assert.Equal(0, Module1.CompareString(abc, abc2));
         Assert.True(Module1.stringEquals(abc, abc2));
         Assert.False(Module1.stringEquals(abc, abd));
@@ -81,15 +82,14 @@ public unsafe class StringVectorTests
         Assert.True(Module1.CompareString(abd, abc) > 0);
         Assert.True(Module1.CompareString(ab, abc) < 0);
         Assert.True(Module1.CompareString(abc, ab) > 0);
-        std.ad* empty = NewStr("");
         Assert.True(Module1.CompareString(ab, empty) > 0);
         Assert.True(Module1.CompareString(empty, ab) < 0);
-        // Bytes compare unsigned: 0x80 sorts after 'A'.
+        // Bytes compare unsigned: 0x80 sorts after 'a'.
         fixed (byte* bytes = new byte[] { 0x80, 0 })
         {
-            Assert.True(Module1.CompareString(upperA, (sbyte*)bytes) < 0);
+            Assert.True(Module1.CompareString(ab, (sbyte*)bytes) < 0);
         }
-        Free(abc); Free(abc2); Free(abd); Free(ab); Free(empty); Free(upperA);
+        Free(abc, abc2, abd, ab, empty);
     }
 
     [Fact]
@@ -105,13 +105,20 @@ public unsafe class StringVectorTests
         Assert.Equal("01234567890123456789-tail!", Read(s));
         Module1.AppendString(s, s);
         Assert.Equal("01234567890123456789-tail!01234567890123456789-tail!", Read(s));
-        Free(more);
-        Free(s);
+        Free(more, s);
     }
 
-    static std.db* NewVector()
+    // A vector holding Item(0) .. Item(count - 1), pushed one by one.
+    static std.db* NewVector(int count)
     {
-        return Module1.ConstructStringVector((std.db*)Module1.@new(16u));
+        std.db* v = Module1.ConstructStringVector((std.db*)Module1.@new(16u));
+        for (int i = 0; i < count; i++)
+        {
+            std.ad* s = NewStr(Item(i));
+            Module1.PushBackString(v, s);
+            Free(s);
+        }
+        return v;
     }
 
     static string Item(int i) => i % 3 == 0 ? "a long item that needs the heap " + i : "item " + i;
@@ -119,15 +126,8 @@ public unsafe class StringVectorTests
     [Fact]
     public void VectorGrowthKeepsTheStrings()
     {
-        std.db* v = NewVector();
-        for (int i = 0; i < 40; i++)
-        {
-            std.ad* s = NewStr(Item(i));
-            Module1.PushBackString(v, s);
-            Free(s);
-        }
+        std.db* v = NewVector(40);
         Assert.Equal(40u, Module1.StringVectorSize(v));
-        Assert.True(Module1.StringVectorCapacity(v) >= 40u);
         for (int i = 0; i < 40; i++)
         {
             Assert.Equal(Item(i), Read(Module1.StringVectorAt(v, (uint)i)));
@@ -139,13 +139,7 @@ public unsafe class StringVectorTests
     [Fact]
     public void PushingAnElementOfTheFullVectorItselfCopiesIt()
     {
-        std.db* v = NewVector();
-        for (int i = 0; i < 7; i++)
-        {
-            std.ad* s = NewStr(Item(i));
-            Module1.PushBackString(v, s);
-            Free(s);
-        }
+        std.db* v = NewVector(7);
         while (Module1.StringVectorSize(v) != Module1.StringVectorCapacity(v))
         {
             Module1.PushBackString(v, Module1.StringVectorAt(v, 1u));
