@@ -284,8 +284,8 @@ internal unsafe partial class Module1 {
     }
 
     internal static uint WIM_GetIllumination_Async(void* lpParam) {
-        pi* accumulator = *(pi**)((nint)lpParam + 20);
-        TLightMap2* lightMap = *(TLightMap2**)((nint)lpParam + 16);
+        pi* accumulator = (pi*)*(int*)((nint)lpParam + 20);
+        TLightMap2* lightMap = (TLightMap2*)*(int*)((nint)lpParam + 16);
         double direction = *(double*)((nint)lpParam + 8);
         int lastStep = *(int*)((nint)lpParam + 4);
         double sum = 0d;
@@ -313,8 +313,8 @@ internal unsafe partial class Module1 {
     }
 
     internal static uint WIM_GetIlluminationDenominator_Async(void* lpParam) {
-        pi* accumulator = *(pi**)((nint)lpParam + 20);
-        TLightMap2* lightMap = *(TLightMap2**)((nint)lpParam + 16);
+        pi* accumulator = (pi*)*(int*)((nint)lpParam + 20);
+        TLightMap2* lightMap = (TLightMap2*)*(int*)((nint)lpParam + 16);
         int lastStep = *(int*)((nint)lpParam + 4);
         double sum = 0d;
         for (int step = *(int*)lpParam; step <= lastStep; step++) {

@@ -102,16 +102,3 @@ namespace ValriRio
         }
     }
 }
-namespace ValriRio
-{
-    // TEMPORARY (issue 4): remove this block once Form1.Results.cs provides RefreshResultsList.
-    public partial class Form1
-    {
-        internal void RefreshResultsList()
-        {
-            ComboBox_results.Items.Clear();
-            foreach (string d in System.IO.Directory.GetDirectories(Module1.GetResultsFolder()))
-                ComboBox_results.Items.Add(System.IO.Path.GetFileName(d));
-        }
-    }
-}

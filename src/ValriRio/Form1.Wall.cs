@@ -29,7 +29,7 @@ namespace ValriRio
             double[] turns = { 0d, 180d, -90d, 90d };
             for (int i = 0; i < labels.Length; i++)
             {
-                labels[i].Text = map == null ? "0.0" : Module1.VerticalWallIrradiance(map, azimuth + turns[i]).ToString("F2");
+                labels[i].Text = map == null ? "0.0" : Module1.VerticalWallIrradiance(map, azimuth + turns[i]).ToString("G5");
             }
         }
 
@@ -44,7 +44,7 @@ namespace ValriRio
             }
             TLightMap2* map = GetCurrentResultLightMap();
             labelArbitraryWallIllumination.Text = map == null ? "0.0" : Module1.PlaneIrradiance(map,
-                (double)numericUpDownArbitraryWallAzimuth.Value, (double)numericUpDownArbitraryWallZenith.Value).ToString("F2");
+                (double)numericUpDownArbitraryWallAzimuth.Value, (double)numericUpDownArbitraryWallZenith.Value).ToString("G5");
         }
 
         /// <summary>
