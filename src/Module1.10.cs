@@ -103,9 +103,11 @@ internal unsafe partial class Module1
             if (samples == 0) {
                 continue;
             }
+            // a whole circle is sampled 0..360 deg as the denominator does
+            double center = halfBand < Math.PI ? direction : Math.PI;
             double rowSum = 0d;
             for (int offset = -samples; offset <= samples; offset++) {
-                double azimuth = offset * (halfBand / samples) + direction;
+                double azimuth = offset * (halfBand / samples) + center;
                 normalizeRadianAngle(&azimuth);
                 double incidence = horizontalPart * Math.Cos(direction - azimuth) + verticalPart;
                 if (incidence > 0d) {

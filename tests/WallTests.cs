@@ -40,7 +40,7 @@ public unsafe class WallTests
         double vertical = Module1.VerticalWallIrradiance(map, 20d);
         Assert.True(Math.Abs(Module1.PlaneIrradiance(map, 20d, 90d) / vertical - 1d) < 1e-6);
         Assert.True(vertical > Module1.VerticalWallIrradiance(map, 200d));
-        Assert.True(Math.Abs(Module1.PlaneIrradiance(map, 0d, 0d) / Module1.HorizontalIrradiance(map) - 1d) < 1e-3);
+        Assert.True(Math.Abs(Module1.PlaneIrradiance(map, 70d, 0d) / Module1.HorizontalIrradiance(map) - 1d) < 1e-9);
         Module1.DeleteLightMap(map, 1u);
     }
 
