@@ -133,6 +133,7 @@ namespace ValriRio
             ComboBox_dataFile.Items.Clear();
             TextBox_resultParameters.Text = "";
             updateResultPreview();
+            ArbitraryWallIrradiance_ValueChanged(ComboBox_dataFile, EventArgs.Empty);
         }
 
         /// <summary>
