@@ -558,14 +558,6 @@ internal unsafe partial class Module1
             *(int*)((byte*)self + 8) += 1;
         }
         AssignVariable(kept, value);
-        std.ad* text = NewString(FormatVariable(kept));
-        amy((std.ad*)((byte*)GetParameterValueNode(self, name) + 44), text);
-        FreeString(text);
-    }
-
-    internal static std.mo._Node* GetParameterValueNode(TParameterList* self, std.ad* name)
-    {
-        return ccz((std.mg*)self, (std.me*)name);
     }
 
     /// Puts every parameter of the definition into the list with its default value.

@@ -178,12 +178,10 @@ namespace ValriRio
         {
             if (definition == null)
                 return null;
-            for (byte* p = (byte*)*(int*)definition; p != (byte*)*(int*)((byte*)definition + 4); p += 240)
-            {
-                if (Module1.ToManaged((std.ad*)p) == name)
-                    return (TParameter*)p;
-            }
-            return null;
+            std.ad* key = Module1.NewString(name);
+            TParameter* parameter = Module1.FindParameter(definition, key);
+            Module1.FreeString(key);
+            return parameter;
         }
 
         /// <summary>

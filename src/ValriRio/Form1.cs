@@ -46,7 +46,10 @@ namespace ValriRio
             {
                 ComboBox_module.SelectedIndex = 0;
             }
-            resetUIElements();
+            else
+            {
+                resetUIElements();
+            }
             RefreshResultsList();
             UpdateVisibilityTimer.Enabled = true;
         }
