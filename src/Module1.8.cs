@@ -415,41 +415,39 @@ internal unsafe partial class Module1
         return files;
     }
 
-    /// Reads the definition file at path into a new definition; null when it is not one.
-    internal static TModuleDefinition* ReadModuleFile(string path)
+    /// Reads the definition file at path into the empty definition self; false when it is not one.
+    internal static bool ReadModuleFile(TModuleDefinition* self, string path)
     {
         XmlParser* parser = InitXmlParser((XmlParser*)@new(8u));
-        TModuleDefinition* result = null;
-        if (XmlParseFile(parser, path))
+        *(int*)parser = 0;
+        *(int*)((byte*)parser + 4) = 0;
+        bool read = XmlParseFile(parser, path);
+        if (read)
         {
-            result = bsp((TModuleDefinition*)@new(400u));
-            ReadModuleDefinition(result, parser);
-            if (StringSize((std.ad*)((byte*)result + 288)) == 0)
-            {
-                DeleteModuleDefinition(result, 1u);
-                result = null;
-            }
+            ReadModuleDefinition(self, parser);
         }
         if (*(int*)parser != 0)
         {
             DestroyTagList((std.lb*)parser);
         }
         delete(parser);
-        return result;
+        return read && StringSize((std.ad*)((byte*)self + 288)) != 0;
     }
 
     /// The names of the installed modules, into names.
     internal static void GetModuleNames(TModuleManager* self, std.db* names)
     {
+        TModuleDefinition* definition = bsp((TModuleDefinition*)@new(400u));
         foreach (string file in GetModuleFiles(self))
         {
-            TModuleDefinition* definition = ReadModuleFile(file);
-            if (definition != null)
+            if (ReadModuleFile(definition, file))
             {
                 PushBackString(names, (std.ad*)((byte*)definition + 288));
-                DeleteModuleDefinition(definition, 1u);
             }
+            alf(definition);
+            bsp(definition);
         }
+        DeleteModuleDefinition(definition, 1u);
     }
 
     /// Loads the installed module named moduleName into the empty definition self.
@@ -457,28 +455,12 @@ internal unsafe partial class Module1
     {
         foreach (string file in GetModuleFiles(cak()))
         {
-            XmlParser* parser = InitXmlParser((XmlParser*)@new(8u));
-            bool found = false;
-            if (XmlParseFile(parser, file))
-            {
-                TModuleDefinition* definition = bsp((TModuleDefinition*)@new(400u));
-                ReadModuleDefinition(definition, parser);
-                found = CompareString((std.ad*)((byte*)definition + 288), moduleName) == 0;
-                DeleteModuleDefinition(definition, 1u);
-                if (found)
-                {
-                    ReadModuleDefinition(self, parser);
-                }
-            }
-            if (*(int*)parser != 0)
-            {
-                DestroyTagList((std.lb*)parser);
-            }
-            delete(parser);
-            if (found)
+            if (ReadModuleFile(self, file) && CompareString((std.ad*)((byte*)self + 288), moduleName) == 0)
             {
                 return true;
             }
+            alf(self);
+            bsp(self);
         }
         return false;
     }
@@ -521,6 +503,8 @@ internal unsafe partial class Module1
         {
             std.mo._Node* head = (std.mo._Node*)*(int*)((byte*)self + 4);
             std.mo._Node* node = cem(1u, 0);
+            *((byte*)node + 72) = 0;
+            *((byte*)node + 73) = 0;
             ConstructString((std.ad*)((byte*)node + 12), name);
             ConstructString((std.ad*)((byte*)node + 44));
             kept = InitVariable((TVariable*)@new(72u));

@@ -173,6 +173,7 @@ internal unsafe partial class Module1
         }
         error = null;
         TLightMap2* map = (TLightMap2*)@new(64u);
+        InitDfVector((std.df*)((byte*)map + 48));
         double stepX = (xs[xs.Length - 1] - xs[0]) / (xs.Length - 1);
         double stepY = (ys[ys.Length - 1] - ys[0]) / (ys.Length - 1);
         SetLightMapSize(map, 360d, 90d, stepX, stepY);

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -118,22 +117,18 @@ public unsafe class ModuleTests
     }
 
     [Fact]
-    public void ParserRefusesTextThatIsNotWellFormed()
+    public void ModuleFilesThatAreNotWellFormedOrNamelessAreRefused()
     {
-        foreach (string text in new[] { "<module><name>x</name>", "<module></name></module>", "<module", "plain text" })
-        {
-            XmlParser* parser = Module1.InitXmlParser((XmlParser*)Module1.@new(8u));
-            byte[] bytes = Encoding.UTF8.GetBytes(text);
-            fixed (byte* data = bytes)
-            {
-                Assert.False(Module1.XmlParse(parser, (sbyte*)data, bytes.Length));
-            }
-            Module1.DestroyTagList((std.lb*)parser);
-            Module1.delete(parser);
-        }
         string file = Path.Combine(Path.GetTempPath(), "not-a-module.xml");
-        File.WriteAllText(file, "<module><program>x</program></module>");
-        Assert.True(Module1.ReadModuleFile(file) == null);
+        TModuleDefinition* definition = Module1.bsp((TModuleDefinition*)Module1.@new(400u));
+        foreach (string text in new[] { "<module><name>x</name>", "<module></name></module>", "<module", "plain text", "<module><program>x</program></module>" })
+        {
+            File.WriteAllText(file, text);
+            Assert.False(Module1.ReadModuleFile(definition, file));
+            Module1.alf(definition);
+            Module1.bsp(definition);
+        }
+        Module1.DeleteModuleDefinition(definition, 1u);
         File.Delete(file);
     }
 }

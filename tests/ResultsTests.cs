@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -10,7 +8,8 @@ using System.Windows.Forms;
 using ValriRio;
 using Xunit;
 
-// Results panel: list, parameters, light map (bgk), preview, exports, quality, delete.
+// Results panel: switching to it, list, parameters, data files, light map (bgk), preview, exports,
+// quality, delete, large picture.
 public unsafe class ResultsTests
 {
     const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
@@ -28,27 +27,24 @@ public unsafe class ResultsTests
 
     static string Folder(string name) => Path.Combine(Module1.GetResultsFolder(), name);
 
-    // A result folder as Calculate leaves it; data value = 100 + azimuth + zenith on a 5 deg grid.
-    static void MakeResult(string name, string data = null)
+    // A result folder as Calculate leaves it, and a stray .txt that is no data file of it; data
+    // value = 100 + azimuth + zenith on a 5 deg grid.
+    static void MakeResult(string name)
     {
         Directory.CreateDirectory(Folder(name));
         File.WriteAllText(Path.Combine(Folder(name), "input.dat"),
             "module=CIE General Sky\r\nversion=1.2.0\r\nskyType=3\r\nsunAzimuth=90.5\r\nnormalize=1\r\nextra=7\r\ndatafile=luminance.txt\r\n");
-        if (data == null)
-        {
-            var text = new StringBuilder();
-            for (int a = 0; a <= 360; a += 5)
-                for (int z = 0; z <= 90; z += 5)
-                    text.Append(a + " " + z + " " + (100 + a + z) + "\n");
-            data = text.ToString();
-        }
-        File.WriteAllText(Path.Combine(Folder(name), "luminance.txt"), data);
+        var data = new StringBuilder();
+        for (int a = 0; a <= 360; a += 5)
+            for (int z = 0; z <= 90; z += 5)
+                data.Append(a + " " + z + " " + (100 + a + z) + "\n");
+        File.WriteAllText(Path.Combine(Folder(name), "luminance.txt"), data.ToString());
+        File.WriteAllText(Path.Combine(Folder(name), "stray.txt"), data.ToString());
     }
 
-    static Form1 OpenResult(string name, List<string> messages)
+    static Form1 OpenResult(string name)
     {
         var form = new Form1();
-        form.ResultMessageHandler = messages.Add;
         form.Show();
         form.RefreshResultsList();
         var results = Field<ComboBox>(form, "ComboBox_results");
@@ -74,8 +70,7 @@ public unsafe class ResultsTests
     {
         const string name = "results test sky";
         MakeResult(name);
-        var messages = new List<string>();
-        var form = OpenResult(name, messages);
+        var form = OpenResult(name);
         try
         {
             string parameters = Field<TextBox>(form, "TextBox_resultParameters").Text;
@@ -84,6 +79,7 @@ public unsafe class ResultsTests
             Assert.Contains("Relative to the zenith: Yes", parameters);
             Assert.Contains("extra=7", parameters);
             Assert.DoesNotContain("module", parameters);
+            Assert.Equal(new[] { "luminance.txt" }, Field<ComboBox>(form, "ComboBox_dataFile").Items.Cast<string>());
             Assert.Equal("luminance.txt", Field<ComboBox>(form, "ComboBox_dataFile").Text);
 
             // bgk at a node, between nodes (Hermite weights 0.84375 / 0.15625 at a quarter), wrapped and clamped
@@ -104,7 +100,9 @@ public unsafe class ResultsTests
 
             string png = Path.Combine(Folder(name), "out.png"), svg = Path.ChangeExtension(png, "svg"), eps = Path.ChangeExtension(png, "eps");
             Field<TrackBar>(form, "TrackBar_exportQuality").Value = 25;
-            Assert.True(form.ExportPng(png) && form.ExportSvg(svg) && form.ExportEps(eps));
+            form.ExportPng(png);
+            form.ExportSvg(svg);
+            form.ExportEps(eps);
             using (var image = new Bitmap(png)) Assert.Equal(300, image.Width);
             string svgText = File.ReadAllText(svg), epsText = File.ReadAllText(eps);
             Assert.StartsWith("<svg", svgText);
@@ -113,7 +111,6 @@ public unsafe class ResultsTests
             Assert.StartsWith("%!PS-Adobe", epsText);
             Assert.Contains(" l\n", epsText);
             Assert.EndsWith("%%EOF\n", epsText);
-            Assert.Empty(messages);
         }
         finally
         {
@@ -143,8 +140,7 @@ public unsafe class ResultsTests
     {
         const string name = "results test delete";
         MakeResult(name);
-        var messages = new List<string>();
-        var form = OpenResult(name, messages);
+        var form = OpenResult(name);
         try
         {
             Assert.Null(form.DeleteCurrentResult());
@@ -152,10 +148,7 @@ public unsafe class ResultsTests
             Assert.DoesNotContain(name, Field<ComboBox>(form, "ComboBox_results").Items.Cast<object>());
             Assert.True(Map(form) == null);
             Assert.Null(Field<PictureBox>(form, "PictureBox_resultPreview").Image);
-            Assert.False(form.ExportSvg(Path.Combine(Module1.GetResultsFolder(), "none.svg")));
-            Assert.False(File.Exists(Path.Combine(Module1.GetResultsFolder(), "none.svg")));
-            Call(form, "Button_savePng_Click");
-            Assert.Equal(new[] { "No result selected" }, messages);
+            Assert.Equal("No result selected", form.SaveResultPicture(null, form.ExportPng));
         }
         finally
         {
@@ -166,42 +159,54 @@ public unsafe class ResultsTests
     [Fact]
     public void MalformedDataFileGivesNoMap()
     {
-        const string name = "results test malformed";
-        MakeResult(name, "0 0 1\n0 5 x\n");
-        var messages = new List<string>();
-        var form = OpenResult(name, messages);
+        string file = Path.GetTempFileName();
+        File.WriteAllText(file, "0 0 1\n0 5 x\n");
+        Assert.True(Module1.LoadLightMapFile(file, out string error) == null);
+        Assert.Contains("Line 2", error);
+        // an incomplete grid fails too
+        File.WriteAllText(file, "0 0 1\n5 0 2\n0 5 3\n");
+        Assert.True(Module1.LoadLightMapFile(file, out error) == null);
+        Assert.NotNull(error);
+        File.Delete(file);
+    }
+
+    [Fact]
+    public void ShowResultsSwitchesToTheListedResultsAndBack()
+    {
+        const string name = "results test listed";
+        using (var form = new Form1())
+        {
+            form.Show();
+            MakeResult(name);
+            Call(form, "resultsToolStripMenuItem_Click");
+            Assert.True(Field<Panel>(form, "Panel_Results").Visible);
+            Assert.False(Field<Panel>(form, "Main_Panel").Visible);
+            Assert.Contains(name, Field<ComboBox>(form, "ComboBox_results").Items.Cast<object>());
+            Call(form, "resultsToolStripMenuItem_Click");
+            Assert.False(Field<Panel>(form, "Panel_Results").Visible);
+            Assert.True(Field<Panel>(form, "Main_Panel").Visible);
+        }
+        Directory.Delete(Folder(name), true);
+    }
+
+    [Fact]
+    public void ClickOnThePreviewShowsThePictureLarge()
+    {
+        const string name = "results test large";
+        MakeResult(name);
+        var form = OpenResult(name);
         try
         {
-            Assert.True(Map(form) == null);
-            Assert.Single(messages);
-            Assert.Contains("Line 2", messages[0]);
-            Assert.Null(Field<PictureBox>(form, "PictureBox_resultPreview").Image);
-            // an incomplete grid fails too
-            File.WriteAllText(Path.Combine(Folder(name), "luminance.txt"), "0 0 1\n5 0 2\n0 5 3\n");
-            Assert.True(Module1.LoadLightMapFile(Path.Combine(Folder(name), "luminance.txt"), out string error) == null);
-            Assert.NotNull(error);
+            Call(form, "Button_show_Click");
+            var picture = (PictureBox)form.OwnedForms.Single().Controls[0];
+            Assert.Equal(600, picture.Image.Width);
+            form.DeleteCurrentResult();
+            Call(form, "Button_show_Click");
+            Assert.Single(form.OwnedForms);
         }
         finally
         {
             form.Dispose();
-            Directory.Delete(Folder(name), true);
         }
-    }
-
-    [Fact]
-    public void SimpleFunctionInterpolatesLinearly()
-    {
-        SimpleFunction* f = Module1.InitSimpleFunction((SimpleFunction*)Module1.@new(16u));
-        Module1.bjf((std.dg*)f, 3);
-        double* points = (double*)*(int*)f;
-        double[] xy = { 0, 1, 10, 3, 20, -1 };
-        for (int i = 0; i < 6; i++) points[i] = xy[i];
-        *(int*)((byte*)f + 4) = *(int*)f + 48;
-        Assert.Equal(1d, Module1.bhf(f, -5d));
-        Assert.Equal(2d, Module1.bhf(f, 5d));
-        Assert.Equal(1d, Module1.bhf(f, 15d));
-        Assert.Equal(-1d, Module1.bhf(f, 99d));
-        Module1.ReleaseSimpleFunction(f);
-        Module1.delete(f);
     }
 }

@@ -27,15 +27,13 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// Creates Results/&lt;name&gt;, writes input.dat, runs the module program and on success
-        /// refreshes and selects the result. Returns the error text, or null when done.
+        /// Vytvorí Results/&lt;meno&gt;, zapíše input.dat, spustí program modulu a po úspechu obnoví
+        /// a vyberie výsledok. Vráti text chyby, alebo null.
         /// </summary>
         internal unsafe string RunCalculation(string name)
         {
             if (name.Length == 0)
                 return "Enter a name for the calculation.";
-            if (name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || name.IndexOfAny("<>:\"/\\|?*".ToCharArray()) >= 0)
-                return "The calculation name \"" + name + "\" contains characters not allowed in a folder name.";
             string folder = Path.Combine(Module1.GetResultsFolder(), name);
             if (Directory.Exists(folder) || File.Exists(folder))
                 return "A calculation named \"" + name + "\" already exists.";
@@ -64,23 +62,12 @@ namespace ValriRio
                 Directory.CreateDirectory(folder);
                 File.WriteAllText(inputPath, input.ToString());
                 var start = new ProcessStartInfo(Path.Combine(Module1.GetExeFolder(), "Modules", program),
-                                                 "\"" + inputPath + "\" \"" + folder + "\"")
-                {
-                    UseShellExecute = false,
-                    RedirectStandardError = true,
-                    CreateNoWindow = true
-                };
+                                                 "\"" + inputPath + "\" \"" + folder + "\"") { UseShellExecute = false, CreateNoWindow = true };
                 using (Process process = Process.Start(start))
                 {
-                    var stderr = process.StandardError.ReadToEndAsync();
-                    if (!process.WaitForExit(10 * 60 * 1000))
-                    {
-                        process.Kill();
-                        error = "The module program \"" + program + "\" did not finish in time.";
-                    }
-                    else if (process.ExitCode != 0)
-                        error = "The module program \"" + program + "\" failed (exit code " + process.ExitCode + ").\n"
-                              + stderr.Result.Trim();
+                    process.WaitForExit();
+                    if (process.ExitCode != 0)
+                        error = "The module program \"" + program + "\" failed (exit code " + process.ExitCode + ").";
                 }
             }
             catch (System.Exception ex)

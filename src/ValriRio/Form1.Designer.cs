@@ -901,7 +901,7 @@ namespace ValriRio
         /// </summary>
         private void ComboBox_dataFile_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            LoadCurrentResultLightMap();
+            ShowResultMessage(LoadCurrentResultLightMap());
             
             updateResultPreview();
             

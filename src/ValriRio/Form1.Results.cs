@@ -28,23 +28,22 @@ namespace ValriRio
         /// </summary>
         private const double PictureStep = 2.5;
 
-        private bool m_resultEventsHooked;
-
         /// <summary>
         /// Súbor, z ktorého bola (alebo nebola) načítaná svetelná mapa.
         /// </summary>
         private string m_resultLightMapFile;
 
         /// <summary>
-        /// When set, result messages go here instead of a message box (tests).
+        /// Riadky key=value súboru input.dat vybraného výsledku (LoadCurrentResultModuleDefinition).
         /// </summary>
-        internal Action<string> ResultMessageHandler;
+        private List<KeyValuePair<string, string>> m_resultInput = new List<KeyValuePair<string, string>>();
 
-        private void ShowMessage(string text)
+        /// <summary>
+        /// Ukáže správu časti výsledkov, ak nejaká je.
+        /// </summary>
+        private void ShowResultMessage(string text)
         {
-            if (ResultMessageHandler != null)
-                ResultMessageHandler(text);
-            else
+            if (text != null)
                 MessageBox.Show(this, text, "Results", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -53,12 +52,6 @@ namespace ValriRio
         /// </summary>
         internal void RefreshResultsList()
         {
-            if (!m_resultEventsHooked)
-            {
-                m_resultEventsHooked = true;
-                numericUpDownIsoLines.ValueChanged += (s, e) => updateResultPreview();
-                checkBoxIsoLines.CheckedChanged += (s, e) => updateResultPreview();
-            }
             string[] names = Directory.GetDirectories(Module1.GetResultsFolder())
                 .Where(d => File.Exists(Path.Combine(d, "input.dat")))
                 .Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal).ToArray();
@@ -104,11 +97,9 @@ namespace ValriRio
 
         private static unsafe void SetNativeText(std.ad* target, string text)
         {
-            byte[] bytes = Encoding.UTF8.GetBytes(text + "\0");
-            fixed (byte* data = bytes)
-            {
-                Module1.amy(target, (sbyte*)data, (uint)bytes.Length - 1u);
-            }
+            std.ad* value = Module1.NewString(text);
+            Module1.amy(target, value);
+            Module1.FreeString(value);
         }
 
         private unsafe void FreeResultLightMap()
@@ -137,14 +128,16 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// Načíta definíciu modulu, ktorým bol vybraný výsledok vypočítaný (riadok module= v input.dat).
+        /// Prečíta input.dat vybraného výsledku a načíta definíciu modulu, ktorým bol vypočítaný
+        /// (riadok module=).
         /// </summary>
         private unsafe void LoadCurrentResultModuleDefinition()
         {
             if (m_resultModuleDefinition != null)
                 Module1.DeleteModuleDefinition(m_resultModuleDefinition, 1u);
             m_resultModuleDefinition = null;
-            string module = ReadResultInput(SelectedResultFolder()).FirstOrDefault(p => p.Key == "module").Value;
+            m_resultInput = ReadResultInput(SelectedResultFolder());
+            string module = m_resultInput.FirstOrDefault(p => p.Key == "module").Value;
             if (module == null)
                 return;
             TModuleDefinition* definition = Module1.bsp((TModuleDefinition*)Module1.@new(400u));
@@ -163,7 +156,7 @@ namespace ValriRio
         private unsafe void updateResultParameters()
         {
             var lines = new List<string>();
-            foreach (var pair in ReadResultInput(SelectedResultFolder()))
+            foreach (var pair in m_resultInput)
             {
                 if (pair.Key == "module" || pair.Key == "version" || pair.Key == "datafile")
                     continue;
@@ -205,7 +198,8 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// Priečinok a meno výsledku do natívnych reťazcov, jeho dátové súbory do ComboBox_dataFile.
+        /// Priečinok a meno výsledku do natívnych reťazcov, jeho dátové súbory (riadky datafile=) do
+        /// ComboBox_dataFile.
         /// </summary>
         private unsafe void LoadResultBaseInfo()
         {
@@ -214,9 +208,7 @@ namespace ValriRio
             SetNativeText(m_currentResultCalcName, folder == null ? "" : (string)ComboBox_results.SelectedItem);
             ComboBox_dataFile.BeginUpdate();
             ComboBox_dataFile.Items.Clear();
-            if (folder != null && Directory.Exists(folder))
-                ComboBox_dataFile.Items.AddRange(Directory.GetFiles(folder, "*.txt").Select(Path.GetFileName)
-                    .OrderBy(n => n, StringComparer.Ordinal).ToArray());
+            ComboBox_dataFile.Items.AddRange(m_resultInput.Where(p => p.Key == "datafile").Select(p => p.Value).ToArray());
             ComboBox_dataFile.EndUpdate();
             if (ComboBox_dataFile.Items.Count > 0)
                 ComboBox_dataFile.SelectedIndex = 0;
@@ -225,22 +217,22 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// Načíta vybraný dátový súbor do svetelnej mapy; chybný súbor ohlási a mapa ostane prázdna.
+        /// Načíta vybraný dátový súbor do svetelnej mapy; pri chybnom súbore ostane mapa prázdna a
+        /// vráti správu, inak null.
         /// </summary>
-        private unsafe void LoadCurrentResultLightMap()
+        private unsafe string LoadCurrentResultLightMap()
         {
             string folder = SelectedResultFolder();
             string file = ComboBox_dataFile.SelectedItem as string;
             string path = folder == null || file == null ? null : Path.Combine(folder, file);
             if (path != null && path == m_resultLightMapFile)
-                return; // už načítaná, alebo už ohlásená chyba
+                return null; // už načítaná, alebo už ohlásená chyba
             FreeResultLightMap();
             m_resultLightMapFile = path;
             if (path == null)
-                return;
+                return null;
             m_resultLightMap = Module1.LoadLightMapFile(path, out string error);
-            if (m_resultLightMap == null)
-                ShowMessage("The data file \"" + file + "\" cannot be loaded: " + error);
+            return m_resultLightMap == null ? "The data file \"" + file + "\" cannot be loaded: " + error : null;
         }
 
         /// <summary>
@@ -258,8 +250,8 @@ namespace ValriRio
         #region Obrázok mapy: primitívy a ich zápis (GDI+, SVG, EPS)
 
         /// <summary>
-        /// The map as drawing primitives in the unit square (y down): filled cells and isoline
-        /// segments of a sky dome (centre zenith 0, rim zenith 90, north up, east right).
+        /// Mapa ako kresliace primitívy v jednotkovom štvorci (y nadol): vyplnené bunky a úseky
+        /// izolínií oblohy (stred zenit 0, okraj zenit 90, sever hore, východ vpravo).
         /// </summary>
         private sealed class ResultPicture
         {
@@ -282,7 +274,7 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// Blue (t = 0) over cyan, green and yellow to red (t = 1).
+        /// Modrá (t = 0) cez azúrovú, zelenú a žltú po červenú (t = 1).
         /// </summary>
         private static Color ValueColor(double t)
         {
@@ -299,7 +291,7 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// Primitives of the current map with the current isoline settings.
+        /// Primitívy aktuálnej mapy s aktuálnym nastavením izolínií.
         /// </summary>
         private unsafe ResultPicture BuildResultPicture()
         {
@@ -355,7 +347,7 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// GDI+ writer: the picture as a square of size pixels at (left, top).
+        /// Zápis cez GDI+: obrázok ako štvorec so stranou size pixelov v bode (left, top).
         /// </summary>
         private static void DrawResultPicture(Graphics g, ResultPicture picture, float size, float left, float top)
         {
@@ -406,7 +398,7 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// SVG writer.
+        /// Zápis do SVG.
         /// </summary>
         private static string ResultPictureSvg(ResultPicture picture, int size)
         {
@@ -438,7 +430,7 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// EPS writer (PostScript y axis points up).
+        /// Zápis do EPS (os y PostScriptu smeruje nahor).
         /// </summary>
         private static string ResultPictureEps(ResultPicture picture, int size)
         {
@@ -484,88 +476,73 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// Exports of the current map to path; false (nothing written) without a map.
+        /// Zápis obrázka aktuálnej mapy do súboru path (PNG vo veľkosti podľa kvality exportu).
         /// </summary>
-        internal unsafe bool ExportPng(string path)
+        internal void ExportPng(string path)
         {
-            if (GetCurrentResultLightMap() == null)
-                return false;
             int size = ResultPictureSize * ExportQualityPercent() / 100;
             using (Bitmap bitmap = RenderResultBitmap(BuildResultPicture(), size, size))
                 bitmap.Save(path, ImageFormat.Png);
-            return true;
         }
 
-        internal unsafe bool ExportSvg(string path)
+        internal void ExportSvg(string path)
         {
-            if (GetCurrentResultLightMap() == null)
-                return false;
             File.WriteAllText(path, ResultPictureSvg(BuildResultPicture(), ResultPictureSize));
-            return true;
         }
 
-        internal unsafe bool ExportEps(string path)
+        internal void ExportEps(string path)
         {
-            if (GetCurrentResultLightMap() == null)
-                return false;
             File.WriteAllText(path, ResultPictureEps(BuildResultPicture(), ResultPictureSize));
-            return true;
         }
 
         /// <summary>
-        /// Spoločná obsluha tlačidiel exportu: bez mapy správa, inak dialóg a zápis.
+        /// Spoločná práca tlačidiel exportu: dialóg a zápis obrázka; vráti správu (bez mapy, chyba
+        /// zápisu) alebo null.
         /// </summary>
-        private unsafe void SaveResultPicture(SaveFileDialog dialog, Func<string, bool> export)
+        internal unsafe string SaveResultPicture(SaveFileDialog dialog, Action<string> export)
         {
             if (GetCurrentResultLightMap() == null)
+                return "No result selected";
+            if (dialog.ShowDialog(this) == DialogResult.OK)
             {
-                ShowMessage("No result selected");
-                return;
+                try
+                {
+                    export(dialog.FileName);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is System.Runtime.InteropServices.ExternalException)
+                {
+                    return "The picture could not be saved: " + ex.Message;
+                }
             }
-            if (dialog.ShowDialog(this) != DialogResult.OK)
-                return;
-            try
-            {
-                export(dialog.FileName);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is System.Runtime.InteropServices.ExternalException)
-            {
-                ShowMessage("The picture could not be saved: " + ex.Message);
-            }
+            return null;
         }
 
         private void Button_savePng_Click(object sender, System.EventArgs e)
         {
-            SaveResultPicture(saveFileDialog_png, ExportPng);
+            ShowResultMessage(SaveResultPicture(saveFileDialog_png, ExportPng));
         }
 
         private void Button_saveSvg_Click(object sender, System.EventArgs e)
         {
-            SaveResultPicture(saveFileDialog_svg, ExportSvg);
+            ShowResultMessage(SaveResultPicture(saveFileDialog_svg, ExportSvg));
         }
 
         private void Button_saveEps_Click(object sender, System.EventArgs e)
         {
-            SaveResultPicture(saveFileDialog_eps, ExportEps);
+            ShowResultMessage(SaveResultPicture(saveFileDialog_eps, ExportEps));
         }
 
         private void Button_deleteResult_Click(object sender, System.EventArgs e)
         {
-            if (!(ComboBox_results.SelectedItem is string name))
-            {
-                ShowMessage("No result selected");
+            if (ComboBox_results.SelectedItem is string name
+                && MessageBox.Show(this, "Delete the result \"" + name + "\" with all its files?", "Delete result",
+                                   MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
-            }
-            if (MessageBox.Show(this, "Delete the result \"" + name + "\" with all its files?", "Delete result",
-                                MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
-                return;
-            string error = DeleteCurrentResult();
-            if (error != null)
-                ShowMessage(error);
+            ShowResultMessage(DeleteCurrentResult());
         }
 
         /// <summary>
-        /// Deletes the selected result's folder and refreshes the lists; the error text or null.
+        /// Zmaže priečinok vybraného výsledku a obnoví zoznamy; vráti text chyby alebo null.
         /// </summary>
         internal string DeleteCurrentResult()
         {

@@ -9,14 +9,9 @@ namespace ValriRio
     public partial class Form1
     {
         /// <summary>
-        /// Appended irradiances: FiveDoubles records (azimuth, zenith, ID, I, F) made with @new.
+        /// Pridané ožiarenia: záznamy FiveDoubles (azimut, zenit, ID, I, F) vytvorené cez @new.
         /// </summary>
         private readonly List<IntPtr> m_wallIrradiances = new List<IntPtr>();
-
-        /// <summary>
-        /// Shows a message of the wall irradiance part (tests replace it).
-        /// </summary>
-        internal Action<string> ShowWallMessage = text => MessageBox.Show(text, "Wall irradiance", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
         /// <summary>
         /// Ožiarenie štyroch zvislých stien pre zadaný azimut normály prednej steny.
@@ -55,7 +50,7 @@ namespace ValriRio
             TLightMap2* map = GetCurrentResultLightMap();
             if (map == null)
             {
-                ShowWallMessage("No light map is loaded: choose a result and a data file first.");
+                ShowResultMessage("No light map is loaded: choose a result and a data file first.");
                 return;
             }
             AppendWallIrradiance(map, (double)numericUpDownArbitraryWallAzimuth.Value, (double)numericUpDownArbitraryWallZenith.Value);
@@ -68,25 +63,23 @@ namespace ValriRio
         {
             if (m_wallIrradiances.Count == 0 || GetCurrentResultLightMap() == null)
             {
-                ShowWallMessage("Nothing to export: append an irradiance of a loaded light map first.");
-                return;
+                ShowResultMessage("Nothing to export: append an irradiance of a loaded light map first.");
             }
-            if (saveFileDialog_wallIrradiance.ShowDialog() != DialogResult.OK)
+            else if (saveFileDialog_wallIrradiance.ShowDialog() == DialogResult.OK)
             {
-                return;
-            }
-            try
-            {
-                WriteWallIrradiances(saveFileDialog_wallIrradiance.FileName);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
-            {
-                ShowWallMessage("Cannot write " + saveFileDialog_wallIrradiance.FileName + ": " + ex.Message);
+                try
+                {
+                    WriteWallIrradiances(saveFileDialog_wallIrradiance.FileName);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    ShowResultMessage("Cannot write " + saveFileDialog_wallIrradiance.FileName + ": " + ex.Message);
+                }
             }
         }
 
         /// <summary>
-        /// Adds the irradiance of the plane (azimuth, zenith in degrees) of the map to the kept list.
+        /// Pridá ožiarenie roviny (azimut, zenit v stupňoch) z mapy do zoznamu na export.
         /// </summary>
         internal unsafe void AppendWallIrradiance(TLightMap2* map, double azimuth, double zenith)
         {
@@ -99,7 +92,7 @@ namespace ValriRio
         }
 
         /// <summary>
-        /// Writes a header and one line (A Z ID I F) per kept irradiance to path.
+        /// Zapíše do súboru path hlavičku a riadok (A Z ID I F) za každé uložené ožiarenie.
         /// </summary>
         internal unsafe void WriteWallIrradiances(string path)
         {

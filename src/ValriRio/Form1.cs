@@ -18,11 +18,13 @@ namespace ValriRio
         private string m_shownModule;
 
         /// <summary>
-        /// Vytvorí formulár, jeho ovládacie prvky a natívne reťazce výsledku.
+        /// Vytvorí formulár, jeho ovládacie prvky a natívne reťazce výsledku; izolínie prekreslia náhľad.
         /// </summary>
         public unsafe Form1()
         {
             InitializeComponent();
+            numericUpDownIsoLines.ValueChanged += (s, e) => updateResultPreview();
+            checkBoxIsoLines.CheckedChanged += (s, e) => updateResultPreview();
             AppState = 1;
             m_currentResultFolder = Module1.ConstructString((std.ad*)Module1.@new(28u));
             m_currentResultCalcName = Module1.ConstructString((std.ad*)Module1.@new(28u));

@@ -11,7 +11,6 @@
 #include <pthread.h>
 #include <stdint.h>
 #include <stdlib.h>
-#include <string.h>
 #include <sys/mman.h>
 
 #define REGION_SIZE (768u << 20)
@@ -56,7 +55,6 @@ void *new(uint32_t size)
     if (!block)
         abort();
     *(uint32_t *)block = cls;
-    memset(block + 8, 0, (1u << cls) - 8);
     return block + 8;
 }
 
