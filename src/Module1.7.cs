@@ -563,11 +563,10 @@ internal unsafe partial class Module1
             else
             {
                 DestroyString((std.ad*)(node + 12));
-                byte* variable = (byte*)*(int*)(node + 40);
+                TVariable* variable = (TVariable*)*(int*)(node + 40);
                 if (variable != null)
                 {
-                    DestroyString((std.ad*)(variable + 24));
-                    TidyStringVector((std.db*)(variable + 52));
+                    DestroyVariable(variable);
                     delete(variable);
                 }
                 DestroyString((std.ad*)(node + 44));

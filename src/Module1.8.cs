@@ -451,11 +451,11 @@ internal unsafe partial class Module1
     }
 
     /// Loads the installed module named moduleName into the empty definition self.
-    internal static bool LoadModuleDefinition(TModuleDefinition* self, std.ad* moduleName)
+    internal static bool LoadModuleDefinition(TModuleDefinition* self, string moduleName)
     {
         foreach (string file in GetModuleFiles(cak()))
         {
-            if (ReadModuleFile(self, file) && CompareString((std.ad*)((byte*)self + 288), moduleName) == 0)
+            if (ReadModuleFile(self, file) && ToManaged((std.ad*)((byte*)self + 288)) == moduleName)
             {
                 return true;
             }

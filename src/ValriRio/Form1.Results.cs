@@ -141,10 +141,7 @@ namespace ValriRio
             if (module == null)
                 return;
             TModuleDefinition* definition = Module1.bsp((TModuleDefinition*)Module1.@new(400u));
-            std.ad* name = Module1.NewString(module);
-            bool found = Module1.LoadModuleDefinition(definition, name);
-            Module1.FreeString(name);
-            if (found)
+            if (Module1.LoadModuleDefinition(definition, module))
                 m_resultModuleDefinition = definition;
             else
                 Module1.DeleteModuleDefinition(definition, 1u);

@@ -75,9 +75,7 @@ namespace ValriRio
                 TModuleDefinition* definition = Module1.GetModuleDefinition();
                 Module1.alf(definition);
                 Module1.bsp(definition);
-                std.ad* name = Module1.NewString(module);
-                Module1.LoadModuleDefinition(definition, name);
-                Module1.FreeString(name);
+                Module1.LoadModuleDefinition(definition, module);
                 Module1.SetDefaultValues(Module1.GetParameterList(), definition);
                 m_shownModule = module;
             }
@@ -288,9 +286,7 @@ namespace ValriRio
                 return "The scenario's module \"" + module + "\" is not installed.";
             }
             TModuleDefinition* check = Module1.bsp((TModuleDefinition*)Module1.@new(400u));
-            std.ad* name = Module1.NewString(module);
-            Module1.LoadModuleDefinition(check, name);
-            Module1.FreeString(name);
+            Module1.LoadModuleDefinition(check, module);
             string error = ReadScenarioValues(check, lines, null);
             Module1.DeleteModuleDefinition(check, 1u);
             if (error != null)
