@@ -34,7 +34,8 @@ public unsafe class ModuleTests
     [Fact]
     public void StartListsModulesAndShowsTheFirstModulesParameters()
     {
-        using (var form = Start())
+        var form = Start();
+        using (form)
         {
             var modules = Field<ComboBox>(form, "ComboBox_module");
             Assert.Equal(new[] { "CIE General Sky", "Spectral Sky Radiance" }, modules.Items.Cast<string>());
@@ -43,6 +44,8 @@ public unsafe class ModuleTests
             Assert.Equal(40d, (double)((NumericUpDown)Find(form, "sunZenith")).Value);
             Assert.Equal(11, ((ComboBox)Find(form, "skyType")).SelectedIndex);
         }
+        // a second Dispose frees the result's native strings only once
+        form.Dispose();
     }
 
     [Fact]

@@ -964,8 +964,10 @@ namespace ValriRio
         private unsafe void ReleaseResources()
         {
             ReleaseNativeString(m_currentResultFolder);
+            m_currentResultFolder = null;
             
             ReleaseNativeString(m_currentResultCalcName);
+            m_currentResultCalcName = null;
             
             if (components != null)
             {
