@@ -562,7 +562,7 @@ internal partial class Module1
     }
     internal static unsafe double RadToDeg(double* radianValue)
     {
-        return *radianValue * 57.29577951308232;
+        return *radianValue * RadiansToDegrees;
     }
     internal static unsafe double sqr(double* x)
     {
