@@ -9,7 +9,7 @@ internal unsafe partial class Module1
     internal delegate uint WallWorker(void* lpParam);
 
     /// <summary>Frees every thread handle of the list and its storage, zeroes the pointers.</summary>
-    internal static void aza(MultiThreading.HandleList* self)
+    internal static void ReleaseHandleList(MultiThreading.HandleList* self)
     {
         int first = *(int*)self;
         if (first != 0) {
@@ -111,7 +111,7 @@ internal unsafe partial class Module1
                 normalizeRadianAngle(&azimuth);
                 double incidence = horizontalPart * Math.Cos(direction - azimuth) + verticalPart;
                 if (incidence > 0d) {
-                    rowSum = bgk(lightMap, zenith * RadiansToDegrees, azimuth * RadiansToDegrees) * incidence + rowSum;
+                    rowSum = InterpolateLightMap(lightMap, zenith * RadiansToDegrees, azimuth * RadiansToDegrees) * incidence + rowSum;
                 }
             }
             sum = rowSum * sinZenith * (2d * halfBand / (2 * samples + 1)) + sum;

@@ -66,74 +66,74 @@ internal unsafe partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool stringEquals(std.ad* S1, std.ad* S2)
     {
-        return alw(S1, S2) == 0;
+        return CompareStrings(S1, S2) == 0;
     }
 
     /// Check whether Reference equals any of the given strings.
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2)
     {
-        if (alw(Reference, S1) == 0)
+        if (CompareStrings(Reference, S1) == 0)
         {
             return true;
         }
-        return alw(Reference, S2) == 0;
+        return CompareStrings(Reference, S2) == 0;
     }
 
     /// Check whether Reference equals any of the given strings.
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2, std.ad* S3)
     {
-        if (alw(Reference, S1) == 0)
+        if (CompareStrings(Reference, S1) == 0)
         {
             return true;
         }
-        if (alw(Reference, S2) == 0)
+        if (CompareStrings(Reference, S2) == 0)
         {
             return true;
         }
-        return alw(Reference, S3) == 0;
+        return CompareStrings(Reference, S3) == 0;
     }
 
     /// Check whether Reference equals any of the given strings.
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2, std.ad* S3, std.ad* S4)
     {
-        if (alw(Reference, S1) == 0)
+        if (CompareStrings(Reference, S1) == 0)
         {
             return true;
         }
-        if (alw(Reference, S2) == 0)
+        if (CompareStrings(Reference, S2) == 0)
         {
             return true;
         }
-        if (alw(Reference, S3) == 0)
+        if (CompareStrings(Reference, S3) == 0)
         {
             return true;
         }
-        return alw(Reference, S4) == 0;
+        return CompareStrings(Reference, S4) == 0;
     }
 
     /// Check whether Reference equals any of the given strings.
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2, std.ad* S3, std.ad* S4, std.ad* S5)
     {
-        if (alw(Reference, S1) == 0)
+        if (CompareStrings(Reference, S1) == 0)
         {
             return true;
         }
-        if (alw(Reference, S2) == 0)
+        if (CompareStrings(Reference, S2) == 0)
         {
             return true;
         }
-        if (alw(Reference, S3) == 0)
+        if (CompareStrings(Reference, S3) == 0)
         {
             return true;
         }
-        if (alw(Reference, S4) == 0)
+        if (CompareStrings(Reference, S4) == 0)
         {
             return true;
         }
-        return alw(Reference, S5) == 0;
+        return CompareStrings(Reference, S5) == 0;
     }
 }

@@ -78,7 +78,7 @@ internal partial class Module1
     internal static unsafe void** UninitializedCopyIx(std.iz* self, std.ix _First, std.ix _Last, void** _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-        return bfa(_First, _Last, _Ptr, (std.jd*)((uint)self + 12), category);
+        return UninitializedCopyIxRange(_First, _Last, _Ptr, (std.jd*)((uint)self + 12), category);
     }
     internal static unsafe void** ForwardPointerValue(void** _Val)
     {
@@ -160,7 +160,7 @@ internal partial class Module1
     internal static unsafe std.jb* MovePairsInto(std.ja* self, std.jb* _First, std.jb* _Last, std.jb* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-        return bfd(_First, _Last, _Ptr, (std.jf*)((uint)self + 12), 0, category);
+        return UninitializedMovePairs(_First, _Last, _Ptr, (std.jf*)((uint)self + 12), 0, category);
     }
     internal static unsafe int* ForwardIntValue(int* _Val)
     {
@@ -317,7 +317,7 @@ internal partial class Module1
     internal static unsafe void** UninitializedCopyIxRange(std.ix _First, std.ix _Last, void** _Dest, std.jd* _Al)
     {
         std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-        return bfa(_First, _Last, _Dest, _Al, category);
+        return UninitializedCopyIxRange(_First, _Last, _Dest, _Al, category);
     }
     internal static unsafe void** NullPointerOf(void** self)
     {
@@ -358,7 +358,7 @@ internal partial class Module1
     internal static unsafe std.jb* UninitializedMovePairs(std.jb* _First, std.jb* _Last, std.jb* _Dest, std.jf* _Al)
     {
         std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-        return bfd(_First, _Last, _Dest, _Al, 0, category);
+        return UninitializedMovePairs(_First, _Last, _Dest, _Al, 0, category);
     }
     internal static unsafe int* UninitializedMoveInts(int* _First, int* _Last, int* _Dest, std.jh* _Al)
     {
@@ -577,14 +577,14 @@ internal partial class Module1
         *(int*)((uint)self + 40) = columnCount;
         *(int*)((uint)self + 44) = (int)System.Math.Floor(newHeight / stepY + 0.5);
         columns = (TLightMap2*)((uint)self + 48);
-        bhr((std.df*)columns, (uint)(columnCount + 1));
+        ResizeNestedVector((std.df*)columns, (uint)(columnCount + 1));
         column = 0;
         if (0 <= *(int*)((uint)self + 40))
         {
             rowOffset = 0;
             do
             {
-                bie((std.em*)(rowOffset + *(int*)columns), (uint)(*(int*)((uint)self + 44) + 1), 0.0);
+                ResizeDoubleVector((std.em*)(rowOffset + *(int*)columns), (uint)(*(int*)((uint)self + 44) + 1), 0.0);
                 column = column + 1;
                 rowOffset = rowOffset + 16;
             }
@@ -654,7 +654,7 @@ internal partial class Module1
     }
     internal static unsafe void* DestroyHandleList(MultiThreading.HandleList* self, uint flags)
     {
-        aza(self);
+        ReleaseHandleList(self);
         if ((flags & 1) != 0)
         {
             delete((void*)self);
@@ -671,7 +671,7 @@ internal partial class Module1
     }
     internal static unsafe void ReleaseSimpleFunction(SimpleFunction* self)
     {
-        bib((std.dg*)self);
+        TidyPointVector((std.dg*)self);
     }
     internal static unsafe std.df* InitDfVector(std.df* self)
     {
@@ -730,7 +730,7 @@ internal partial class Module1
             int index = ((int)((uint)_Val - *(int*)self) >> 4);
             if (last == (uint)(*(int*)((uint)self + 8)))
             {
-                bjf(self, 1);
+                ReservePointVector(self, 1);
             }
             std.ep* source = (std.ep*)(index * 16 + *(int*)self);
             std.ep* slot = (std.ep*)(*(int*)((uint)self + 4));
@@ -757,7 +757,7 @@ internal partial class Module1
         {
             if (last == (uint)(*(int*)((uint)self + 8)))
             {
-                bjf(self, 1);
+                ReservePointVector(self, 1);
             }
             std.ep* slot = (std.ep*)(*(int*)((uint)self + 4));
             if (slot != null)
@@ -866,7 +866,7 @@ internal partial class Module1
     }
     internal static unsafe std.ad* AppendChar(std.ad* self, sbyte _Ch)
     {
-        return aoo(self, 1, _Ch);
+        return AppendRepeatedChar(self, 1, _Ch);
     }
     internal static unsafe uint DfCapacity(std.df* self)
     {
@@ -911,7 +911,7 @@ internal partial class Module1
     }
     internal static unsafe std.em* EnAllocate(std.en* self, uint _Count)
     {
-        return bnc(_Count, 0);
+        return AllocateDoubleVectorArray(_Count, 0);
     }
     internal static unsafe std.kh* DgEnd(std.dg* self, std.kh* result)
     {

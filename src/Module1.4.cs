@@ -33,7 +33,7 @@ internal partial class Module1
     {
         std.forward_iterator_tag category;
         category = new std.forward_iterator_tag();
-        bqf(self, _Where, _First, _Last, category);
+        InsertRange(self, _Where, _First, _Last, category);
     }
 
     internal static unsafe void FillDoubles(double* _Dest, uint _Count, double* _Val)
@@ -131,7 +131,7 @@ internal partial class Module1
             }
             else
             {
-                bnz(_Pdest, _Src);
+                CopyConstructDoubleVector(_Pdest, _Src);
                 constructed = true;
             }
         }
@@ -162,7 +162,7 @@ internal partial class Module1
             }
             else
             {
-                bnz(_Ptr, _Val);
+                CopyConstructDoubleVector(_Ptr, _Val);
                 constructed = true;
             }
         }
@@ -186,7 +186,7 @@ internal partial class Module1
         std.kd last = _Last;
         std.kd first = _First;
         category = new std._Nonscalar_ptr_iterator_tag();
-        return brl(first, last, _Ptr, (std.en*)((byte*)self + 12), category);
+        return UninitializedCopyVectorsWith(first, last, _Ptr, (std.en*)((byte*)self + 12), category);
     }
 
     internal static unsafe std.em* RotateVectors(std.em* _First, std.em* _Mid, std.em* _Last)
@@ -302,7 +302,7 @@ internal partial class Module1
             }
             else
             {
-                bnz(_Ptr, _Val);
+                CopyConstructDoubleVector(_Ptr, _Val);
                 constructed = true;
             }
         }
@@ -341,7 +341,7 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag category;
         category = new std._Nonscalar_ptr_iterator_tag();
-        return brl(_First, _Last, _Dest, _Al, category);
+        return UninitializedCopyVectorsWith(_First, _Last, _Dest, _Al, category);
     }
 
     internal static unsafe std.em* MoveVector(std.em* _Src)
@@ -389,7 +389,7 @@ internal partial class Module1
         std.kg last = _Last;
         std.kg first = _First;
         category = new std._Nonscalar_ptr_iterator_tag();
-        return brw(first, last, _Ptr, (std.fb*)((byte*)self + 12), category);
+        return UninitializedCopyDoublesWith(first, last, _Ptr, (std.fb*)((byte*)self + 12), category);
     }
 
     internal static unsafe int IteratorDistance(std.kd* self, std.kf* _Right)
@@ -520,7 +520,7 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag category;
         category = new std._Nonscalar_ptr_iterator_tag();
-        return brw(_First, _Last, _Dest, _Al, category);
+        return UninitializedCopyDoublesWith(_First, _Last, _Dest, _Al, category);
     }
 
     internal static unsafe void SwapPointWith(std.ep* self, std.ep* _Right)
@@ -549,7 +549,7 @@ internal partial class Module1
             }
             else
             {
-                bnz(_Pdest, _Src);
+                CopyConstructDoubleVector(_Pdest, _Src);
                 constructed = true;
             }
         }
@@ -611,7 +611,7 @@ internal partial class Module1
             }
             else
             {
-                bnz(_Ptr, _Val);
+                CopyConstructDoubleVector(_Ptr, _Val);
                 constructed = true;
             }
         }
@@ -805,7 +805,7 @@ internal partial class Module1
             {
                 if (memory != null)
                 {
-                    instance = bsp(memory);
+                    instance = ConstructModuleDefinition(memory);
                 }
                 else
                 {
@@ -865,8 +865,8 @@ internal partial class Module1
 
     internal static unsafe TModuleDefinition.TGroup* AssignGroup(TModuleDefinition.TGroup* self, TModuleDefinition.TGroup* other)
     {
-        amy((std.ad*)self, (std.ad*)other, 0u, uint.MaxValue);
-        amy((std.ad*)((byte*)self + 28), (std.ad*)((byte*)other + 28), 0u, uint.MaxValue);
+        AssignSubstring((std.ad*)self, (std.ad*)other, 0u, uint.MaxValue);
+        AssignSubstring((std.ad*)((byte*)self + 28), (std.ad*)((byte*)other + 28), 0u, uint.MaxValue);
         return self;
     }
 
@@ -883,7 +883,7 @@ internal partial class Module1
         {
             text = (sbyte*)other;
         }
-        return alw((std.ad*)self, 0u, (uint)(*(int*)((byte*)self + 16)), text, length) == 0;
+        return CompareSubstring((std.ad*)self, 0u, (uint)(*(int*)((byte*)self + 16)), text, length) == 0;
     }
 
     internal static unsafe std.lc* TagListBegin(std.lb* self, std.lc* result)
@@ -942,7 +942,7 @@ internal partial class Module1
             int index = ((int)_Val - *(int*)self) / 240;
             if ((int)last == *(int*)((byte*)self + 8))
             {
-                bvk(self, 1u);
+                ReserveParameterVector(self, 1u);
             }
             TParameter* oldTarget;
             TParameter* source = (TParameter*)(index * 240 + *(int*)self);
@@ -957,7 +957,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    cap(target, source);
+                    CopyConstructParameter(target, source);
                     constructed = true;
                 }
             }
@@ -974,7 +974,7 @@ internal partial class Module1
         {
             if ((int)last == *(int*)((byte*)self + 8))
             {
-                bvk(self, 1u);
+                ReserveParameterVector(self, 1u);
             }
             slot = (void*)*(int*)((byte*)self + 4);
             place = (TParameter*)slot;
@@ -987,7 +987,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    cap((TParameter*)slot, _Val);
+                    CopyConstructParameter((TParameter*)slot, _Val);
                     constructed = true;
                 }
             }
@@ -1030,7 +1030,7 @@ internal partial class Module1
             int index = ((int)_Val - *(int*)self) / 56;
             if ((int)last == *(int*)((byte*)self + 8))
             {
-                bvq(self, 1u);
+                ReserveGroupVector(self, 1u);
             }
             TModuleDefinition.TGroup* oldTarget;
             TModuleDefinition.TGroup* source = (TModuleDefinition.TGroup*)(index * 56 + *(int*)self);
@@ -1045,7 +1045,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    btq(target, source);
+                    CopyConstructGroup(target, source);
                     constructed = true;
                 }
             }
@@ -1062,7 +1062,7 @@ internal partial class Module1
         {
             if ((int)last == *(int*)((byte*)self + 8))
             {
-                bvq(self, 1u);
+                ReserveGroupVector(self, 1u);
             }
             slot = (TModuleDefinition.TGroup*)*(int*)((byte*)self + 4);
             place = slot;
@@ -1075,7 +1075,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    btq(slot, _Val);
+                    CopyConstructGroup(slot, _Val);
                     constructed = true;
                 }
             }
@@ -1132,7 +1132,7 @@ internal partial class Module1
             int index = ((int)_Val - *(int*)self) / 56;
             if ((int)last == *(int*)((byte*)self + 8))
             {
-                bvq(self, 1u);
+                ReserveGroupVector(self, 1u);
             }
             TModuleDefinition.TGroup* oldTarget;
             TModuleDefinition.TGroup* source = (TModuleDefinition.TGroup*)(index * 56 + *(int*)self);
@@ -1147,7 +1147,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    btq(target, source);
+                    CopyConstructGroup(target, source);
                     constructed = true;
                 }
             }
@@ -1164,7 +1164,7 @@ internal partial class Module1
         {
             if ((int)last == *(int*)((byte*)self + 8))
             {
-                bvq(self, 1u);
+                ReserveGroupVector(self, 1u);
             }
             slot = (void*)*(int*)((byte*)self + 4);
             place = (TModuleDefinition.TGroup*)slot;
@@ -1177,7 +1177,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    btq((TModuleDefinition.TGroup*)slot, _Val);
+                    CopyConstructGroup((TModuleDefinition.TGroup*)slot, _Val);
                     constructed = true;
                 }
             }
@@ -1281,7 +1281,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyTagList(std.lb* self)
     {
-        bwf(self);
+        TidyTagList(self);
     }
 
     internal static unsafe void FreeNodeBuffer(std.lj* self)

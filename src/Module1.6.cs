@@ -14,16 +14,16 @@ internal unsafe partial class Module1 {
     internal static void OnControlValueChanged(object sender, EventArgs e) {
         if (sender != null) {
             if (sender.GetType() == typeof(CheckBox)) {
-                cgi(sender, e);
+                OnCheckBoxChanged(sender, e);
             }
             if (sender.GetType() == typeof(NumericUpDown)) {
-                cgj(sender, e);
+                OnNumericUpDownChanged(sender, e);
             }
             if (sender.GetType() == typeof(TextBox)) {
-                cgk(sender, e);
+                OnTextBoxChanged(sender, e);
             }
             if (sender.GetType() == typeof(ComboBox)) {
-                cgl(sender, e);
+                OnComboBoxChanged(sender, e);
             }
         }
     }
@@ -39,7 +39,7 @@ internal unsafe partial class Module1 {
             TParameterList* result;
             try {
                 if (list != null) {
-                    result = cgs(list);
+                    result = ConstructParameterList(list);
                 } else {
                     result = null;
                 }
@@ -300,7 +300,7 @@ internal unsafe partial class Module1 {
             for (int offset = -360; offset <= 360; offset++) {
                 double azimuth = offset / 360d * HalfPi + direction;
                 normalizeRadianAngle(&azimuth);
-                sum = bgk(lightMap, altitudeDegrees, azimuth * RadiansToDegrees) * (Math.Cos(direction - azimuth) * weight) + sum;
+                sum = InterpolateLightMap(lightMap, altitudeDegrees, azimuth * RadiansToDegrees) * (Math.Cos(direction - azimuth) * weight) + sum;
             }
         }
         LockValue(accumulator);
@@ -322,7 +322,7 @@ internal unsafe partial class Module1 {
             double altitudeDegrees = altitude * RadiansToDegrees;
             double weight = Math.Cos(altitude) * Math.Sin(altitude);
             for (int azimuthStep = 0; azimuthStep <= 1440; azimuthStep++) {
-                sum = bgk(lightMap, altitudeDegrees, azimuthStep / 1440d * TwoPi * RadiansToDegrees) * weight + sum;
+                sum = InterpolateLightMap(lightMap, altitudeDegrees, azimuthStep / 1440d * TwoPi * RadiansToDegrees) * weight + sum;
             }
         }
         LockValue(accumulator);

@@ -7,14 +7,14 @@ internal unsafe partial class Module1
     // Narrow strings: text or heap pointer 0, length 16, capacity 20 (16 or more means heap text).
 
     /// Compares two whole strings like std::string::compare.
-    internal static int alw(std.ad* left, std.ad* right)
+    internal static int CompareStrings(std.ad* left, std.ad* right)
     {
-        return alw(left, 0u, (uint)*(int*)((byte*)left + 16), StringText(right), (uint)*(int*)((byte*)right + 16));
+        return CompareSubstring(left, 0u, (uint)*(int*)((byte*)left + 16), StringText(right), (uint)*(int*)((byte*)right + 16));
     }
 
     /// Compares self's substring [offset, offset + count), clipped to the size, with text[0..length):
     /// unsigned bytes decide, then a shorter prefix sorts first.
-    internal static int alw(std.ad* self, uint offset, uint count, sbyte* text, uint length)
+    internal static int CompareSubstring(std.ad* self, uint offset, uint count, sbyte* text, uint length)
     {
         uint size = (uint)*(int*)((byte*)self + 16);
         if (offset > size)
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
 
     /// Assigns right's substring; count is clipped (uint.MaxValue = to the end). When right is self
     /// the text already fits, so the chars are only moved down (an erase/substring in place).
-    internal static std.ad* amy(std.ad* self, std.ad* right, uint offset = 0u, uint count = uint.MaxValue)
+    internal static std.ad* AssignSubstring(std.ad* self, std.ad* right, uint offset = 0u, uint count = uint.MaxValue)
     {
         uint size = (uint)*(int*)((byte*)right + 16);
         if (offset > size)
@@ -67,11 +67,11 @@ internal unsafe partial class Module1
         {
             count = size - offset;
         }
-        return amy(self, StringText(right) + offset, count);
+        return AssignChars(self, StringText(right) + offset, count);
     }
 
     /// Assigns count chars of text, which may lie inside self (then it fits and is only moved).
-    internal static std.ad* amy(std.ad* self, sbyte* text, uint count)
+    internal static std.ad* AssignChars(std.ad* self, sbyte* text, uint count)
     {
         sbyte* buffer = count > (uint)*(int*)((byte*)self + 20) ? GrowStringBuffer(self, count) : StringText(self);
         memmove(buffer, text, count);
@@ -81,7 +81,7 @@ internal unsafe partial class Module1
     }
 
     /// Appends right's substring; right may be self, so its text is read after any growth.
-    internal static std.ad* aoo(std.ad* self, std.ad* right, uint offset, uint count)
+    internal static std.ad* AppendSubstring(std.ad* self, std.ad* right, uint offset, uint count)
     {
         uint rightSize = (uint)*(int*)((byte*)right + 16);
         if (offset > rightSize)
@@ -104,7 +104,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.ad* aoo(std.ad* self, uint count, sbyte ch)
+    internal static std.ad* AppendRepeatedChar(std.ad* self, uint count, sbyte ch)
     {
         uint size = (uint)*(int*)((byte*)self + 16);
         if (size + count > (uint)*(int*)((byte*)self + 20))
@@ -122,7 +122,7 @@ internal unsafe partial class Module1
     }
 
     /// Wide-string copy of a substring: 2-byte chars, inline capacity 7, heap when capacity >= 8.
-    internal static std.cb* ani(std.cb* self, std.cb* right, uint offset, uint count)
+    internal static std.cb* AssignWideSubstring(std.cb* self, std.cb* right, uint offset, uint count)
     {
         uint size = WideStringSize(right);
         if (offset > size)
@@ -156,13 +156,13 @@ internal unsafe partial class Module1
     }
 
     // Allocators: count elements of a fixed size from @new (a count of 0 is fine).
-    internal static std.ad* asf(uint count, int hint) { return (std.ad*)@new(count * 28u); }
-    internal static char* ask(uint count, int hint) { return (char*)@new(count * 2u); }
-    internal static std.em* bnc(uint count, int hint) { return (std.em*)@new(count * 16u); }
-    internal static std.lk._Node* byh(uint count, int hint) { return (std.lk._Node*)@new(count * 72u); }
-    internal static TParameter* byk(uint count, int hint) { return (TParameter*)@new(count * 240u); }
-    internal static TModuleDefinition.TGroup* byl(uint count, int hint) { return (TModuleDefinition.TGroup*)@new(count * 56u); }
-    internal static std.mo._Node* cem(uint count, int hint) { return (std.mo._Node*)@new(count * 76u); }
+    internal static std.ad* AllocateStringArray(uint count, int hint) { return (std.ad*)@new(count * 28u); }
+    internal static char* AllocateWideCharArray(uint count, int hint) { return (char*)@new(count * 2u); }
+    internal static std.em* AllocateDoubleVectorArray(uint count, int hint) { return (std.em*)@new(count * 16u); }
+    internal static std.lk._Node* AllocateTagListNodes(uint count, int hint) { return (std.lk._Node*)@new(count * 72u); }
+    internal static TParameter* AllocateParameterArray(uint count, int hint) { return (TParameter*)@new(count * 240u); }
+    internal static TModuleDefinition.TGroup* AllocateGroupArray(uint count, int hint) { return (TModuleDefinition.TGroup*)@new(count * 56u); }
+    internal static std.mo._Node* AllocateVariableTreeNodes(uint count, int hint) { return (std.mo._Node*)@new(count * 76u); }
 
     // Vectors: first 0, last 4, end of storage 8.
 
@@ -196,7 +196,7 @@ internal unsafe partial class Module1
     }
 
     /// Makes room for count more strings.
-    internal static void anp(std.db* self, uint count)
+    internal static void ReserveStringVector(std.db* self, uint count)
     {
         uint size = StringVectorSize(self);
         if (StringVectorCapacity(self) - size >= count)
@@ -204,47 +204,47 @@ internal unsafe partial class Module1
             return;
         }
         uint capacity = StringVectorGrowTo(self, size + count);
-        RelocateVector(self, asf(capacity, 0), capacity * 28u);
+        RelocateVector(self, AllocateStringArray(capacity, 0), capacity * 28u);
     }
 
-    /// Makes room for count more parameters: copies with cap, destroys the old ones with car.
-    internal static void bvk(std.dd* self, uint count)
+    /// Makes room for count more parameters: copies with CopyConstructParameter, destroys the old ones with DestroyParameter.
+    internal static void ReserveParameterVector(std.dd* self, uint count)
     {
         uint size = ParameterVectorSize(self);
-        if (bwm(self) - size >= count)
+        if (ParameterVectorCapacity(self) - size >= count)
         {
             return;
         }
         TParameter* first = (TParameter*)*(int*)self;
         TParameter* last = (TParameter*)*(int*)((byte*)self + 4);
-        uint capacity = bwp(self, size + count);
-        TParameter* block = byk(capacity, 0);
-        caa(first, last, block, (std.ei*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
+        uint capacity = ParameterVectorGrowTo(self, size + count);
+        TParameter* block = AllocateParameterArray(capacity, 0);
+        UninitializedCopyParameters(first, last, block, (std.ei*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
         DestroyParameterRange(self, first, last);
         delete(first);
         SetVectorPointers(self, (byte*)block, size * 240u, capacity * 240u);
     }
 
-    /// Makes room for count more groups: copies with btq, destroys the old ones with auj.
-    internal static void bvq(std.de* self, uint count)
+    /// Makes room for count more groups: copies with CopyConstructGroup, destroys the old ones with DestroyGroup.
+    internal static void ReserveGroupVector(std.de* self, uint count)
     {
         uint size = GroupVectorSize(self);
-        if (bws(self) - size >= count)
+        if (GroupVectorCapacity(self) - size >= count)
         {
             return;
         }
         TModuleDefinition.TGroup* first = (TModuleDefinition.TGroup*)*(int*)self;
         TModuleDefinition.TGroup* last = (TModuleDefinition.TGroup*)*(int*)((byte*)self + 4);
-        uint capacity = bwv(self, size + count);
-        TModuleDefinition.TGroup* block = byl(capacity, 0);
-        cac(first, last, block, (std.ek*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
+        uint capacity = GroupVectorGrowTo(self, size + count);
+        TModuleDefinition.TGroup* block = AllocateGroupArray(capacity, 0);
+        UninitializedCopyGroups(first, last, block, (std.ek*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
         DestroyGroupRange(self, first, last);
         delete(first);
         SetVectorPointers(self, (byte*)block, size * 56u, capacity * 56u);
     }
 
     /// Makes room for count more 16-byte points.
-    internal static void bjf(std.dg* self, int count)
+    internal static void ReservePointVector(std.dg* self, int count)
     {
         uint size = DgSize(self);
         if ((uint)(*(int*)((byte*)self + 8) - *(int*)self) / 16u - size >= (uint)count)
@@ -256,7 +256,7 @@ internal unsafe partial class Module1
     }
 
     /// Frees the block of a vector of points and zeroes the three pointers.
-    internal static void bib(std.dg* self)
+    internal static void TidyPointVector(std.dg* self)
     {
         if (*(int*)self != 0)
         {
@@ -266,7 +266,7 @@ internal unsafe partial class Module1
     }
 
     /// Resizes a vector of vectors: new elements are empty, removed ones are destroyed.
-    internal static void bhr(std.df* self, uint newSize)
+    internal static void ResizeNestedVector(std.df* self, uint newSize)
     {
         uint size = DfSize(self);
         if (newSize < size)
@@ -279,7 +279,7 @@ internal unsafe partial class Module1
         if (newSize > DfCapacity(self))
         {
             uint capacity = VectorGrowCapacity(self, 16u, newSize);
-            RelocateVector(self, bnc(capacity, 0), capacity * 16u);
+            RelocateVector(self, AllocateDoubleVectorArray(capacity, 0), capacity * 16u);
         }
         byte* first = (byte*)*(int*)self;
         for (uint index = size; index < newSize; index++)
@@ -290,7 +290,7 @@ internal unsafe partial class Module1
     }
 
     /// Resizes a vector of doubles; new elements get value.
-    internal static void bie(std.em* self, uint newSize, double value)
+    internal static void ResizeDoubleVector(std.em* self, uint newSize, double value)
     {
         uint size = EmSize(self);
         if (newSize > (uint)(*(int*)((byte*)self + 8) - *(int*)self) / 8u)
@@ -307,7 +307,7 @@ internal unsafe partial class Module1
     }
 
     /// Copy-constructs a vector of doubles into uninitialised dest (its own exact-size buffer).
-    internal static void bnz(std.em* dest, std.em* src)
+    internal static void CopyConstructDoubleVector(std.em* dest, std.em* src)
     {
         uint used = (uint)(*(int*)((byte*)src + 4) - *(int*)src);
         byte* block = null;
@@ -321,52 +321,52 @@ internal unsafe partial class Module1
 
     // Uninitialised copies of ranges; iterators passed by value hold the element pointer first.
 
-    internal static void** bfa(std.ix first, std.ix last, void** dest, std.jd* al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static void** UninitializedCopyIxRange(std.ix first, std.ix last, void** dest, std.jd* al, std._Nonscalar_ptr_iterator_tag tag)
     {
         uint bytes = (uint)(*(int*)&last - *(int*)&first);
         memmove(dest, (void*)*(int*)&first, bytes);
         return (void**)((byte*)dest + bytes);
     }
 
-    internal static std.jb* bfd(std.jb* first, std.jb* last, std.jb* dest, std.jf* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
+    internal static std.jb* UninitializedMovePairs(std.jb* first, std.jb* last, std.jb* dest, std.jf* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
     {
         uint bytes = (uint)((byte*)last - (byte*)first);
         memmove(dest, first, bytes);
         return (std.jb*)((byte*)dest + bytes);
     }
 
-    internal static std.em* brl(std.kd first, std.kd last, std.em* dest, std.en* al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static std.em* UninitializedCopyVectorsWith(std.kd first, std.kd last, std.em* dest, std.en* al, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (byte* source = (byte*)*(int*)&first; source != (byte*)*(int*)&last; source += 16)
         {
-            bnz(dest, (std.em*)source);
+            CopyConstructDoubleVector(dest, (std.em*)source);
             dest = (std.em*)((byte*)dest + 16);
         }
         return dest;
     }
 
-    internal static double* brw(std.kg first, std.kg last, double* dest, std.fb* al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static double* UninitializedCopyDoublesWith(std.kg first, std.kg last, double* dest, std.fb* al, std._Nonscalar_ptr_iterator_tag tag)
     {
         uint bytes = (uint)(*(int*)&last - *(int*)&first);
         memmove(dest, (void*)*(int*)&first, bytes);
         return (double*)((byte*)dest + bytes);
     }
 
-    internal static TParameter* caa(TParameter* first, TParameter* last, TParameter* dest, std.ei* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
+    internal static TParameter* UninitializedCopyParameters(TParameter* first, TParameter* last, TParameter* dest, std.ei* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; first != last; first = (TParameter*)((byte*)first + 240))
         {
-            cap(dest, first);
+            CopyConstructParameter(dest, first);
             dest = (TParameter*)((byte*)dest + 240);
         }
         return dest;
     }
 
-    internal static TModuleDefinition.TGroup* cac(TModuleDefinition.TGroup* first, TModuleDefinition.TGroup* last, TModuleDefinition.TGroup* dest, std.ek* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
+    internal static TModuleDefinition.TGroup* UninitializedCopyGroups(TModuleDefinition.TGroup* first, TModuleDefinition.TGroup* last, TModuleDefinition.TGroup* dest, std.ek* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; first != last; first = (TModuleDefinition.TGroup*)((byte*)first + 56))
         {
-            btq(dest, first);
+            CopyConstructGroup(dest, first);
             dest = (TModuleDefinition.TGroup*)((byte*)dest + 56);
         }
         return dest;
@@ -374,7 +374,7 @@ internal unsafe partial class Module1
 
     /// Inserts copies of the vectors [first, last) before where. The copies are made before any
     /// element moves, so the range may come from this same vector.
-    internal static void bqf(std.df* self, std.kf where, std.kd first, std.kd last, std.forward_iterator_tag tag)
+    internal static void InsertRange(std.df* self, std.kf where, std.kd first, std.kd last, std.forward_iterator_tag tag)
     {
         uint count = (uint)(*(int*)&last - *(int*)&first) / 16u;
         if (count == 0u)
@@ -387,16 +387,16 @@ internal unsafe partial class Module1
         if (DfCapacity(self) - size < count)
         {
             uint capacity = VectorGrowCapacity(self, 16u, size + count);
-            byte* block = (byte*)bnc(capacity, 0);
-            brl(first, last, (std.em*)(block + index * 16u), null, default(std._Nonscalar_ptr_iterator_tag));
+            byte* block = (byte*)AllocateDoubleVectorArray(capacity, 0);
+            UninitializedCopyVectorsWith(first, last, (std.em*)(block + index * 16u), null, default(std._Nonscalar_ptr_iterator_tag));
             memmove(block, oldFirst, index * 16u);
             memmove(block + (index + count) * 16u, oldFirst + index * 16u, (size - index) * 16u);
             delete(oldFirst);
             SetVectorPointers(self, block, (size + count) * 16u, capacity * 16u);
             return;
         }
-        byte* copies = (byte*)bnc(count, 0);
-        brl(first, last, (std.em*)copies, null, default(std._Nonscalar_ptr_iterator_tag));
+        byte* copies = (byte*)AllocateDoubleVectorArray(count, 0);
+        UninitializedCopyVectorsWith(first, last, (std.em*)copies, null, default(std._Nonscalar_ptr_iterator_tag));
         memmove(oldFirst + (index + count) * 16u, oldFirst + index * 16u, (size - index) * 16u);
         memmove(oldFirst + index * 16u, copies, count * 16u);
         delete(copies);
@@ -406,7 +406,7 @@ internal unsafe partial class Module1
     // Lists: head node 0, size 4; node next 0, previous 4, value 8; circular through the head.
 
     /// Destroys every tag node, then the head.
-    internal static void bwf(std.lb* self)
+    internal static void TidyTagList(std.lb* self)
     {
         byte* head = (byte*)*(int*)self;
         if (head != null)
@@ -414,7 +414,7 @@ internal unsafe partial class Module1
             for (byte* node = (byte*)*(int*)head; node != head;)
             {
                 byte* next = (byte*)*(int*)node;
-                btl((XmlTag*)(node + 8));
+                DestroyTag((XmlTag*)(node + 8));
                 delete(node);
                 node = next;
             }
@@ -425,7 +425,7 @@ internal unsafe partial class Module1
     }
 
     /// Destroys every string node, then the head.
-    internal static void aps(std.dh* self)
+    internal static void TidyStringList(std.dh* self)
     {
         byte* head = (byte*)*(int*)self;
         if (head != null)
@@ -445,15 +445,15 @@ internal unsafe partial class Module1
 
     /// Inserts copies of the tags [first, last) before where. The copies are chained first and
     /// linked in at the end, so a range of this same list is read unchanged.
-    internal static void bza(std.lb* self, std.ky where, std.ky first, std.ky last, std.forward_iterator_tag tag)
+    internal static void InsertTagRange(std.lb* self, std.ky where, std.ky first, std.ky last, std.forward_iterator_tag tag)
     {
         byte* chainFirst = null;
         byte* chainLast = null;
         int count = 0;
         for (byte* source = (byte*)*(int*)&first; source != (byte*)*(int*)&last; source = (byte*)*(int*)source)
         {
-            byte* node = (byte*)byh(1u, 0);
-            btm((XmlTag*)(node + 8), (XmlTag*)(source + 8));
+            byte* node = (byte*)AllocateTagListNodes(1u, 0);
+            CopyConstructTag((XmlTag*)(node + 8), (XmlTag*)(source + 8));
             if (chainFirst == null)
             {
                 chainFirst = node;
@@ -485,20 +485,20 @@ internal unsafe partial class Module1
     // eh._Node (292): key 16, TParameter 48, colour 288, nil 289.
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cef(std.me* left, std.me* right)
+    internal static bool IsStringLess(std.me* left, std.me* right)
     {
-        return alw((std.ad*)left, (std.ad*)right) < 0;
+        return CompareStrings((std.ad*)left, (std.ad*)right) < 0;
     }
 
     /// Node whose key equals key, or the head when there is none.
-    internal static std.mo._Node* ccz(std.mg* self, std.me* key)
+    internal static std.mo._Node* FindVariableTreeNode(std.mg* self, std.me* key)
     {
         byte* head = (byte*)*(int*)((byte*)self + 4);
         byte* result = head;
         byte* node = (byte*)*(int*)(head + 4);
         while (node[73] == 0)
         {
-            if (cef((std.me*)(node + 12), key))
+            if (IsStringLess((std.me*)(node + 12), key))
             {
                 node = (byte*)*(int*)(node + 8);
             }
@@ -508,7 +508,7 @@ internal unsafe partial class Module1
                 node = (byte*)*(int*)node;
             }
         }
-        if (result != head && cef(key, (std.me*)(result + 12)))
+        if (result != head && IsStringLess(key, (std.me*)(result + 12)))
         {
             result = head;
         }
@@ -516,7 +516,7 @@ internal unsafe partial class Module1
     }
 
     /// Moves the iterator to the in-order successor; the end (head) stays where it is.
-    internal static void cdv(std.mq* self)
+    internal static void IncrementVariableTreeIterator(std.mq* self)
     {
         byte* node = (byte*)*(int*)self;
         if (node[73] != 0)
@@ -543,7 +543,7 @@ internal unsafe partial class Module1
         *(int*)self = (int)next;
     }
 
-    internal static void caw(std.mf* self)
+    internal static void DestroyStringBase(std.mf* self)
     {
         DestroyString((std.ad*)self);
     }
@@ -558,7 +558,7 @@ internal unsafe partial class Module1
             if (parameterTree)
             {
                 DestroyString((std.ad*)(node + 16));
-                car((TParameter*)(node + 48));
+                DestroyParameter((TParameter*)(node + 48));
             }
             else
             {
@@ -577,7 +577,7 @@ internal unsafe partial class Module1
     }
 
     /// Destroys the whole name -> TVariable* tree, then its head.
-    internal static void cbz(std.mg* self)
+    internal static void TidyVariableTree(std.mg* self)
     {
         byte* head = (byte*)*(int*)((byte*)self + 4);
         if (head != null)
@@ -590,7 +590,7 @@ internal unsafe partial class Module1
     }
 
     /// Destroys the whole name -> TParameter tree, then its head.
-    internal static void amf(std.dc* self)
+    internal static void TidyParameterTree(std.dc* self)
     {
         byte* head = (byte*)*(int*)((byte*)self + 4);
         if (head != null)
@@ -602,7 +602,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)self + 8) = 0;
     }
 
-    internal static void arm(std.ev* self)
+    internal static void InitIterator(std.ev* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;

@@ -38,7 +38,7 @@ internal unsafe partial class Module1
             return;
         }
         memmove(self, other, 24u);
-        amy((std.ad*)((byte*)self + 24), (std.ad*)((byte*)other + 24));
+        AssignSubstring((std.ad*)((byte*)self + 24), (std.ad*)((byte*)other + 24));
         TidyStringVector((std.db*)((byte*)self + 52));
         for (uint index = 0; index < StringVectorSize((std.db*)((byte*)other + 52)); index++)
         {
@@ -81,7 +81,7 @@ internal unsafe partial class Module1
                 return true;
             case 3:
                 std.ad* value = NewString(text);
-                amy((std.ad*)((byte*)self + 24), value);
+                AssignSubstring((std.ad*)((byte*)self + 24), value);
                 FreeString(value);
                 return true;
             default:
@@ -110,19 +110,19 @@ internal unsafe partial class Module1
     }
 
     /// Copy-constructs the parameter self from other.
-    internal static void cap(TParameter* self, TParameter* other)
+    internal static void CopyConstructParameter(TParameter* self, TParameter* other)
     {
         ConstructParameter(self);
-        cbi(self, other);
+        AssignParameter(self, other);
     }
 
-    internal static TParameter* cbi(TParameter* self, TParameter* other)
+    internal static TParameter* AssignParameter(TParameter* self, TParameter* other)
     {
         if (self != other)
         {
             for (int offset = 0; offset <= 84; offset += 28)
             {
-                amy((std.ad*)((byte*)self + offset), (std.ad*)((byte*)other + offset));
+                AssignSubstring((std.ad*)((byte*)self + offset), (std.ad*)((byte*)other + offset));
             }
             memmove((byte*)self + 112, (byte*)other + 112, 32u);
             AssignVariable((TVariable*)((byte*)self + 144), (TVariable*)((byte*)other + 144));
@@ -130,7 +130,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void car(TParameter* self)
+    internal static void DestroyParameter(TParameter* self)
     {
         for (int offset = 0; offset <= 84; offset += 28)
         {
@@ -139,19 +139,19 @@ internal unsafe partial class Module1
         DestroyVariable((TVariable*)((byte*)self + 144));
     }
 
-    internal static void btq(TModuleDefinition.TGroup* self, TModuleDefinition.TGroup* other)
+    internal static void CopyConstructGroup(TModuleDefinition.TGroup* self, TModuleDefinition.TGroup* other)
     {
         ConstructString((std.ad*)self, (std.ad*)other);
         ConstructString((std.ad*)((byte*)self + 28), (std.ad*)((byte*)other + 28));
     }
 
-    internal static void auj(TModuleDefinition.TGroup* self)
+    internal static void DestroyGroup(TModuleDefinition.TGroup* self)
     {
         DestroyString((std.ad*)self);
         DestroyString((std.ad*)((byte*)self + 28));
     }
 
-    internal static void btm(XmlTag* self, XmlTag* other)
+    internal static void CopyConstructTag(XmlTag* self, XmlTag* other)
     {
         ConstructString((std.ad*)self, (std.ad*)other);
         ConstructString((std.ad*)((byte*)self + 28), (std.ad*)((byte*)other + 28));
@@ -159,13 +159,13 @@ internal unsafe partial class Module1
         *(int*)((byte*)self + 60) = *(int*)((byte*)other + 60);
     }
 
-    internal static void btl(XmlTag* self)
+    internal static void DestroyTag(XmlTag* self)
     {
         DestroyString((std.ad*)self);
         DestroyString((std.ad*)((byte*)self + 28));
     }
 
-    internal static TModuleDefinition* bsp(TModuleDefinition* self)
+    internal static TModuleDefinition* ConstructModuleDefinition(TModuleDefinition* self)
     {
         ConstructStringVector((std.db*)self);
         ConstructStringVector((std.db*)((byte*)self + 16));
@@ -179,12 +179,12 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void alf(TModuleDefinition* self)
+    internal static void DestroyModuleDefinition(TModuleDefinition* self)
     {
         DestroyParameterVector((std.dd*)self);
         TidyStringVector((std.db*)((byte*)self + 16));
         DestroyGroupVector((std.de*)((byte*)self + 32));
-        car((TParameter*)((byte*)self + 48));
+        DestroyParameter((TParameter*)((byte*)self + 48));
         DestroyString((std.ad*)((byte*)self + 288));
         DestroyString((std.ad*)((byte*)self + 316));
         TidyStringVector((std.db*)((byte*)self + 356));
@@ -198,7 +198,7 @@ internal unsafe partial class Module1
         std.lb* tags = (std.lb*)self;
         if (*(int*)tags == 0)
         {
-            std.lk._Node* head = byh(1u, 0);
+            std.lk._Node* head = AllocateTagListNodes(1u, 0);
             *(int*)head = (int)head;
             *(int*)((byte*)head + 4) = (int)head;
             *(int*)tags = (int)head;
@@ -252,7 +252,7 @@ internal unsafe partial class Module1
                 {
                     end--;
                 }
-                amy((std.ad*)((byte*)closed + 28), text + start, (uint)(end - start));
+                AssignChars((std.ad*)((byte*)closed + 28), text + start, (uint)(end - start));
                 position = tagEnd + 1;
                 continue;
             }
@@ -261,11 +261,11 @@ internal unsafe partial class Module1
             {
                 nameEnd++;
             }
-            std.lk._Node* node = byh(1u, 0);
+            std.lk._Node* node = AllocateTagListNodes(1u, 0);
             XmlTag* tag = (XmlTag*)((byte*)node + 8);
             ConstructString((std.ad*)tag);
             ConstructString((std.ad*)((byte*)tag + 28));
-            amy((std.ad*)tag, text + position + 1, (uint)(nameEnd - position - 1));
+            AssignChars((std.ad*)tag, text + position + 1, (uint)(nameEnd - position - 1));
             *(int*)((byte*)tag + 56) = depth;
             *(int*)((byte*)tag + 60) = tagEnd + 1;
             std.lk._Node* last = (std.lk._Node*)*(int*)((byte*)*(int*)tags + 4);
@@ -332,7 +332,7 @@ internal unsafe partial class Module1
             {
                 PushBackParameter((std.dd*)self, parameter);
                 PushBackString((std.db*)((byte*)self + 16), description);
-                car(parameter);
+                DestroyParameter(parameter);
             }
             if (node == head)
             {
@@ -345,19 +345,19 @@ internal unsafe partial class Module1
                 section = name == "group" ? 1 : name == "parameter" ? 2 : 0;
                 if (section == 1)
                 {
-                    amy((std.ad*)group, StringText((std.ad*)group), 0u);
-                    amy((std.ad*)((byte*)group + 28), StringText((std.ad*)((byte*)group + 28)), 0u);
+                    AssignChars((std.ad*)group, StringText((std.ad*)group), 0u);
+                    AssignChars((std.ad*)((byte*)group + 28), StringText((std.ad*)((byte*)group + 28)), 0u);
                 }
                 if (section == 2)
                 {
                     ConstructParameter(parameter);
-                    amy(description, StringText(description), 0u);
+                    AssignChars(description, StringText(description), 0u);
                 }
                 switch (name)
                 {
-                    case "name": amy((std.ad*)((byte*)self + 288), content); break;
-                    case "program": amy((std.ad*)((byte*)self + 316), content); break;
-                    case "description": amy((std.ad*)((byte*)self + 372), content); break;
+                    case "name": AssignSubstring((std.ad*)((byte*)self + 288), content); break;
+                    case "program": AssignSubstring((std.ad*)((byte*)self + 316), content); break;
+                    case "description": AssignSubstring((std.ad*)((byte*)self + 372), content); break;
                     case "datafile": PushBackString((std.db*)((byte*)self + 356), content); break;
                     case "version":
                         string[] parts = ToManaged(content).Split('.');
@@ -370,14 +370,14 @@ internal unsafe partial class Module1
             }
             else if (depth == 2 && section == 1)
             {
-                amy((std.ad*)((byte*)group + (name == "caption" ? 28 : 0)), content);
+                AssignSubstring((std.ad*)((byte*)group + (name == "caption" ? 28 : 0)), content);
             }
             else if (depth == 2 && section == 2)
             {
                 ReadParameterTag(parameter, name, content, description);
             }
         }
-        auj(group);
+        DestroyGroup(group);
         delete(group);
         delete(parameter);
         FreeString(description);
@@ -391,11 +391,11 @@ internal unsafe partial class Module1
         double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double number);
         switch (name)
         {
-            case "name": amy((std.ad*)self, content); break;
-            case "caption": amy((std.ad*)((byte*)self + 28), content); break;
-            case "group": amy((std.ad*)((byte*)self + 56), content); break;
-            case "visibleif": amy((std.ad*)((byte*)self + 84), content); break;
-            case "description": amy(description, content); break;
+            case "name": AssignSubstring((std.ad*)self, content); break;
+            case "caption": AssignSubstring((std.ad*)((byte*)self + 28), content); break;
+            case "group": AssignSubstring((std.ad*)((byte*)self + 56), content); break;
+            case "visibleif": AssignSubstring((std.ad*)((byte*)self + 84), content); break;
+            case "description": AssignSubstring(description, content); break;
             case "min": *(double*)((byte*)self + 112) = number; break;
             case "max": *(double*)((byte*)self + 120) = number; break;
             case "increment": *(double*)((byte*)self + 128) = number; break;
@@ -437,15 +437,15 @@ internal unsafe partial class Module1
     /// The names of the installed modules, into names.
     internal static void GetModuleNames(TModuleManager* self, std.db* names)
     {
-        TModuleDefinition* definition = bsp((TModuleDefinition*)@new(400u));
+        TModuleDefinition* definition = ConstructModuleDefinition((TModuleDefinition*)@new(400u));
         foreach (string file in GetModuleFiles(self))
         {
             if (ReadModuleFile(definition, file))
             {
                 PushBackString(names, (std.ad*)((byte*)definition + 288));
             }
-            alf(definition);
-            bsp(definition);
+            DestroyModuleDefinition(definition);
+            ConstructModuleDefinition(definition);
         }
         DeleteModuleDefinition(definition, 1u);
     }
@@ -453,22 +453,22 @@ internal unsafe partial class Module1
     /// Loads the installed module named moduleName into the empty definition self.
     internal static bool LoadModuleDefinition(TModuleDefinition* self, string moduleName)
     {
-        foreach (string file in GetModuleFiles(cak()))
+        foreach (string file in GetModuleFiles(GetModuleManager()))
         {
             if (ReadModuleFile(self, file) && ToManaged((std.ad*)((byte*)self + 288)) == moduleName)
             {
                 return true;
             }
-            alf(self);
-            bsp(self);
+            DestroyModuleDefinition(self);
+            ConstructModuleDefinition(self);
         }
         return false;
     }
 
     /// Empty parameter list: a tree whose head node is its own root, leftmost and rightmost.
-    internal static TParameterList* cgs(TParameterList* self)
+    internal static TParameterList* ConstructParameterList(TParameterList* self)
     {
-        std.mo._Node* head = cem(1u, 0);
+        std.mo._Node* head = AllocateVariableTreeNodes(1u, 0);
         *(int*)head = (int)head;
         *(int*)((byte*)head + 4) = (int)head;
         *(int*)((byte*)head + 8) = (int)head;
@@ -483,15 +483,15 @@ internal unsafe partial class Module1
     /// Drops every value of the list.
     internal static void ClearParameterList(TParameterList* self)
     {
-        cbz((std.mg*)self);
+        TidyVariableTree((std.mg*)self);
         DestroyString((std.ad*)((byte*)self + 12));
-        cgs(self);
+        ConstructParameterList(self);
     }
 
     /// The value kept under name, or null.
     internal static TVariable* GetParameterValue(TParameterList* self, std.ad* name)
     {
-        std.mo._Node* node = ccz((std.mg*)self, (std.me*)name);
+        std.mo._Node* node = FindVariableTreeNode((std.mg*)self, (std.me*)name);
         return node == (std.mo._Node*)*(int*)((byte*)self + 4) ? null : (TVariable*)*(int*)((byte*)node + 40);
     }
 
@@ -502,7 +502,7 @@ internal unsafe partial class Module1
         if (kept == null)
         {
             std.mo._Node* head = (std.mo._Node*)*(int*)((byte*)self + 4);
-            std.mo._Node* node = cem(1u, 0);
+            std.mo._Node* node = AllocateVariableTreeNodes(1u, 0);
             *((byte*)node + 72) = 0;
             *((byte*)node + 73) = 0;
             ConstructString((std.ad*)((byte*)node + 12), name);
@@ -517,7 +517,7 @@ internal unsafe partial class Module1
             while (*((byte*)current + 73) == 0)
             {
                 parent = current;
-                left = cef((std.me*)name, (std.me*)((byte*)current + 12));
+                left = IsStringLess((std.me*)name, (std.me*)((byte*)current + 12));
                 current = (std.mo._Node*)*(int*)((byte*)current + (left ? 0 : 8));
             }
             *(int*)((byte*)node + 4) = (int)parent;
@@ -548,7 +548,7 @@ internal unsafe partial class Module1
     internal static void SetDefaultValues(TParameterList* self, TModuleDefinition* definition)
     {
         ClearParameterList(self);
-        amy((std.ad*)((byte*)self + 12), (std.ad*)((byte*)definition + 288));
+        AssignSubstring((std.ad*)((byte*)self + 12), (std.ad*)((byte*)definition + 288));
         for (uint index = 0; index < ParameterVectorSize((std.dd*)definition); index++)
         {
             TParameter* parameter = ParameterAt((std.dd*)definition, index);
@@ -574,13 +574,13 @@ internal unsafe partial class Module1
         FreeString(name);
     }
 
-    internal static void cgi(object sender, EventArgs e)
+    internal static void OnCheckBoxChanged(object sender, EventArgs e)
     {
         var box = (System.Windows.Forms.CheckBox)sender;
         StoreControlValue(box, value => *((byte*)value + 4) = (byte)(box.Checked ? 1 : 0));
     }
 
-    internal static void cgj(object sender, EventArgs e)
+    internal static void OnNumericUpDownChanged(object sender, EventArgs e)
     {
         var box = (System.Windows.Forms.NumericUpDown)sender;
         StoreControlValue(box, value =>
@@ -590,13 +590,13 @@ internal unsafe partial class Module1
         });
     }
 
-    internal static void cgk(object sender, EventArgs e)
+    internal static void OnTextBoxChanged(object sender, EventArgs e)
     {
         var box = (System.Windows.Forms.TextBox)sender;
         StoreControlValue(box, value => ParseVariable((TVariable*)value, box.Text));
     }
 
-    internal static void cgl(object sender, EventArgs e)
+    internal static void OnComboBoxChanged(object sender, EventArgs e)
     {
         var box = (System.Windows.Forms.ComboBox)sender;
         StoreControlValue(box, value => *(int*)((byte*)value + 8) = box.SelectedIndex);
@@ -663,7 +663,7 @@ internal unsafe partial class Module1
         byte[] bytes = Encoding.UTF8.GetBytes(text ?? "");
         fixed (byte* data = bytes)
         {
-            amy(result, (sbyte*)data, (uint)bytes.Length);
+            AssignChars(result, (sbyte*)data, (uint)bytes.Length);
         }
         return result;
     }

@@ -7,14 +7,14 @@ using System.IO;
 internal unsafe partial class Module1
 {
     /// Frees the columns of the light map (the record itself stays).
-    internal static void alm(TLightMap2* self)
+    internal static void DestroyLightMap(TLightMap2* self)
     {
         DestroyNestedVector((std.df*)((byte*)self + 48));
     }
 
     /// Value at zenith / azimuth (degrees): Hermite patch between the four surrounding grid
     /// points, azimuth taken modulo 360, both axes clamped at the edges.
-    internal static double bgk(TLightMap2* self, double zenith, double azimuth)
+    internal static double InterpolateLightMap(TLightMap2* self, double zenith, double azimuth)
     {
         int columnCount = *(int*)((byte*)self + 40);
         int rowCount = *(int*)((byte*)self + 44);
@@ -51,7 +51,7 @@ internal unsafe partial class Module1
     }
 
     /// Piecewise-linear value of the (x, y) points (sorted by x), clamped at both ends.
-    internal static double bhf(SimpleFunction* self, double x)
+    internal static double EvaluateSimpleFunction(SimpleFunction* self, double x)
     {
         std.ep* first = (std.ep*)*(int*)self;
         int count = (*(int*)((byte*)self + 4) - *(int*)self) / 16;

@@ -191,11 +191,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards the call to bhf with the same object and argument.
+	/// Forwards the call to EvaluateSimpleFunction with the same object and argument.
 	/// </summary>
 	internal static unsafe double InvokeSimpleFunction(SimpleFunction* self, double x)
 	{
-		return bhf(self, x);
+		return EvaluateSimpleFunction(self, x);
 	}
 
 	/// <summary>
@@ -220,12 +220,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same flag rule as DeleteString: alf runs first, and only when bit 0 is set is the object
+	/// Same flag rule as DeleteString: DestroyModuleDefinition runs first, and only when bit 0 is set is the object
 	/// itself freed.
 	/// </summary>
 	internal static unsafe void* DeleteModuleDefinition(TModuleDefinition* self, uint flags)
 	{
-		alf(self);
+		DestroyModuleDefinition(self);
 		if ((flags & 1) != 0)
 		{
 			delete(self);
@@ -234,11 +234,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// alm runs before the optional free selected by bit 0 of flags.
+	/// DestroyLightMap runs before the optional free selected by bit 0 of flags.
 	/// </summary>
 	internal static unsafe void* DeleteLightMap(TLightMap2* self, uint flags)
 	{
-		alm(self);
+		DestroyLightMap(self);
 		if ((flags & 1) != 0)
 		{
 			delete(self);
@@ -264,7 +264,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyMap(cf* self)
 	{
-		amf((dc*)self);
+		TidyParameterTree((dc*)self);
 	}
 
 	/// <summary>
@@ -284,7 +284,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Sets the empty inline state first so self is valid before amy is called with offset 0 and
+	/// Sets the empty inline state first so self is valid before AssignSubstring is called with offset 0 and
 	/// count uint.MaxValue on _Right.
 	/// </summary>
 	[SpecialName]
@@ -293,7 +293,7 @@ internal partial class Module1
 		*(int*)((IntPtr)(void*)self + 20) = 15;
 		*(int*)((IntPtr)(void*)self + 16) = 0;
 		*(sbyte*)self = 0;
-		amy(self, _Right, 0u, uint.MaxValue);
+		AssignSubstring(self, _Right, 0u, uint.MaxValue);
 		return self;
 	}
 
@@ -306,7 +306,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Measures _Ptr up to its terminator and passes that explicit count to amy, so the terminator
+	/// Measures _Ptr up to its terminator and passes that explicit count to AssignChars, so the terminator
 	/// itself is not counted.
 	/// </summary>
 	internal static unsafe ad* ConstructString(ad* self, sbyte* _Ptr)
@@ -324,7 +324,7 @@ internal partial class Module1
 			while (*cursor != 0);
 		}
 		int count = (int)(cursor - _Ptr);
-		amy(self, _Ptr, (uint)count);
+		AssignChars(self, _Ptr, (uint)count);
 		return self;
 	}
 
@@ -366,7 +366,7 @@ internal partial class Module1
 
 	internal static unsafe ad* CopyAssignString(ad* self, ad* _Right)
 	{
-		return amy(self, _Right, 0u, uint.MaxValue);
+		return AssignSubstring(self, _Right, 0u, uint.MaxValue);
 	}
 
 	internal static unsafe ad* AssignString(ad* self, sbyte* _Ptr)
@@ -381,7 +381,7 @@ internal partial class Module1
 			while (*cursor != 0);
 		}
 		int count = (int)(cursor - _Ptr);
-		return amy(self, _Ptr, (uint)count);
+		return AssignChars(self, _Ptr, (uint)count);
 	}
 
 	/// <summary>
@@ -404,7 +404,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Uses _Right's heap pointer when its capacity is 16 or more, otherwise its inline bytes, and
-	/// hands alw both lengths.
+	/// hands CompareSubstring both lengths.
 	/// </summary>
 	internal static unsafe int CompareString(ad* self, ad* _Right)
 	{
@@ -417,7 +417,7 @@ internal partial class Module1
 		{
 			text = (sbyte*)_Right;
 		}
-		return alw(self, 0u, (uint)(*(int*)((IntPtr)(void*)self + 16)), text, (uint)(*(int*)((IntPtr)(void*)_Right + 16)));
+		return CompareSubstring(self, 0u, (uint)(*(int*)((IntPtr)(void*)self + 16)), text, (uint)(*(int*)((IntPtr)(void*)_Right + 16)));
 	}
 
 	internal static unsafe int CompareString(ad* self, sbyte* _Ptr)
@@ -432,7 +432,7 @@ internal partial class Module1
 			while (*cursor != 0);
 		}
 		int length = (int)(cursor - _Ptr);
-		return alw(self, 0u, (uint)(*(int*)((IntPtr)(void*)self + 16)), _Ptr, (uint)length);
+		return CompareSubstring(self, 0u, (uint)(*(int*)((IntPtr)(void*)self + 16)), _Ptr, (uint)length);
 	}
 
 	/// <summary>
@@ -445,7 +445,7 @@ internal partial class Module1
 		*(int*)((IntPtr)(void*)self + 20) = 7;
 		*(int*)((IntPtr)(void*)self + 16) = 0;
 		*(short*)self = 0;
-		ani(self, _Right, 0u, uint.MaxValue);
+		AssignWideSubstring(self, _Right, 0u, uint.MaxValue);
 		return self;
 	}
 
@@ -477,7 +477,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// _Val may be an element of this same vector, and growing with anp can move the storage. For
+	/// _Val may be an element of this same vector, and growing with ReserveStringVector can move the storage. For
 	/// that case the index is saved first: with first at 1000 and _Val at 1056, the index is 2, and
 	/// after growth the source is found again at newFirst + 56.
 	/// </summary>
@@ -489,11 +489,11 @@ internal partial class Module1
 		if (isInside)
 		{
 			int index = ((int)_Val - *(int*)self) / 28;
-			// The vector is full when last equals the end of storage; anp is asked for one more
+			// The vector is full when last equals the end of storage; ReserveStringVector is asked for one more
 			// slot.
 			if ((int)oldEnd == *(int*)((IntPtr)(void*)self + 8))
 			{
-				anp(self, 1u);
+				ReserveStringVector(self, 1u);
 			}
 			ad* source = (ad*)(index * 28 + *(int*)self);
 			ad* slot = (ad*)(*(int*)((IntPtr)(void*)self + 4));
@@ -522,7 +522,7 @@ internal partial class Module1
 		{
 			if ((int)oldEnd == *(int*)((IntPtr)(void*)self + 8))
 			{
-				anp(self, 1u);
+				ReserveStringVector(self, 1u);
 			}
 			ad* slot = (ad*)(*(int*)((IntPtr)(void*)self + 4));
 			try
@@ -567,7 +567,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same aliasing and growth steps as PushBackMovedString, but the new slot is filled through
-	/// amy rather than by a move.
+	/// AssignSubstring rather than by a move.
 	/// </summary>
 	internal static unsafe void PushBackString(db* self, ad* _Val)
 	{
@@ -578,7 +578,7 @@ internal partial class Module1
 			int index = ((int)_Val - *(int*)self) / 28;
 			if ((int)oldEnd == *(int*)((IntPtr)(void*)self + 8))
 			{
-				anp(self, 1u);
+				ReserveStringVector(self, 1u);
 			}
 			ad* source = (ad*)(index * 28 + *(int*)self);
 			ad* slot = (ad*)(*(int*)((IntPtr)(void*)self + 4));
@@ -589,7 +589,7 @@ internal partial class Module1
 					*(int*)((IntPtr)(void*)slot + 20) = 15;
 					*(int*)((IntPtr)(void*)slot + 16) = 0;
 					*(sbyte*)slot = 0;
-					amy(slot, source, 0u, uint.MaxValue);
+					AssignSubstring(slot, source, 0u, uint.MaxValue);
 				}
 			}
 			catch
@@ -603,7 +603,7 @@ internal partial class Module1
 		{
 			if ((int)oldEnd == *(int*)((IntPtr)(void*)self + 8))
 			{
-				anp(self, 1u);
+				ReserveStringVector(self, 1u);
 			}
 			ad* slot = (ad*)(*(int*)((IntPtr)(void*)self + 4));
 			try
@@ -613,7 +613,7 @@ internal partial class Module1
 					*(int*)((IntPtr)(void*)slot + 20) = 15;
 					*(int*)((IntPtr)(void*)slot + 16) = 0;
 					*(sbyte*)slot = 0;
-					amy(slot, _Val, 0u, uint.MaxValue);
+					AssignSubstring(slot, _Val, 0u, uint.MaxValue);
 				}
 			}
 			catch
@@ -701,14 +701,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Passes _Roff and _Count through to amy; _Al is never used.
+	/// Passes _Roff and _Count through to AssignSubstring; _Al is never used.
 	/// </summary>
 	internal static unsafe ad* ConstructString(ad* self, ad* _Right, uint _Roff, uint _Count, dk* _Al)
 	{
 		*(int*)((IntPtr)(void*)self + 20) = 15;
 		*(int*)((IntPtr)(void*)self + 16) = 0;
 		*(sbyte*)self = 0;
-		amy(self, _Right, _Roff, _Count);
+		AssignSubstring(self, _Right, _Roff, _Count);
 		return self;
 	}
 
@@ -749,17 +749,17 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Appends through aoo with offset 0 and count uint.MaxValue, the same arguments AppendString
+	/// Appends through AppendSubstring with offset 0 and count uint.MaxValue, the same arguments AppendString
 	/// uses.
 	/// </summary>
 	internal static unsafe ad* AppendAssignString(ad* self, ad* _Right)
 	{
-		return aoo(self, _Right, 0u, uint.MaxValue);
+		return AppendSubstring(self, _Right, 0u, uint.MaxValue);
 	}
 
 	internal static unsafe ad* AssignStringCopy(ad* self, ad* _Right)
 	{
-		return amy(self, _Right, 0u, uint.MaxValue);
+		return AssignSubstring(self, _Right, 0u, uint.MaxValue);
 	}
 
 	internal static unsafe ad* AssignCString(ad* self, sbyte* _Ptr)
@@ -774,7 +774,7 @@ internal partial class Module1
 			while (*cursor != 0);
 		}
 		int count = (int)(cursor - _Ptr);
-		return amy(self, _Ptr, (uint)count);
+		return AssignChars(self, _Ptr, (uint)count);
 	}
 
 	/// <summary>
@@ -906,7 +906,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Steps through the elements at a 240-byte stride, handing each to car before the block is
+	/// Steps through the elements at a 240-byte stride, handing each to DestroyParameter before the block is
 	/// freed.
 	/// </summary>
 	internal static unsafe void TidyParameterVector(dd* self)
@@ -921,7 +921,7 @@ internal partial class Module1
 				TParameter* current = first;
 				do
 				{
-					car(current);
+					DestroyParameter(current);
 					current = (TParameter*)((IntPtr)(void*)current + 240);
 				}
 				while (current != last);
@@ -938,7 +938,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Group elements take 56 bytes each, and each one is passed to auj before the block is freed.
+	/// Group elements take 56 bytes each, and each one is passed to DestroyGroup before the block is freed.
 	/// </summary>
 	internal static unsafe void TidyGroupVector(de* self)
 	{
@@ -952,7 +952,7 @@ internal partial class Module1
 				TModuleDefinition.TGroup* current = first;
 				do
 				{
-					auj(current);
+					DestroyGroup(current);
 					current = (TModuleDefinition.TGroup*)((IntPtr)(void*)current + 56);
 				}
 				while (current != last);
@@ -1002,11 +1002,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Teardown is left entirely to aps.
+	/// Teardown is left entirely to TidyStringList.
 	/// </summary>
 	internal static unsafe void DestroyList(dh* self)
 	{
-		aps(self);
+		TidyStringList(self);
 	}
 
 	internal static unsafe void FreeListHead(ed* self)
@@ -1040,7 +1040,7 @@ internal partial class Module1
 
 	internal static unsafe ad* AppendString(ad* self, ad* _Right)
 	{
-		return aoo(self, _Right, 0u, uint.MaxValue);
+		return AppendSubstring(self, _Right, 0u, uint.MaxValue);
 	}
 
 	internal static unsafe void DeallocateChars(dk* self, sbyte* _Ptr, uint count)
@@ -1159,7 +1159,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Calls car on every 240-byte element of the range but frees no memory.
+	/// Calls DestroyParameter on every 240-byte element of the range but frees no memory.
 	/// </summary>
 	internal static unsafe void DestroyParameterRange(dd* self, TParameter* _First, TParameter* _Last)
 	{
@@ -1168,7 +1168,7 @@ internal partial class Module1
 		{
 			do
 			{
-				car(current);
+				DestroyParameter(current);
 				current = (TParameter*)((IntPtr)(void*)current + 240);
 			}
 			while (current != _Last);
@@ -1187,7 +1187,7 @@ internal partial class Module1
 		{
 			do
 			{
-				auj(current);
+				DestroyGroup(current);
 				current = (TModuleDefinition.TGroup*)((IntPtr)(void*)current + 56);
 			}
 			while (current != _Last);
@@ -1318,11 +1318,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Passes the count to asf with a second argument of 0.
+	/// Passes the count to AllocateStringArray with a second argument of 0.
 	/// </summary>
 	internal static unsafe ad* AllocateStrings(dp* self, uint _Count)
 	{
-		return asf(_Count, 0);
+		return AllocateStringArray(_Count, 0);
 	}
 
 	internal static unsafe uint StringAllocatorMaxSize(dp* self)
@@ -1368,7 +1368,7 @@ internal partial class Module1
 
 	internal static unsafe char* AllocateWideChars(dm* self, uint _Count)
 	{
-		return ask(_Count, 0);
+		return AllocateWideCharArray(_Count, 0);
 	}
 
 	internal static unsafe uint WideCharAllocatorMaxSize(dm* self)
@@ -1427,11 +1427,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Setup is left to arm, then self is returned.
+	/// Setup is left to InitIterator, then self is returned.
 	/// </summary>
 	internal static unsafe aw* ConstructTreeIteratorDefault(aw* self)
 	{
-		arm((ev*)self);
+		InitIterator((ev*)self);
 		return self;
 	}
 }

@@ -58,10 +58,10 @@ public unsafe class ModuleTests
             Assert.IsType<NumericUpDown>(Find(form, "turbidity"));
             Assert.Empty(Field<Panel>(form, "Main_Panel").Controls.Find("skyType", true));
             TParameter* sunZenith = Module1.ParameterAt((std.dd*)Module1.GetModuleDefinition(), 3);
-            Assert.True(Module1.cbt(sunZenith));
+            Assert.True(Module1.IsParameterVisible(sunZenith));
             ((CheckBox)Find(form, "useSun")).Checked = false;
             Call(form, "UpdateParamsVisibility");
-            Assert.False(Module1.cbt(sunZenith));
+            Assert.False(Module1.IsParameterVisible(sunZenith));
         }
     }
 
@@ -123,13 +123,13 @@ public unsafe class ModuleTests
     public void ModuleFilesThatAreNotWellFormedOrNamelessAreRefused()
     {
         string file = Path.Combine(Path.GetTempPath(), "not-a-module.xml");
-        TModuleDefinition* definition = Module1.bsp((TModuleDefinition*)Module1.@new(400u));
+        TModuleDefinition* definition = Module1.ConstructModuleDefinition((TModuleDefinition*)Module1.@new(400u));
         foreach (string text in new[] { "<module><name>x</name>", "<module></name></module>", "<module", "plain text", "<module><program>x</program></module>" })
         {
             File.WriteAllText(file, text);
             Assert.False(Module1.ReadModuleFile(definition, file));
-            Module1.alf(definition);
-            Module1.bsp(definition);
+            Module1.DestroyModuleDefinition(definition);
+            Module1.ConstructModuleDefinition(definition);
         }
         Module1.DeleteModuleDefinition(definition, 1u);
         File.Delete(file);

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using ValriRio;
 using Xunit;
 
-// Results panel: switching to it, list, parameters, data files, light map (bgk), preview, exports,
+// Results panel: switching to it, list, parameters, data files, light map (InterpolateLightMap), preview, exports,
 // quality, delete, large picture.
 public unsafe class ResultsTests
 {
@@ -82,14 +82,14 @@ public unsafe class ResultsTests
             Assert.Equal(new[] { "luminance.txt" }, Field<ComboBox>(form, "ComboBox_dataFile").Items.Cast<string>());
             Assert.Equal("luminance.txt", Field<ComboBox>(form, "ComboBox_dataFile").Text);
 
-            // bgk at a node, between nodes (Hermite weights 0.84375 / 0.15625 at a quarter), wrapped and clamped
+            // InterpolateLightMap at a node, between nodes (Hermite weights 0.84375 / 0.15625 at a quarter), wrapped and clamped
             TLightMap2* map = Map(form);
             Assert.Equal(550d, Module1.GetLightMapLevel(map));
-            Assert.Equal(130d, Module1.bgk(map, 10d, 20d), 9);
-            Assert.Equal(135d, Module1.bgk(map, 12.5, 22.5), 9);
-            Assert.Equal(130.78125, Module1.bgk(map, 10d, 21.25), 9);
-            Assert.Equal(130d, Module1.bgk(map, 10d, -340d), 9);
-            Assert.Equal(210d, Module1.bgk(map, 95d, 20d), 9);
+            Assert.Equal(130d, Module1.InterpolateLightMap(map, 10d, 20d), 9);
+            Assert.Equal(135d, Module1.InterpolateLightMap(map, 12.5, 22.5), 9);
+            Assert.Equal(130.78125, Module1.InterpolateLightMap(map, 10d, 21.25), 9);
+            Assert.Equal(130d, Module1.InterpolateLightMap(map, 10d, -340d), 9);
+            Assert.Equal(210d, Module1.InterpolateLightMap(map, 95d, 20d), 9);
 
             // preview, then isolines add black lines
             var preview = Field<PictureBox>(form, "PictureBox_resultPreview");

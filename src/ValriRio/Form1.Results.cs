@@ -98,7 +98,7 @@ namespace ValriRio
         private static unsafe void SetNativeText(std.ad* target, string text)
         {
             std.ad* value = Module1.NewString(text);
-            Module1.amy(target, value);
+            Module1.AssignSubstring(target, value);
             Module1.FreeString(value);
         }
 
@@ -140,7 +140,7 @@ namespace ValriRio
             string module = m_resultInput.FirstOrDefault(p => p.Key == "module").Value;
             if (module == null)
                 return;
-            TModuleDefinition* definition = Module1.bsp((TModuleDefinition*)Module1.@new(400u));
+            TModuleDefinition* definition = Module1.ConstructModuleDefinition((TModuleDefinition*)Module1.@new(400u));
             if (Module1.LoadModuleDefinition(definition, module))
                 m_resultModuleDefinition = definition;
             else
@@ -303,7 +303,7 @@ namespace ValriRio
             for (int i = 0; i <= columns; i++)
                 for (int j = 0; j <= rows; j++)
                 {
-                    node[i, j] = Module1.bgk(map, j * PictureStep, i * PictureStep);
+                    node[i, j] = Module1.InterpolateLightMap(map, j * PictureStep, i * PictureStep);
                     low = Math.Min(low, node[i, j]);
                 }
             double range = Module1.GetLightMapLevel(map) - low;
@@ -321,7 +321,7 @@ namespace ValriRio
                     for (int k = 0; k < 4; k++)
                         corners[k] = DomePoint(ci[k] * PictureStep, cj[k] * PictureStep);
                     picture.Cells.Add(corners);
-                    double centre = Module1.bgk(map, (j + 0.5) * PictureStep, (i + 0.5) * PictureStep);
+                    double centre = Module1.InterpolateLightMap(map, (j + 0.5) * PictureStep, (i + 0.5) * PictureStep);
                     picture.Colors.Add(ValueColor((centre - low) / range));
                     for (int line = 1; line <= isoLines; line++)
                     {

@@ -37,7 +37,7 @@ namespace ValriRio
         {
             ComboBox_module.Items.Clear();
             std.db* names = Module1.ConstructStringVector((std.db*)Module1.@new(16u));
-            Module1.GetModuleNames(Module1.cak(), names);
+            Module1.GetModuleNames(Module1.GetModuleManager(), names);
             for (uint index = 0; index < Module1.StringVectorSize(names); index++)
             {
                 ComboBox_module.Items.Add(Module1.ToManaged(Module1.StringVectorAt(names, index)));
@@ -73,8 +73,8 @@ namespace ValriRio
             if (module != null && module != m_shownModule)
             {
                 TModuleDefinition* definition = Module1.GetModuleDefinition();
-                Module1.alf(definition);
-                Module1.bsp(definition);
+                Module1.DestroyModuleDefinition(definition);
+                Module1.ConstructModuleDefinition(definition);
                 Module1.LoadModuleDefinition(definition, module);
                 Module1.SetDefaultValues(Module1.GetParameterList(), definition);
                 m_shownModule = module;
@@ -204,7 +204,7 @@ namespace ValriRio
                     continue;
                 }
                 bool visible = Module1.IsConditionMet(Module1.GetParameterList(), (std.ad*)((byte*)parameter + 84));
-                Module1.cbu(parameter, visible);
+                Module1.SetParameterVisible(parameter, visible);
                 foreach (Control control in Main_Panel.Controls.Find(Module1.ToManaged((std.ad*)parameter), true))
                 {
                     control.Visible = visible;
@@ -285,7 +285,7 @@ namespace ValriRio
             {
                 return "The scenario's module \"" + module + "\" is not installed.";
             }
-            TModuleDefinition* check = Module1.bsp((TModuleDefinition*)Module1.@new(400u));
+            TModuleDefinition* check = Module1.ConstructModuleDefinition((TModuleDefinition*)Module1.@new(400u));
             Module1.LoadModuleDefinition(check, module);
             string error = ReadScenarioValues(check, lines, null);
             Module1.DeleteModuleDefinition(check, 1u);
