@@ -25,12 +25,12 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Splits the zenith steps 0..360 among one thread a processor, each running worker on its band
-    /// (record: first step 0, last step 4, direction 8, light map 16, pi accumulator 20, and the
+    /// (record: first step 0, last step 4, direction 8, light map 16, LockedValue accumulator 20, and the
     /// normal zenith 24 when given; the worker deletes it), waits for all and returns the sum.
     /// </summary>
     internal static double RunWallWorkers(TLightMap2* lightMap, WallWorker worker, double direction, double* normalZenith)
     {
-        pi* accumulator = (pi*)@new(16u);
+        LockedValue* accumulator = (LockedValue*)@new(16u);
         InitLockedValue(accumulator, 0d);
         int count = Math.Max(1, Math.Min(361, Environment.ProcessorCount));
         MultiThreading.HandleList* handles = (MultiThreading.HandleList*)@new(16u);
@@ -80,7 +80,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static uint WallArbitrary_Async(void* lpParam)
     {
-        pi* accumulator = (pi*)*(int*)((nint)lpParam + 20);
+        LockedValue* accumulator = (LockedValue*)*(int*)((nint)lpParam + 20);
         TLightMap2* lightMap = (TLightMap2*)*(int*)((nint)lpParam + 16);
         double direction = *(double*)((nint)lpParam + 8);
         double normalZenith = *(double*)((nint)lpParam + 24);

@@ -64,14 +64,14 @@ internal unsafe partial class Module1
 
     /// Compare two strings S1 and S2.
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool stringEquals(std.ad* S1, std.ad* S2)
+    internal static unsafe bool stringEquals(std.NarrowString* S1, std.NarrowString* S2)
     {
         return CompareStrings(S1, S2) == 0;
     }
 
     /// Check whether Reference equals any of the given strings.
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2)
+    internal static unsafe bool stringEqualsAtLeastOne(std.NarrowString* Reference, std.NarrowString* S1, std.NarrowString* S2)
     {
         if (CompareStrings(Reference, S1) == 0)
         {
@@ -82,7 +82,7 @@ internal unsafe partial class Module1
 
     /// Check whether Reference equals any of the given strings.
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2, std.ad* S3)
+    internal static unsafe bool stringEqualsAtLeastOne(std.NarrowString* Reference, std.NarrowString* S1, std.NarrowString* S2, std.NarrowString* S3)
     {
         if (CompareStrings(Reference, S1) == 0)
         {
@@ -97,7 +97,7 @@ internal unsafe partial class Module1
 
     /// Check whether Reference equals any of the given strings.
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2, std.ad* S3, std.ad* S4)
+    internal static unsafe bool stringEqualsAtLeastOne(std.NarrowString* Reference, std.NarrowString* S1, std.NarrowString* S2, std.NarrowString* S3, std.NarrowString* S4)
     {
         if (CompareStrings(Reference, S1) == 0)
         {
@@ -116,7 +116,7 @@ internal unsafe partial class Module1
 
     /// Check whether Reference equals any of the given strings.
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool stringEqualsAtLeastOne(std.ad* Reference, std.ad* S1, std.ad* S2, std.ad* S3, std.ad* S4, std.ad* S5)
+    internal static unsafe bool stringEqualsAtLeastOne(std.NarrowString* Reference, std.NarrowString* S1, std.NarrowString* S2, std.NarrowString* S3, std.NarrowString* S4, std.NarrowString* S5)
     {
         if (CompareStrings(Reference, S1) == 0)
         {

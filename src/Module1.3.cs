@@ -6,85 +6,85 @@ using System.Xml.Serialization;
 internal partial class Module1
 {
     // Helper functions for iterator operations.
-    internal static unsafe std.jj* AddOffsetJj(std.jj* self, int _Off)
+    internal static unsafe std.PointerVectorIterator* AddOffsetPointerVectorIterator(std.PointerVectorIterator* self, int _Off)
     {
         *(int*)self += (_Off << 2);
         return self;
     }
-    internal static unsafe std.jb* DereferenceJn(std.jn* self)
+    internal static unsafe std.IntUIntPair* DereferencePairVectorIterator(std.PairVectorIterator* self)
     {
-        return (std.jb*)(*(int*)self);
+        return (std.IntUIntPair*)(*(int*)self);
     }
-    internal static unsafe std.jn* IncrementJn(std.jn* self)
+    internal static unsafe std.PairVectorIterator* IncrementPairVectorIterator(std.PairVectorIterator* self)
     {
         *(int*)self += 8;
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NotEqualIy(std.iy* self, std.iy* _Right)
+    internal static unsafe bool NotEqualPairVectorConstIterator(std.PairVectorConstIterator* self, std.PairVectorConstIterator* _Right)
     {
         return (byte)((*(int*)self == *(int*)_Right) ? '\x0001' : '\0') == '\0';
     }
-    internal static unsafe uint MaxSizeJd(std.jd* self)
+    internal static unsafe uint PointerAllocatorMaxSize(std.PointerAllocator* self)
     {
         return 0x3fffffff;
     }
-    internal static unsafe std.ix* AddOffsetIx(std.ix* self, int _Off)
+    internal static unsafe std.PointerVectorConstIterator* AddOffsetPointerVectorConstIterator(std.PointerVectorConstIterator* self, int _Off)
     {
         *(int*)self += (_Off << 2);
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool EqualIx(std.ix* self, std.ix* _Right)
+    internal static unsafe bool EqualPointerVectorConstIterator(std.PointerVectorConstIterator* self, std.PointerVectorConstIterator* _Right)
     {
         return (byte)((*(int*)self == *(int*)_Right) ? '\x0001' : '\0') != '\0';
     }
-    internal static unsafe std.jn* ConstructJn(std.jn* self, std.jb* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.PairVectorIterator* ConstructPairVectorIterator(std.PairVectorIterator* self, std.IntUIntPair* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;
     }
-    internal static unsafe std.jb* DereferenceIy(std.iy* self)
+    internal static unsafe std.IntUIntPair* DereferencePairVectorConstIterator(std.PairVectorConstIterator* self)
     {
-        return (std.jb*)(*(int*)self);
+        return (std.IntUIntPair*)(*(int*)self);
     }
-    internal static unsafe std.iy* IncrementIy(std.iy* self)
+    internal static unsafe std.PairVectorConstIterator* IncrementPairVectorConstIterator(std.PairVectorConstIterator* self)
     {
         *(int*)self += 8;
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool EqualIy(std.iy* self, std.iy* _Right)
+    internal static unsafe bool EqualPairVectorConstIterator(std.PairVectorConstIterator* self, std.PairVectorConstIterator* _Right)
     {
         return (byte)((*(int*)self == *(int*)_Right) ? '\x0001' : '\0') != '\0';
     }
-    internal static unsafe void DestroyIx(std.ix* self, std.ix* other)
+    internal static unsafe void DestroyPointerVectorConstIterator(std.PointerVectorConstIterator* self, std.PointerVectorConstIterator* other)
     {
     }
-    internal static unsafe std.iy* ConstructIy(std.iy* self, std.jb* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.PairVectorConstIterator* ConstructPairVectorConstIterator(std.PairVectorConstIterator* self, std.IntUIntPair* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;
     }
-    internal static unsafe void DestroyIy(std.iy* self, std.iy* other)
+    internal static unsafe void DestroyPairVectorConstIterator(std.PairVectorConstIterator* self, std.PairVectorConstIterator* other)
     {
     }
-    internal static unsafe std.jb* InitPair(std.jb* self, int* _Val1, uint* _Val2)
+    internal static unsafe std.IntUIntPair* InitPair(std.IntUIntPair* self, int* _Val1, uint* _Val2)
     {
         *(int*)self = *_Val1;
         *(int*)((uint)self + 4) = *(int*)_Val2;
         return self;
     }
-    internal static unsafe void** UninitializedCopyIx(std.iz* self, std.ix _First, std.ix _Last, void** _Ptr)
+    internal static unsafe void** UninitializedCopyPointers(std.PointerVector* self, std.PointerVectorConstIterator _First, std.PointerVectorConstIterator _Last, void** _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyIxRange(_First, _Last, _Ptr, (std.jd*)((uint)self + 12), category);
+        return UninitializedCopyPointersWith(_First, _Last, _Ptr, (std.PointerAllocator*)((uint)self + 12), category);
     }
     internal static unsafe void** ForwardPointerValue(void** _Val)
     {
         return _Val;
     }
-    internal static unsafe void ConstructPointer(std.jd* _Alval, void** _Pdest, void** _Src)
+    internal static unsafe void ConstructPointer(std.PointerAllocator* _Alval, void** _Pdest, void** _Src)
     {
         if (_Pdest == null)
         {
@@ -104,7 +104,7 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe void ConstructPointerCopy(std.jd* _Alval, void** _Pdest, void** _Src)
+    internal static unsafe void ConstructPointerCopy(std.PointerAllocator* _Alval, void** _Pdest, void** _Src)
     {
         if (_Pdest == null)
         {
@@ -124,19 +124,19 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe std.ja* ForwardJa(std.ja* _Arg)
+    internal static unsafe std.PairVector* ForwardPairVector(std.PairVector* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.jb* ForwardPairValue(std.jb* _Val)
+    internal static unsafe std.IntUIntPair* ForwardPairValue(std.IntUIntPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe std.jb* ForwardPairArgument(std.jb* _Arg)
+    internal static unsafe std.IntUIntPair* ForwardPairArgument(std.IntUIntPair* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void ConstructPair(std.jf* _Alval, std.jb* _Pdest, std.jb* _Src)
+    internal static unsafe void ConstructPair(std.PairAllocator* _Alval, std.IntUIntPair* _Pdest, std.IntUIntPair* _Src)
     {
         if (_Pdest == null)
         {
@@ -157,10 +157,10 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe std.jb* MovePairsInto(std.ja* self, std.jb* _First, std.jb* _Last, std.jb* _Ptr)
+    internal static unsafe std.IntUIntPair* MovePairsInto(std.PairVector* self, std.IntUIntPair* _First, std.IntUIntPair* _Last, std.IntUIntPair* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedMovePairs(_First, _Last, _Ptr, (std.jf*)((uint)self + 12), 0, category);
+        return UninitializedMovePairs(_First, _Last, _Ptr, (std.PairAllocator*)((uint)self + 12), 0, category);
     }
     internal static unsafe int* ForwardIntValue(int* _Val)
     {
@@ -170,7 +170,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructInt(std.jh* _Alval, int* _Pdest, int* _Src)
+    internal static unsafe void ConstructInt(std.IntAllocator* _Alval, int* _Pdest, int* _Src)
     {
         if (_Pdest == null)
         {
@@ -190,7 +190,7 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe int* MoveIntsInto(std.jc* self, int* _First, int* _Last, int* _Ptr)
+    internal static unsafe int* MoveIntsInto(std.IntVector* self, int* _First, int* _Last, int* _Ptr)
     {
         uint byteCount = (uint)(((int)((uint)_Last - (uint)_First) >> 2) * 4);
         return (int*)((uint)memmove((void*)_Ptr, (void*)_First, byteCount) + byteCount);
@@ -202,29 +202,29 @@ internal partial class Module1
         return (void**)(byteCount + (uint)_Dest);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsNotEqual(std.jf* _Left, std.jf* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std.PairAllocator* _Left, std.PairAllocator* _Right)
     {
         return false;
     }
-    internal static unsafe void DestroyPairRange(std.jb* _First, std.jb* _Last, std.jf* _Al)
+    internal static unsafe void DestroyPairRange(std.IntUIntPair* _First, std.IntUIntPair* _Last, std.PairAllocator* _Al)
     {
     }
-    internal static unsafe void DestroyIntRange(int* _First, int* _Last, std.jh* _Al)
+    internal static unsafe void DestroyIntRange(int* _First, int* _Last, std.IntAllocator* _Al)
     {
     }
-    internal static unsafe void** MovePointersInto(std.iz* self, void** _First, void** _Last, void** _Ptr)
+    internal static unsafe void** MovePointersInto(std.PointerVector* self, void** _First, void** _Last, void** _Ptr)
     {
         uint byteCount = (uint)(((int)((uint)_Last - (uint)_First) >> 2) * 4);
         return (void**)((uint)memmove((void*)_Ptr, (void*)_First, byteCount) + byteCount);
     }
-    internal static unsafe void DestroyPointerRange(void** _First, void** _Last, std.jd* _Al)
+    internal static unsafe void DestroyPointerRange(void** _First, void** _Last, std.PointerAllocator* _Al)
     {
     }
 
-    internal static unsafe std.jb* CopyPairs(std.jb* _First, std.jb* _Last, std.jb* _Dest)
+    internal static unsafe std.IntUIntPair* CopyPairs(std.IntUIntPair* _First, std.IntUIntPair* _Last, std.IntUIntPair* _Dest)
     {
-        std.jb* target = _Dest;
-        std.jb* source = _First;
+        std.IntUIntPair* target = _Dest;
+        std.IntUIntPair* source = _First;
         if (_First != _Last)
         {
             int distance = (int)((uint)_First - (uint)_Dest);
@@ -232,14 +232,14 @@ internal partial class Module1
             {
                 *(int*)target = *(int*)source;
                 *(int*)((uint)target + 4) = *(int*)((uint)target + distance + 4);
-                target = (std.jb*)((uint)target + 8);
-                source = (std.jb*)((uint)source + 8);
+                target = (std.IntUIntPair*)((uint)target + 8);
+                source = (std.IntUIntPair*)((uint)source + 8);
             }
             while (source != _Last);
         }
         return target;
     }
-    internal static unsafe void AllocatorConstructPointer(std.jd* self, void** _Ptr, void** _Val)
+    internal static unsafe void AllocatorConstructPointer(std.PointerAllocator* self, void** _Ptr, void** _Val)
     {
         if (_Ptr == null)
         {
@@ -259,7 +259,7 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe void AllocatorConstructPair(std.jf* self, std.jb* _Ptr, std.jb* _Val)
+    internal static unsafe void AllocatorConstructPair(std.PairAllocator* self, std.IntUIntPair* _Ptr, std.IntUIntPair* _Val)
     {
         if (_Ptr == null)
         {
@@ -280,7 +280,7 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe void AllocatorConstructInt(std.jh* self, int* _Ptr, int* _Val)
+    internal static unsafe void AllocatorConstructInt(std.IntAllocator* self, int* _Ptr, int* _Val)
     {
         if (_Ptr == null)
         {
@@ -308,16 +308,16 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe std.jo* InitJoPair(std.jo* self, int* _Val1, uint* _Val2)
+    internal static unsafe std.UIntPair* InitUIntPair(std.UIntPair* self, int* _Val1, uint* _Val2)
     {
         *(int*)self = *_Val1;
         *(int*)((uint)self + 4) = *(int*)_Val2;
         return self;
     }
-    internal static unsafe void** UninitializedCopyIxRange(std.ix _First, std.ix _Last, void** _Dest, std.jd* _Al)
+    internal static unsafe void** UninitializedCopyPointersWith(std.PointerVectorConstIterator _First, std.PointerVectorConstIterator _Last, void** _Dest, std.PointerAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyIxRange(_First, _Last, _Dest, _Al, category);
+        return UninitializedCopyPointersWith(_First, _Last, _Dest, _Al, category);
     }
     internal static unsafe void** NullPointerOf(void** self)
     {
@@ -331,7 +331,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void AllocatorConstructPointerCopy(std.jd* self, void** _Ptr, void** _Val)
+    internal static unsafe void AllocatorConstructPointerCopy(std.PointerAllocator* self, void** _Ptr, void** _Val)
     {
         if (_Ptr == null)
         {
@@ -355,12 +355,12 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe std.jb* UninitializedMovePairs(std.jb* _First, std.jb* _Last, std.jb* _Dest, std.jf* _Al)
+    internal static unsafe std.IntUIntPair* UninitializedMovePairs(std.IntUIntPair* _First, std.IntUIntPair* _Last, std.IntUIntPair* _Dest, std.PairAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedMovePairs(_First, _Last, _Dest, _Al, 0, category);
     }
-    internal static unsafe int* UninitializedMoveInts(int* _First, int* _Last, int* _Dest, std.jh* _Al)
+    internal static unsafe int* UninitializedMoveInts(int* _First, int* _Last, int* _Dest, std.IntAllocator* _Al)
     {
         uint byteCount = (uint)(((int)((uint)_Last - (uint)_First) >> 2) * 4);
         return (int*)((uint)memmove((void*)_Dest, (void*)_First, byteCount) + byteCount);
@@ -372,33 +372,33 @@ internal partial class Module1
         return (void**)(byteCount + (uint)_Dest);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.jf* self, std.jf* other)
+    internal static unsafe bool AllocatorsEqual(std.PairAllocator* self, std.PairAllocator* other)
     {
         return true;
     }
-    internal static unsafe std._Nonscalar_ptr_iterator_tag NonscalarCategoryPairs(std.jb* first, std.jb* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag NonscalarCategoryPairs(std.IntUIntPair* first, std.IntUIntPair* last)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
-    internal static unsafe void DestroyPairRange(std.jb* _First, std.jb* _Last, std.jf* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void DestroyPairRange(std.IntUIntPair* _First, std.IntUIntPair* _Last, std.PairAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
     }
     internal static unsafe std._Scalar_ptr_iterator_tag ScalarCategoryInts(int* first, int* last)
     {
         return default(std._Scalar_ptr_iterator_tag);
     }
-    internal static unsafe void DestroyIntRange(int* _First, int* _Last, std.jh* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void DestroyIntRange(int* _First, int* _Last, std.IntAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
     {
     }
-    internal static unsafe void** UninitializedMovePointers(void** _First, void** _Last, void** _Dest, std.jd* _Al)
+    internal static unsafe void** UninitializedMovePointers(void** _First, void** _Last, void** _Dest, std.PointerAllocator* _Al)
     {
         uint byteCount = (uint)(((int)((uint)_Last - (uint)_First) >> 2) * 4);
         return (void**)((uint)memmove((void*)_Dest, (void*)_First, byteCount) + byteCount);
     }
-    internal static unsafe void DestroyPointerRange(void** _First, void** _Last, std.jd* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void DestroyPointerRange(void** _First, void** _Last, std.PointerAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
     {
     }
-    internal static unsafe std.jb* CopyPairs(std.jb* _First, std.jb* _Last, std.jb* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe std.IntUIntPair* CopyPairs(std.IntUIntPair* _First, std.IntUIntPair* _Last, std.IntUIntPair* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
         {
@@ -406,8 +406,8 @@ internal partial class Module1
             {
                 *(int*)_Dest = *(int*)_First;
                 *(int*)((uint)_Dest + 4) = *(int*)((uint)_First + 4);
-                _Dest = (std.jb*)((uint)_Dest + 8);
-                _First = (std.jb*)((uint)_First + 8);
+                _Dest = (std.IntUIntPair*)((uint)_Dest + 8);
+                _First = (std.IntUIntPair*)((uint)_First + 8);
             }
             while (_First != _Last);
         }
@@ -433,25 +433,25 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe std.jb* AssignPair(std.jb* self, std.jb* _Right)
+    internal static unsafe std.IntUIntPair* AssignPair(std.IntUIntPair* self, std.IntUIntPair* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((uint)self + 4) = *(int*)((uint)_Right + 4);
         return self;
     }
-    internal static unsafe std.jb* CopyAssignPair(std.jb* self, std.jb* _Right)
+    internal static unsafe std.IntUIntPair* CopyAssignPair(std.IntUIntPair* self, std.IntUIntPair* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((uint)self + 4) = *(int*)((uint)_Right + 4);
         return self;
     }
-    internal static unsafe std.jo* InitJoPair(std.jo* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.UIntPair* InitUIntPair(std.UIntPair* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((uint)self + 4) = *(int*)_Val2;
         return self;
     }
-    internal static unsafe std._Nonscalar_ptr_iterator_tag NonscalarCategoryIx(std.ix* self, void*** value)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag NonscalarCategoryPointerVectorConstIterator(std.PointerVectorConstIterator* self, void*** value)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
@@ -468,7 +468,7 @@ internal partial class Module1
             while (0 < _Count);
         }
     }
-    internal static unsafe std.jb* NullPairOf(std.jb* self)
+    internal static unsafe std.IntUIntPair* NullPairOf(std.IntUIntPair* self)
     {
         return null;
     }
@@ -476,20 +476,20 @@ internal partial class Module1
     {
         return null;
     }
-    internal static unsafe int* CopyIntsScalar(int* _First, int* _Last, int* _Dest, std.jh* __unnamed003, int* __unnamed004, std._Scalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe int* CopyIntsScalar(int* _First, int* _Last, int* _Dest, std.IntAllocator* __unnamed003, int* __unnamed004, std._Scalar_ptr_iterator_tag __unnamed005)
     {
         uint byteCount = (uint)(((int)((uint)_Last - (uint)_First) >> 2) * 4);
         return (int*)((uint)memmove((void*)_Dest, (void*)_First, byteCount) + byteCount);
     }
-    internal static unsafe void DestroyPairElement(std.jf* _Alval, std.jb* _Pdest)
+    internal static unsafe void DestroyPairElement(std.PairAllocator* _Alval, std.IntUIntPair* _Pdest)
     {
     }
-    internal static unsafe void** CopyPointersScalar(void** _First, void** _Last, void** _Dest, std.jd* __unnamed003, void** __unnamed004, std._Scalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe void** CopyPointersScalar(void** _First, void** _Last, void** _Dest, std.PointerAllocator* __unnamed003, void** __unnamed004, std._Scalar_ptr_iterator_tag __unnamed005)
     {
         uint byteCount = (uint)(((int)((uint)_Last - (uint)_First) >> 2) * 4);
         return (void**)((uint)memmove((void*)_Dest, (void*)_First, byteCount) + byteCount);
     }
-    internal static unsafe std.jb* PassPair(std.jb* _Arg)
+    internal static unsafe std.IntUIntPair* PassPair(std.IntUIntPair* _Arg)
     {
         return _Arg;
     }
@@ -497,25 +497,25 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void AllocatorDestroyPair(std.jf* self, std.jb* _Ptr)
+    internal static unsafe void AllocatorDestroyPair(std.PairAllocator* self, std.IntUIntPair* _Ptr)
     {
     }
-    internal static unsafe void** DereferenceIx(std.ix* self)
+    internal static unsafe void** DereferencePointerVectorConstIterator(std.PointerVectorConstIterator* self)
     {
         return (void**)(*(int*)self);
     }
-    internal static unsafe std.ix* IncrementIx(std.ix* self)
+    internal static unsafe std.PointerVectorConstIterator* IncrementPointerVectorConstIterator(std.PointerVectorConstIterator* self)
     {
         *(int*)self += 4;
         return self;
     }
-    internal static unsafe void DestroyPointerElement(std.jd* _Alval, void** _Pdest)
+    internal static unsafe void DestroyPointerElement(std.PointerAllocator* _Alval, void** _Pdest)
     {
     }
-    internal static unsafe void DestroyPair(std.jb* _Ptr)
+    internal static unsafe void DestroyPair(std.IntUIntPair* _Ptr)
     {
     }
-    internal static unsafe void AllocatorDestroyPointer(std.jd* self, void** _Ptr)
+    internal static unsafe void AllocatorDestroyPointer(std.PointerAllocator* self, void** _Ptr)
     {
     }
     internal static unsafe void DestroyPointer(void** _Ptr)
@@ -577,14 +577,14 @@ internal partial class Module1
         *(int*)((uint)self + 40) = columnCount;
         *(int*)((uint)self + 44) = (int)System.Math.Floor(newHeight / stepY + 0.5);
         columns = (TLightMap2*)((uint)self + 48);
-        ResizeNestedVector((std.df*)columns, (uint)(columnCount + 1));
+        ResizeNestedVector((std.ColumnVector*)columns, (uint)(columnCount + 1));
         column = 0;
         if (0 <= *(int*)((uint)self + 40))
         {
             rowOffset = 0;
             do
             {
-                ResizeDoubleVector((std.em*)(rowOffset + *(int*)columns), (uint)(*(int*)((uint)self + 44) + 1), 0.0);
+                ResizeDoubleVector((std.DoubleVector*)(rowOffset + *(int*)columns), (uint)(*(int*)((uint)self + 44) + 1), 0.0);
                 column = column + 1;
                 rowOffset = rowOffset + 16;
             }
@@ -671,49 +671,49 @@ internal partial class Module1
     }
     internal static unsafe void ReleaseSimpleFunction(SimpleFunction* self)
     {
-        TidyPointVector((std.dg*)self);
+        TidyPointVector((std.PointVector*)self);
     }
-    internal static unsafe std.df* InitDfVector(std.df* self)
+    internal static unsafe std.ColumnVector* InitColumnVector(std.ColumnVector* self)
     {
         *(int*)self = 0;
         *(int*)((uint)self + 4) = 0;
         *(int*)((uint)self + 8) = 0;
         return self;
     }
-    internal static unsafe std.kd* DfBegin(std.df* self, std.kd* result)
+    internal static unsafe std.ColumnVectorIterator* ColumnVectorBegin(std.ColumnVector* self, std.ColumnVectorIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
-    internal static unsafe std.kd* DfEnd(std.df* self, std.kd* result)
+    internal static unsafe std.ColumnVectorIterator* ColumnVectorEnd(std.ColumnVector* self, std.ColumnVectorIterator* result)
     {
         *(int*)result = *(int*)((uint)self + 4);
         return result;
     }
-    internal static unsafe uint DfSize(std.df* self)
+    internal static unsafe uint ColumnVectorSize(std.ColumnVector* self)
     {
         return (uint)((int)((uint)(*(int*)((uint)self + 4) - *(int*)self)) >> 4);
     }
-    internal static unsafe std.em* DfAt(std.df* self, uint _Pos)
+    internal static unsafe std.DoubleVector* ColumnVectorAt(std.ColumnVector* self, uint _Pos)
     {
-        return (std.em*)((int)(_Pos * 16) + *(int*)self);
+        return (std.DoubleVector*)((int)(_Pos * 16) + *(int*)self);
     }
-    internal static unsafe std.em* DfAtConst(std.df* self, uint _Pos)
+    internal static unsafe std.DoubleVector* ColumnVectorAtConst(std.ColumnVector* self, uint _Pos)
     {
-        return (std.em*)((int)(_Pos * 16) + *(int*)self);
+        return (std.DoubleVector*)((int)(_Pos * 16) + *(int*)self);
     }
-    internal static unsafe std.ad* DbAt(std.db* self, uint _Pos)
+    internal static unsafe std.NarrowString* StringVectorAtConst(std.StringVector* self, uint _Pos)
     {
-        return (std.ad*)((int)(_Pos * 28) + *(int*)self);
+        return (std.NarrowString*)((int)(_Pos * 28) + *(int*)self);
     }
-    internal static unsafe std.dg* InitDgVector(std.dg* self)
+    internal static unsafe std.PointVector* InitPointVector(std.PointVector* self)
     {
         *(int*)self = 0;
         *(int*)((uint)self + 4) = 0;
         *(int*)((uint)self + 8) = 0;
         return self;
     }
-    internal static unsafe void DgPushBack(std.dg* self, std.ep* _Val)
+    internal static unsafe void PointVectorPushBack(std.PointVector* self, std.Point* _Val)
     {
         uint last = (uint)(*(int*)((uint)self + 4));
         int inside;
@@ -732,8 +732,8 @@ internal partial class Module1
             {
                 ReservePointVector(self, 1);
             }
-            std.ep* source = (std.ep*)(index * 16 + *(int*)self);
-            std.ep* slot = (std.ep*)(*(int*)((uint)self + 4));
+            std.Point* source = (std.Point*)(index * 16 + *(int*)self);
+            std.Point* slot = (std.Point*)(*(int*)((uint)self + 4));
             if (slot != null)
             {
                 bool constructed = false;
@@ -759,7 +759,7 @@ internal partial class Module1
             {
                 ReservePointVector(self, 1);
             }
-            std.ep* slot = (std.ep*)(*(int*)((uint)self + 4));
+            std.Point* slot = (std.Point*)(*(int*)((uint)self + 4));
             if (slot != null)
             {
                 bool constructed = false;
@@ -780,54 +780,54 @@ internal partial class Module1
             *(int*)((uint)self + 4) = *(int*)((uint)self + 4) + 16;
         }
     }
-    internal static unsafe std.kh* DgBegin(std.dg* self, std.kh* result)
+    internal static unsafe std.PointVectorIterator* PointVectorBegin(std.PointVector* self, std.PointVectorIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
-    internal static unsafe uint DgSize(std.dg* self)
+    internal static unsafe uint PointVectorSize(std.PointVector* self)
     {
         return (uint)((int)((uint)(*(int*)((uint)self + 4) - *(int*)self)) >> 4);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DgEmpty(std.dg* self)
+    internal static unsafe bool PointVectorEmpty(std.PointVector* self)
     {
         return (byte)((*(int*)self == *(int*)((uint)self + 4)) ? '\x0001' : '\0') != '\0';
     }
-    internal static unsafe std.ep* DgAt(std.dg* self, uint _Pos)
+    internal static unsafe std.Point* PointVectorAt(std.PointVector* self, uint _Pos)
     {
-        return (std.ep*)((int)(_Pos * 16) + *(int*)self);
+        return (std.Point*)((int)(_Pos * 16) + *(int*)self);
     }
-    internal static unsafe std.ep* DgAtConst(std.dg* self, uint _Pos)
+    internal static unsafe std.Point* PointVectorAtConst(std.PointVector* self, uint _Pos)
     {
-        return (std.ep*)((int)(_Pos * 16) + *(int*)self);
+        return (std.Point*)((int)(_Pos * 16) + *(int*)self);
     }
-    internal static unsafe std.ki* EmBegin(std.em* self, std.ki* result)
+    internal static unsafe std.DoubleVectorIterator* DoubleVectorBegin(std.DoubleVector* self, std.DoubleVectorIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
-    internal static unsafe std.ki* EmEnd(std.em* self, std.ki* result)
+    internal static unsafe std.DoubleVectorIterator* DoubleVectorEnd(std.DoubleVector* self, std.DoubleVectorIterator* result)
     {
         *(int*)result = *(int*)((uint)self + 4);
         return result;
     }
-    internal static unsafe double* EmAt(std.em* self, uint _Pos)
+    internal static unsafe double* DoubleVectorAt(std.DoubleVector* self, uint _Pos)
     {
         return (double*)((int)(_Pos * 8) + *(int*)self);
     }
-    internal static unsafe double* EmAtConst(std.em* self, uint _Pos)
+    internal static unsafe double* DoubleVectorAtConst(std.DoubleVector* self, uint _Pos)
     {
         return (double*)((int)(_Pos * 8) + *(int*)self);
     }
-    internal static unsafe std.kj* InitKjVector(std.kj* self)
+    internal static unsafe std.LoadDataVector* InitLoadDataVector(std.LoadDataVector* self)
     {
         *(int*)self = 0;
         *(int*)((uint)self + 4) = 0;
         *(int*)((uint)self + 8) = 0;
         return self;
     }
-    internal static unsafe void KjTidy(std.kj* self)
+    internal static unsafe void LoadDataVectorTidy(std.LoadDataVector* self)
     {
         if (*(int*)self != 0)
         {
@@ -838,45 +838,45 @@ internal partial class Module1
         *(int*)((uint)self + 4) = 0;
         *(int*)((uint)self + 8) = 0;
     }
-    internal static unsafe uint KjSize(std.kj* self)
+    internal static unsafe uint LoadDataVectorSize(std.LoadDataVector* self)
     {
         return (uint)(((int)((uint)(*(int*)((uint)self + 4) - *(int*)self)) / 24));
     }
-    internal static unsafe LoadFromFileDataType* KjAt(std.kj* self, uint _Pos)
+    internal static unsafe LoadFromFileDataType* LoadDataVectorAt(std.LoadDataVector* self, uint _Pos)
     {
         return (LoadFromFileDataType*)((int)(_Pos * 24) + *(int*)self);
     }
-    internal static unsafe double* DereferenceKi(std.ki* self)
+    internal static unsafe double* DereferenceDoubleVectorIterator(std.DoubleVectorIterator* self)
     {
         return (double*)(*(int*)self);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NotEqualKg(std.kg* self, std.kg* _Right)
+    internal static unsafe bool NotEqualDoubleVectorConstIterator(std.DoubleVectorConstIterator* self, std.DoubleVectorConstIterator* _Right)
     {
         return (byte)((*(int*)self == *(int*)_Right) ? '\x0001' : '\0') == '\0';
     }
-    internal static unsafe std.ep* DereferenceKh(std.kh* self)
+    internal static unsafe std.Point* DereferencePointVectorIterator(std.PointVectorIterator* self)
     {
-        return (std.ep*)(*(int*)self);
+        return (std.Point*)(*(int*)self);
     }
-    internal static unsafe std.kh* AddOffsetKh(std.kh* self, int _Off)
+    internal static unsafe std.PointVectorIterator* AddOffsetPointVectorIterator(std.PointVectorIterator* self, int _Off)
     {
         *(int*)self += _Off * 16;
         return self;
     }
-    internal static unsafe std.ad* AppendChar(std.ad* self, sbyte _Ch)
+    internal static unsafe std.NarrowString* AppendChar(std.NarrowString* self, sbyte _Ch)
     {
         return AppendRepeatedChar(self, 1, _Ch);
     }
-    internal static unsafe uint DfCapacity(std.df* self)
+    internal static unsafe uint ColumnVectorCapacity(std.ColumnVector* self)
     {
         return (uint)((int)((uint)(*(int*)((uint)self + 8) - *(int*)self)) >> 4);
     }
-    internal static unsafe uint DfMaxSize(std.df* self)
+    internal static unsafe uint ColumnVectorMaxSize(std.ColumnVector* self)
     {
         return 0xfffffff;
     }
-    internal static unsafe void DfSwap(std.df* self, std.df* _Right)
+    internal static unsafe void ColumnVectorSwap(std.ColumnVector* self, std.ColumnVector* _Right)
     {
         if (self != _Right)
         {
@@ -893,33 +893,33 @@ internal partial class Module1
             *(int*)((uint)_Right + 8) = capacityEnd;
         }
     }
-    internal static unsafe std.eb* InitEbVector(std.eb* self, std.en* _Al)
+    internal static unsafe std.ColumnVectorValue* InitColumnVectorValue(std.ColumnVectorValue* self, std.DoubleVectorAllocator* _Al)
     {
         *(int*)self = 0;
         *(int*)((uint)self + 4) = 0;
         *(int*)((uint)self + 8) = 0;
         return self;
     }
-    internal static unsafe std.en* InitEnAllocator(std.en* self)
+    internal static unsafe std.DoubleVectorAllocator* InitDoubleVectorAllocator(std.DoubleVectorAllocator* self)
     {
         return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.en* InitEnAllocator(std.en* self, std.en* other)
+    internal static unsafe std.DoubleVectorAllocator* InitDoubleVectorAllocator(std.DoubleVectorAllocator* self, std.DoubleVectorAllocator* other)
     {
         return self;
     }
-    internal static unsafe std.em* EnAllocate(std.en* self, uint _Count)
+    internal static unsafe std.DoubleVector* AllocateDoubleVectors(std.DoubleVectorAllocator* self, uint _Count)
     {
         return AllocateDoubleVectorArray(_Count, 0);
     }
-    internal static unsafe std.kh* DgEnd(std.dg* self, std.kh* result)
+    internal static unsafe std.PointVectorIterator* PointVectorEnd(std.PointVector* self, std.PointVectorIterator* result)
     {
         *(int*)result = *(int*)((uint)self + 4);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DgInside(std.dg* self, std.ep* _Ptr)
+    internal static unsafe bool PointVectorInside(std.PointVector* self, std.Point* _Ptr)
     {
         int inside;
         if (!((uint)_Ptr >= (uint)(*(int*)((uint)self + 4))) && !((uint)(*(int*)self) > (uint)_Ptr))
@@ -932,31 +932,31 @@ internal partial class Module1
         }
         return (byte)inside != 0;
     }
-    internal static unsafe void DgOrphanRange(std.dg* self, std.ep* first, std.ep* last)
+    internal static unsafe void PointVectorOrphanRange(std.PointVector* self, std.Point* first, std.Point* last)
     {
     }
-    internal static unsafe std.ec* InitEcVector(std.ec* self, std.eq* _Al)
+    internal static unsafe std.PointVectorValue* InitPointVectorValue(std.PointVectorValue* self, std.PointAllocator* _Al)
     {
         *(int*)self = 0;
         *(int*)((uint)self + 4) = 0;
         *(int*)((uint)self + 8) = 0;
         return self;
     }
-    internal static unsafe std.eq* InitEqAllocator(std.eq* self)
+    internal static unsafe std.PointAllocator* InitPointAllocator(std.PointAllocator* self)
     {
         return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.eq* InitEqAllocator(std.eq* self, std.eq* other)
+    internal static unsafe std.PointAllocator* InitPointAllocator(std.PointAllocator* self, std.PointAllocator* other)
     {
         return self;
     }
-    internal static unsafe uint EmSize(std.em* self)
+    internal static unsafe uint DoubleVectorSize(std.DoubleVector* self)
     {
         return (uint)((int)((uint)(*(int*)((uint)self + 4) - *(int*)self)) >> 3);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool KjInside(std.kj* self, LoadFromFileDataType* _Ptr)
+    internal static unsafe bool LoadDataVectorInside(std.LoadDataVector* self, LoadFromFileDataType* _Ptr)
     {
         int inside;
         if (!((uint)_Ptr >= (uint)(*(int*)((uint)self + 4))) && !((uint)(*(int*)self) > (uint)_Ptr))
@@ -969,7 +969,7 @@ internal partial class Module1
         }
         return (byte)inside != 0;
     }
-    internal static unsafe void KjClear(std.kj* self)
+    internal static unsafe void LoadDataVectorClear(std.LoadDataVector* self)
     {
         if (*(int*)self != 0)
         {
@@ -980,34 +980,34 @@ internal partial class Module1
         *(int*)((uint)self + 4) = 0;
         *(int*)((uint)self + 8) = 0;
     }
-    internal static unsafe void KjOrphanRange(std.kj* self, LoadFromFileDataType* first, LoadFromFileDataType* last)
+    internal static unsafe void LoadDataVectorOrphanRange(std.LoadDataVector* self, LoadFromFileDataType* first, LoadFromFileDataType* last)
     {
     }
-    internal static unsafe std.km* InitKmVector(std.km* self, std.kk* _Al)
+    internal static unsafe std.LoadDataVectorValue* InitLoadDataVectorValue(std.LoadDataVectorValue* self, std.LoadDataAllocator* _Al)
     {
         *(int*)self = 0;
         *(int*)((uint)self + 4) = 0;
         *(int*)((uint)self + 8) = 0;
         return self;
     }
-    internal static unsafe void DestroyKmVector(std.km* self)
+    internal static unsafe void DestroyLoadDataVectorValue(std.LoadDataVectorValue* self)
     {
     }
-    internal static unsafe std.kk* InitKkAllocator(std.kk* self)
+    internal static unsafe std.LoadDataAllocator* InitLoadDataAllocator(std.LoadDataAllocator* self)
     {
         return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.kk* InitKkAllocator(std.kk* self, std.kk* other)
+    internal static unsafe std.LoadDataAllocator* InitLoadDataAllocator(std.LoadDataAllocator* self, std.LoadDataAllocator* other)
     {
         return self;
     }
-    internal static unsafe std.kd* ConstructKd(std.kd* self, std.em* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.ColumnVectorIterator* ConstructColumnVectorIterator(std.ColumnVectorIterator* self, std.DoubleVector* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;
     }
-    internal static unsafe std.ki* ConstructKi(std.ki* self, double* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.DoubleVectorIterator* ConstructDoubleVectorIterator(std.DoubleVectorIterator* self, double* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;

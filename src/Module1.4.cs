@@ -11,25 +11,25 @@ using std;
 
 internal partial class Module1
 {
-    internal static unsafe std.kn* ConstructPoint(std.kn* self, double* _Val1, double* _Val2)
+    internal static unsafe std.DoublePair* ConstructPoint(std.DoublePair* self, double* _Val1, double* _Val2)
     {
         *(double*)self = *_Val1;
         *(double*)((byte*)self + 8) = *_Val2;
         return self;
     }
 
-    internal static unsafe std.fb* InitDoubleAllocator(std.fb* self)
+    internal static unsafe std.DoubleAllocator* InitDoubleAllocator(std.DoubleAllocator* self)
     {
         return self;
     }
 
-    internal static unsafe std.kh* RetreatIterator(std.kh* self, int _Off)
+    internal static unsafe std.PointVectorIterator* RetreatIterator(std.PointVectorIterator* self, int _Off)
     {
         *(int*)self = *(int*)self + _Off * -16;
         return self;
     }
 
-    internal static unsafe void InsertRange(std.df* self, std.kf _Where, std.kd _First, std.kd _Last)
+    internal static unsafe void InsertRange(std.ColumnVector* self, std.ColumnVectorConstIterator _Where, std.ColumnVectorIterator _First, std.ColumnVectorIterator _Last)
     {
         std.forward_iterator_tag category;
         category = new std.forward_iterator_tag();
@@ -51,29 +51,29 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.kf* self, std.em** other)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.ColumnVectorConstIterator* self, std.DoubleVector** other)
     {
         std._Nonscalar_ptr_iterator_tag category = new std._Nonscalar_ptr_iterator_tag();
         return category;
     }
 
-    internal static unsafe std.em* UncheckedVector(std.em* _Arg)
+    internal static unsafe std.DoubleVector* UncheckedVector(std.DoubleVector* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.ep* UncheckedPoint(std.ep* _Arg)
+    internal static unsafe std.Point* UncheckedPoint(std.Point* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe double* CopyDoubles(double* _First, double* _Last, double* _Dest, std.fb* alloc, double* valueType, std._Scalar_ptr_iterator_tag category)
+    internal static unsafe double* CopyDoubles(double* _First, double* _Last, double* _Dest, std.DoubleAllocator* alloc, double* valueType, std._Scalar_ptr_iterator_tag category)
     {
         uint byteCount = (uint)(int)((((byte*)_Last - (byte*)_First) >> 3) * 8);
         return (double*)((byte*)memmove((void*)_Dest, (void*)_First, byteCount) + (int)byteCount);
     }
 
-    internal static unsafe std.ep* NullPoint(std.ep* self)
+    internal static unsafe std.Point* NullPoint(std.Point* self)
     {
         return null;
     }
@@ -83,12 +83,12 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe void DestroyLoadData(std.kk* _Alval, LoadFromFileDataType* _Pdest)
+    internal static unsafe void DestroyLoadData(std.LoadDataAllocator* _Alval, LoadFromFileDataType* _Pdest)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DoubleAllocatorsEqual(std.fb* self, std.fb* other)
+    internal static unsafe bool DoubleAllocatorsEqual(std.DoubleAllocator* self, std.DoubleAllocator* other)
     {
         return true;
     }
@@ -98,28 +98,28 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void AllocatorDestroyLoadData(std.kk* self, LoadFromFileDataType* _Ptr)
+    internal static unsafe void AllocatorDestroyLoadData(std.LoadDataAllocator* self, LoadFromFileDataType* _Ptr)
     {
     }
 
-    internal static unsafe std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* self, std.kh* other)
+    internal static unsafe std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* self, std.PointVectorIterator* other)
     {
         return self;
     }
 
-    internal static unsafe void RotatePointsByTag(std.ep* _First, std.ep* _Mid, std.ep* _Last, std.random_access_iterator_tag category)
+    internal static unsafe void RotatePointsByTag(std.Point* _First, std.Point* _Mid, std.Point* _Last, std.random_access_iterator_tag category)
     {
         RotatePointsCore(_First, _Mid, _Last, null, null);
     }
 
-    internal static unsafe void AdvanceIterator(std.kh* _Where, int _Off)
+    internal static unsafe void AdvanceIterator(std.PointVectorIterator* _Where, int _Off)
     {
         *(int*)_Where = *(int*)_Where + _Off * 16;
     }
 
-    internal static unsafe void ConstructVector(std.en* _Alval, std.em* _Pdest, std.em* _Src)
+    internal static unsafe void ConstructVector(std.DoubleVectorAllocator* _Alval, std.DoubleVector* _Pdest, std.DoubleVector* _Src)
     {
-        std.em* target;
+        std.DoubleVector* target;
         void* place = (void*)_Pdest;
         target = _Pdest;
         bool constructed = false;
@@ -148,9 +148,9 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void AllocatorConstructVector(std.en* self, std.em* _Ptr, std.em* _Val)
+    internal static unsafe void AllocatorConstructVector(std.DoubleVectorAllocator* self, std.DoubleVector* _Ptr, std.DoubleVector* _Val)
     {
-        std.em* target;
+        std.DoubleVector* target;
         void* place = (void*)_Ptr;
         target = _Ptr;
         bool constructed = false;
@@ -175,43 +175,43 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ep* IteratorPointer(std.kh* self)
+    internal static unsafe std.Point* IteratorPointer(std.PointVectorIterator* self)
     {
-        return (std.ep*)*(int*)self;
+        return (std.Point*)*(int*)self;
     }
 
-    internal static unsafe std.em* UninitializedCopyVectors(std.df* self, std.kd _First, std.kd _Last, std.em* _Ptr)
+    internal static unsafe std.DoubleVector* UninitializedCopyVectors(std.ColumnVector* self, std.ColumnVectorIterator _First, std.ColumnVectorIterator _Last, std.DoubleVector* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag category;
-        std.kd last = _Last;
-        std.kd first = _First;
+        std.ColumnVectorIterator last = _Last;
+        std.ColumnVectorIterator first = _First;
         category = new std._Nonscalar_ptr_iterator_tag();
-        return UninitializedCopyVectorsWith(first, last, _Ptr, (std.en*)((byte*)self + 12), category);
+        return UninitializedCopyVectorsWith(first, last, _Ptr, (std.DoubleVectorAllocator*)((byte*)self + 12), category);
     }
 
-    internal static unsafe std.em* RotateVectors(std.em* _First, std.em* _Mid, std.em* _Last)
+    internal static unsafe std.DoubleVector* RotateVectors(std.DoubleVector* _First, std.DoubleVector* _Mid, std.DoubleVector* _Last)
     {
         if (_First != _Mid && _Mid != _Last)
         {
             RotateVectorsCore(_First, _Mid, _Last, null, null);
-            _First = (std.em*)((((byte*)_Last - (byte*)_Mid) >> 4) * 16 + (byte*)_First);
+            _First = (std.DoubleVector*)((((byte*)_Last - (byte*)_Mid) >> 4) * 16 + (byte*)_First);
         }
         return _First;
     }
 
-    internal static unsafe int* PointDistanceType(std.ep* self)
+    internal static unsafe int* PointDistanceType(std.Point* self)
     {
         return null;
     }
 
-    internal static unsafe void RotatePointsCore(std.ep* _First, std.ep* _Mid, std.ep* _Last, int* distanceType, std.ep* valueType)
+    internal static unsafe void RotatePointsCore(std.Point* _First, std.Point* _Mid, std.Point* _Last, int* distanceType, std.Point* valueType)
     {
-        std.ep* next;
+        std.Point* next;
         int factor;
-        std.ep* hole;
-        std.ep* start;
+        std.Point* hole;
+        std.Point* start;
         int shift = (int)(((byte*)_Mid - (byte*)_First) >> 4);
-        std.ep* following;
+        std.Point* following;
         uint offset;
         int divisor;
         int remaining;
@@ -232,18 +232,18 @@ internal partial class Module1
         if (factor < count && 0 < factor)
         {
             offset = (uint)(shift * 16);
-            start = (std.ep*)(factor * 16 + (byte*)_First);
+            start = (std.Point*)(factor * 16 + (byte*)_First);
             do
             {
                 hole = start;
-                std.ep* cycleStart;
+                std.Point* cycleStart;
                 if ((byte*)start + (int)offset == (byte*)_Last)
                 {
                     cycleStart = _First;
                 }
                 else
                 {
-                    cycleStart = (std.ep*)((byte*)start + (int)offset);
+                    cycleStart = (std.Point*)((byte*)start + (int)offset);
                 }
                 next = cycleStart;
                 do
@@ -262,35 +262,35 @@ internal partial class Module1
                     remaining = (int)(((byte*)_Last - (byte*)next) >> 4);
                     if (shift < remaining)
                     {
-                        following = (std.ep*)((byte*)next + (int)offset);
+                        following = (std.Point*)((byte*)next + (int)offset);
                     }
                     else
                     {
-                        following = (std.ep*)((shift - remaining) * 16 + (byte*)_First);
+                        following = (std.Point*)((shift - remaining) * 16 + (byte*)_First);
                     }
                     next = following;
                 }
                 while (following != start);
                 factor = factor - 1;
-                start = (std.ep*)((byte*)start - 16);
+                start = (std.Point*)((byte*)start - 16);
             }
             while (factor > 0);
         }
     }
 
-    internal static unsafe void AdvanceIterator(std.kh* _Where, int _Off, std.random_access_iterator_tag category)
+    internal static unsafe void AdvanceIterator(std.PointVectorIterator* _Where, int _Off, std.random_access_iterator_tag category)
     {
         *(int*)_Where = *(int*)_Where + _Off * 16;
     }
 
-    internal static unsafe std.em* ForwardVector(std.em* _Arg)
+    internal static unsafe std.DoubleVector* ForwardVector(std.DoubleVector* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructVectorAt(std.em* _Ptr, std.em* _Val)
+    internal static unsafe void ConstructVectorAt(std.DoubleVector* _Ptr, std.DoubleVector* _Val)
     {
-        std.em* target;
+        std.DoubleVector* target;
         void* place = (void*)_Ptr;
         target = _Ptr;
         bool constructed = false;
@@ -315,61 +315,61 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int IteratorDistance(std.kh* self, std.ke* _Right)
+    internal static unsafe int IteratorDistance(std.PointVectorIterator* self, std.PointVectorConstIterator* _Right)
     {
         return (*(int*)self - *(int*)_Right) >> 4;
     }
 
-    internal static unsafe std.kg* VectorBegin(std.em* self, std.kg* result)
+    internal static unsafe std.DoubleVectorConstIterator* VectorBegin(std.DoubleVector* self, std.DoubleVectorConstIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
 
-    internal static unsafe std.kg* VectorEnd(std.em* self, std.kg* result)
+    internal static unsafe std.DoubleVectorConstIterator* VectorEnd(std.DoubleVector* self, std.DoubleVectorConstIterator* result)
     {
         *(int*)result = *(int*)((byte*)self + 4);
         return result;
     }
 
-    internal static unsafe int IteratorDistance(std.ke* self, std.ke* _Right)
+    internal static unsafe int IteratorDistance(std.PointVectorConstIterator* self, std.PointVectorConstIterator* _Right)
     {
         return (*(int*)self - *(int*)_Right) >> 4;
     }
 
-    internal static unsafe std.em* UninitializedCopyVectorsWith(std.kd _First, std.kd _Last, std.em* _Dest, std.en* _Al)
+    internal static unsafe std.DoubleVector* UninitializedCopyVectorsWith(std.ColumnVectorIterator _First, std.ColumnVectorIterator _Last, std.DoubleVector* _Dest, std.DoubleVectorAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag category;
         category = new std._Nonscalar_ptr_iterator_tag();
         return UninitializedCopyVectorsWith(_First, _Last, _Dest, _Al, category);
     }
 
-    internal static unsafe std.em* MoveVector(std.em* _Src)
+    internal static unsafe std.DoubleVector* MoveVector(std.DoubleVector* _Src)
     {
         return _Src;
     }
 
-    internal static unsafe std.random_access_iterator_tag* VectorPointerCategory(std.random_access_iterator_tag* self, std.em** other)
+    internal static unsafe std.random_access_iterator_tag* VectorPointerCategory(std.random_access_iterator_tag* self, std.DoubleVector** other)
     {
         return self;
     }
 
-    internal static unsafe void RotateVectorsByTag(std.em* _First, std.em* _Mid, std.em* _Last, std.random_access_iterator_tag category)
+    internal static unsafe void RotateVectorsByTag(std.DoubleVector* _First, std.DoubleVector* _Mid, std.DoubleVector* _Last, std.random_access_iterator_tag category)
     {
         RotateVectorsCore(_First, _Mid, _Last, null, null);
     }
 
-    internal static unsafe int VectorDistance(std.em* _First, std.em* _Last)
+    internal static unsafe int VectorDistance(std.DoubleVector* _First, std.DoubleVector* _Last)
     {
         return (int)(((byte*)_Last - (byte*)_First) >> 4);
     }
 
-    internal static unsafe void AdvanceVectorPointer(std.em** _Where, int _Off)
+    internal static unsafe void AdvanceVectorPointer(std.DoubleVector** _Where, int _Off)
     {
         *(int*)_Where = *(int*)_Where + _Off * 16;
     }
 
-    internal static unsafe void SwapPoints(std.ep* _Left, std.ep* _Right)
+    internal static unsafe void SwapPoints(std.Point* _Left, std.Point* _Right)
     {
         if (_Left != _Right)
         {
@@ -383,44 +383,44 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe double* UninitializedCopyDoubles(std.em* self, std.kg _First, std.kg _Last, double* _Ptr)
+    internal static unsafe double* UninitializedCopyDoubles(std.DoubleVector* self, std.DoubleVectorConstIterator _First, std.DoubleVectorConstIterator _Last, double* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag category;
-        std.kg last = _Last;
-        std.kg first = _First;
+        std.DoubleVectorConstIterator last = _Last;
+        std.DoubleVectorConstIterator first = _First;
         category = new std._Nonscalar_ptr_iterator_tag();
-        return UninitializedCopyDoublesWith(first, last, _Ptr, (std.fb*)((byte*)self + 12), category);
+        return UninitializedCopyDoublesWith(first, last, _Ptr, (std.DoubleAllocator*)((byte*)self + 12), category);
     }
 
-    internal static unsafe int IteratorDistance(std.kd* self, std.kf* _Right)
+    internal static unsafe int IteratorDistance(std.ColumnVectorIterator* self, std.ColumnVectorConstIterator* _Right)
     {
         return (*(int*)self - *(int*)_Right) >> 4;
     }
 
-    internal static unsafe int IteratorDistance(std.kf* self, std.kf* _Right)
+    internal static unsafe int IteratorDistance(std.ColumnVectorConstIterator* self, std.ColumnVectorConstIterator* _Right)
     {
         return (*(int*)self - *(int*)_Right) >> 4;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.kd* self, std.em** other)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.ColumnVectorIterator* self, std.DoubleVector** other)
     {
         std._Nonscalar_ptr_iterator_tag category = new std._Nonscalar_ptr_iterator_tag();
         return category;
     }
 
-    internal static unsafe int* VectorDistanceType(std.em* self)
+    internal static unsafe int* VectorDistanceType(std.DoubleVector* self)
     {
         return null;
     }
 
-    internal static unsafe void RotateVectorsCore(std.em* _First, std.em* _Mid, std.em* _Last, int* distanceType, std.em* valueType)
+    internal static unsafe void RotateVectorsCore(std.DoubleVector* _First, std.DoubleVector* _Mid, std.DoubleVector* _Last, int* distanceType, std.DoubleVector* valueType)
     {
-        std.em* next;
-        std.em* hole;
+        std.DoubleVector* next;
+        std.DoubleVector* hole;
         int factor;
-        std.em* start;
+        std.DoubleVector* start;
         int shift = (int)(((byte*)_Mid - (byte*)_First) >> 4);
-        std.em* following;
+        std.DoubleVector* following;
         uint offset;
         int divisor;
         int remaining;
@@ -441,18 +441,18 @@ internal partial class Module1
         if (factor < count && 0 < factor)
         {
             offset = (uint)(shift * 16);
-            start = (std.em*)(factor * 16 + (byte*)_First);
+            start = (std.DoubleVector*)(factor * 16 + (byte*)_First);
             do
             {
                 hole = start;
-                std.em* cycleStart;
+                std.DoubleVector* cycleStart;
                 if ((byte*)start + (int)offset == (byte*)_Last)
                 {
                     cycleStart = _First;
                 }
                 else
                 {
-                    cycleStart = (std.em*)((byte*)start + (int)offset);
+                    cycleStart = (std.DoubleVector*)((byte*)start + (int)offset);
                 }
                 next = cycleStart;
                 do
@@ -476,33 +476,33 @@ internal partial class Module1
                     remaining = (int)(((byte*)_Last - (byte*)next) >> 4);
                     if (shift < remaining)
                     {
-                        following = (std.em*)((byte*)next + (int)offset);
+                        following = (std.DoubleVector*)((byte*)next + (int)offset);
                     }
                     else
                     {
-                        following = (std.em*)((shift - remaining) * 16 + (byte*)_First);
+                        following = (std.DoubleVector*)((shift - remaining) * 16 + (byte*)_First);
                     }
                     next = following;
                 }
                 while (following != start);
                 factor = factor - 1;
-                start = (std.em*)((byte*)start - 16);
+                start = (std.DoubleVector*)((byte*)start - 16);
             }
             while (factor > 0);
         }
     }
 
-    internal static unsafe void AddVectorDistance(std.em* _First, std.em* _Last, int* _Off, std.random_access_iterator_tag category)
+    internal static unsafe void AddVectorDistance(std.DoubleVector* _First, std.DoubleVector* _Last, int* _Off, std.random_access_iterator_tag category)
     {
         *_Off = (int)(*_Off + (((byte*)_Last - (byte*)_First) >> 4));
     }
 
-    internal static unsafe void AdvanceVectorPointer(std.em** _Where, int _Off, std.random_access_iterator_tag category)
+    internal static unsafe void AdvanceVectorPointer(std.DoubleVector** _Where, int _Off, std.random_access_iterator_tag category)
     {
         *(int*)_Where = *(int*)_Where + _Off * 16;
     }
 
-    internal static unsafe void IterSwapPoints(std.ep* _Left, std.ep* _Right)
+    internal static unsafe void IterSwapPoints(std.Point* _Left, std.Point* _Right)
     {
         if (_Left != _Right)
         {
@@ -516,14 +516,14 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe double* UninitializedCopyDoublesWith(std.kg _First, std.kg _Last, double* _Dest, std.fb* _Al)
+    internal static unsafe double* UninitializedCopyDoublesWith(std.DoubleVectorConstIterator _First, std.DoubleVectorConstIterator _Last, double* _Dest, std.DoubleAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag category;
         category = new std._Nonscalar_ptr_iterator_tag();
         return UninitializedCopyDoublesWith(_First, _Last, _Dest, _Al, category);
     }
 
-    internal static unsafe void SwapPointWith(std.ep* self, std.ep* _Right)
+    internal static unsafe void SwapPointWith(std.Point* self, std.Point* _Right)
     {
         if (self != _Right)
         {
@@ -537,9 +537,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void MoveConstructVector(std.en* _Alval, std.em* _Pdest, std.em* _Src)
+    internal static unsafe void MoveConstructVector(std.DoubleVectorAllocator* _Alval, std.DoubleVector* _Pdest, std.DoubleVector* _Src)
     {
-        std.em* target = _Pdest;
+        std.DoubleVector* target = _Pdest;
         bool constructed = false;
         try
         {
@@ -562,7 +562,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void SwapVectors(std.em* _Left, std.em* _Right)
+    internal static unsafe void SwapVectors(std.DoubleVector* _Left, std.DoubleVector* _Right)
     {
         if (_Left != _Right)
         {
@@ -581,7 +581,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.kg* self, double** other)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(std.DoubleVectorConstIterator* self, double** other)
     {
         std._Nonscalar_ptr_iterator_tag category = new std._Nonscalar_ptr_iterator_tag();
         return category;
@@ -594,14 +594,14 @@ internal partial class Module1
         *_Right = saved;
     }
 
-    internal static unsafe std.em* RewrapVector(std.em* _Arg)
+    internal static unsafe std.DoubleVector* RewrapVector(std.DoubleVector* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void AllocatorMoveConstructVector(std.en* self, std.em* _Ptr, std.em* _Val)
+    internal static unsafe void AllocatorMoveConstructVector(std.DoubleVectorAllocator* self, std.DoubleVector* _Ptr, std.DoubleVector* _Val)
     {
-        std.em* target = _Ptr;
+        std.DoubleVector* target = _Ptr;
         bool constructed = false;
         try
         {
@@ -624,7 +624,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void IterSwapVectors(std.em* _Left, std.em* _Right)
+    internal static unsafe void IterSwapVectors(std.DoubleVector* _Left, std.DoubleVector* _Right)
     {
         if (_Left != _Right)
         {
@@ -643,7 +643,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructDouble(std.fb* _Alval, double* _Pdest, double* _Src)
+    internal static unsafe void ConstructDouble(std.DoubleAllocator* _Alval, double* _Pdest, double* _Src)
     {
         double* target;
         void* place = (void*)_Pdest;
@@ -670,7 +670,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void DestroyDouble(std.fb* _Alval, double* _Pdest)
+    internal static unsafe void DestroyDouble(std.DoubleAllocator* _Alval, double* _Pdest)
     {
     }
 
@@ -681,7 +681,7 @@ internal partial class Module1
         *_Right = saved;
     }
 
-    internal static unsafe void SwapVectorWith(std.em* self, std.em* _Right)
+    internal static unsafe void SwapVectorWith(std.DoubleVector* self, std.DoubleVector* _Right)
     {
         if (self != _Right)
         {
@@ -700,7 +700,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void AllocatorConstructDouble(std.fb* self, double* _Ptr, double* _Val)
+    internal static unsafe void AllocatorConstructDouble(std.DoubleAllocator* self, double* _Ptr, double* _Val)
     {
         double* target;
         void* place = (void*)_Ptr;
@@ -727,7 +727,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void AllocatorDestroyDouble(std.fb* self, double* _Ptr)
+    internal static unsafe void AllocatorDestroyDouble(std.DoubleAllocator* self, double* _Ptr)
     {
     }
 
@@ -748,7 +748,7 @@ internal partial class Module1
         *_Right = saved;
     }
 
-    internal static unsafe std.em* AddressOfVector(std.em* _Arg)
+    internal static unsafe std.DoubleVector* AddressOfVector(std.DoubleVector* _Arg)
     {
         return _Arg;
     }
@@ -796,7 +796,7 @@ internal partial class Module1
 
     internal static unsafe TModuleDefinition* GetModuleDefinition()
     {
-        if (afk == null)
+        if (ModuleDefinitionInstance == null)
         {
             TModuleDefinition* memory = (TModuleDefinition*)@new(400u);
             bool constructed = false;
@@ -820,9 +820,9 @@ internal partial class Module1
                     delete((void*)memory);
                 }
             }
-            afk = instance;
+            ModuleDefinitionInstance = instance;
         }
-        return afk;
+        return ModuleDefinitionInstance;
     }
 
     internal static unsafe int GetParameterCount(TModuleDefinition* self)
@@ -865,8 +865,8 @@ internal partial class Module1
 
     internal static unsafe TModuleDefinition.TGroup* AssignGroup(TModuleDefinition.TGroup* self, TModuleDefinition.TGroup* other)
     {
-        AssignSubstring((std.ad*)self, (std.ad*)other, 0u, uint.MaxValue);
-        AssignSubstring((std.ad*)((byte*)self + 28), (std.ad*)((byte*)other + 28), 0u, uint.MaxValue);
+        AssignSubstring((std.NarrowString*)self, (std.NarrowString*)other, 0u, uint.MaxValue);
+        AssignSubstring((std.NarrowString*)((byte*)self + 28), (std.NarrowString*)((byte*)other + 28), 0u, uint.MaxValue);
         return self;
     }
 
@@ -883,16 +883,16 @@ internal partial class Module1
         {
             text = (sbyte*)other;
         }
-        return CompareSubstring((std.ad*)self, 0u, (uint)(*(int*)((byte*)self + 16)), text, length) == 0;
+        return CompareSubstring((std.NarrowString*)self, 0u, (uint)(*(int*)((byte*)self + 16)), text, length) == 0;
     }
 
-    internal static unsafe std.lc* TagListBegin(std.lb* self, std.lc* result)
+    internal static unsafe std.TagListIterator* TagListBegin(std.TagList* self, std.TagListIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
 
-    internal static unsafe std.dd* InitParameterVector(std.dd* self)
+    internal static unsafe std.ParameterVector* InitParameterVector(std.ParameterVector* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -900,29 +900,29 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ld* ParameterVectorBegin(std.dd* self, std.ld* result)
+    internal static unsafe std.ParameterVectorIterator* ParameterVectorBegin(std.ParameterVector* self, std.ParameterVectorIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
 
-    internal static unsafe std.ld* ParameterVectorEnd(std.dd* self, std.ld* result)
+    internal static unsafe std.ParameterVectorIterator* ParameterVectorEnd(std.ParameterVector* self, std.ParameterVectorIterator* result)
     {
         *(int*)result = *(int*)((byte*)self + 4);
         return result;
     }
 
-    internal static unsafe uint ParameterVectorSize(std.dd* self)
+    internal static unsafe uint ParameterVectorSize(std.ParameterVector* self)
     {
         return (uint)((*(int*)((byte*)self + 4) - *(int*)self) / 240);
     }
 
-    internal static unsafe TParameter* ParameterAt(std.dd* self, uint _Pos)
+    internal static unsafe TParameter* ParameterAt(std.ParameterVector* self, uint _Pos)
     {
         return (TParameter*)((int)(_Pos * 240u) + *(int*)self);
     }
 
-    internal static unsafe void PushBackParameter(std.dd* self, TParameter* _Val)
+    internal static unsafe void PushBackParameter(std.ParameterVector* self, TParameter* _Val)
     {
         void* slot;
         TParameter* target;
@@ -1002,7 +1002,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.de* InitGroupVector(std.de* self)
+    internal static unsafe std.GroupVector* InitGroupVector(std.GroupVector* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1010,7 +1010,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void PushBackGroup(std.de* self, TModuleDefinition.TGroup* _Val)
+    internal static unsafe void PushBackGroup(std.GroupVector* self, TModuleDefinition.TGroup* _Val)
     {
         TModuleDefinition.TGroup* slot;
         TModuleDefinition.TGroup* target;
@@ -1090,29 +1090,29 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.le* GroupVectorBegin(std.de* self, std.le* result)
+    internal static unsafe std.GroupVectorIterator* GroupVectorBegin(std.GroupVector* self, std.GroupVectorIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
 
-    internal static unsafe std.le* GroupVectorEnd(std.de* self, std.le* result)
+    internal static unsafe std.GroupVectorIterator* GroupVectorEnd(std.GroupVector* self, std.GroupVectorIterator* result)
     {
         *(int*)result = *(int*)((byte*)self + 4);
         return result;
     }
 
-    internal static unsafe uint GroupVectorSize(std.de* self)
+    internal static unsafe uint GroupVectorSize(std.GroupVector* self)
     {
         return (uint)((*(int*)((byte*)self + 4) - *(int*)self) / 56);
     }
 
-    internal static unsafe TModuleDefinition.TGroup* GroupAt(std.de* self, uint _Pos)
+    internal static unsafe TModuleDefinition.TGroup* GroupAt(std.GroupVector* self, uint _Pos)
     {
         return (TModuleDefinition.TGroup*)((int)(_Pos * 56u) + *(int*)self);
     }
 
-    internal static unsafe void EmplaceBackGroup(std.de* self, TModuleDefinition.TGroup* _Val)
+    internal static unsafe void EmplaceBackGroup(std.GroupVector* self, TModuleDefinition.TGroup* _Val)
     {
         void* slot;
         TModuleDefinition.TGroup* target;
@@ -1192,51 +1192,51 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ld* InitParameterIterator(std.ld* self)
+    internal static unsafe std.ParameterVectorIterator* InitParameterIterator(std.ParameterVectorIterator* self)
     {
         *(int*)self = 0;
         return self;
     }
 
-    internal static unsafe TParameter* ParameterIteratorValue(std.ld* self)
+    internal static unsafe TParameter* ParameterIteratorValue(std.ParameterVectorIterator* self)
     {
         return (TParameter*)*(int*)self;
     }
 
-    internal static unsafe TParameter* ParameterIteratorPointer(std.ld* self)
+    internal static unsafe TParameter* ParameterIteratorPointer(std.ParameterVectorIterator* self)
     {
         return (TParameter*)*(int*)self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ParameterIteratorsDiffer(std.kz* self, std.kz* _Right)
+    internal static unsafe bool ParameterIteratorsDiffer(std.ParameterVectorConstIterator* self, std.ParameterVectorConstIterator* _Right)
     {
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static unsafe TModuleDefinition.TGroup* GroupIteratorValue(std.le* self)
+    internal static unsafe TModuleDefinition.TGroup* GroupIteratorValue(std.GroupVectorIterator* self)
     {
         return (TModuleDefinition.TGroup*)*(int*)self;
     }
 
-    internal static unsafe TModuleDefinition.TGroup* GroupIteratorPointer(std.le* self)
+    internal static unsafe TModuleDefinition.TGroup* GroupIteratorPointer(std.GroupVectorIterator* self)
     {
         return (TModuleDefinition.TGroup*)*(int*)self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool GroupIteratorsDiffer(std.la* self, std.la* _Right)
+    internal static unsafe bool GroupIteratorsDiffer(std.GroupVectorConstIterator* self, std.GroupVectorConstIterator* _Right)
     {
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static unsafe std.hm* MapNodeValue(std.hj* self)
+    internal static unsafe std.ParameterMapPair* MapNodeValue(std.ParameterMapNode* self)
     {
-        return (std.hm*)((byte*)self + 16);
+        return (std.ParameterMapPair*)((byte*)self + 16);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsFileOpen(std.io* self)
+    internal static unsafe bool IsFileOpen(std.ifstream* self)
     {
         int open;
         if (*(int*)((byte*)self + 108) == 0)
@@ -1250,57 +1250,57 @@ internal partial class Module1
         return (byte)open != 0;
     }
 
-    internal static unsafe XmlTag* TagIteratorValue(std.lc* self)
+    internal static unsafe XmlTag* TagIteratorValue(std.TagListIterator* self)
     {
         return (XmlTag*)(*(int*)self + 8);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool TagIteratorsDiffer(std.ky* self, std.ky* _Right)
+    internal static unsafe bool TagIteratorsDiffer(std.TagListConstIterator* self, std.TagListConstIterator* _Right)
     {
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static unsafe std.li* DataVectorBegin(std.db* self, std.li* result)
+    internal static unsafe std.StringVectorIterator* DataVectorBegin(std.StringVector* self, std.StringVectorIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
 
-    internal static unsafe std.li* DataVectorEnd(std.db* self, std.li* result)
+    internal static unsafe std.StringVectorIterator* DataVectorEnd(std.StringVector* self, std.StringVectorIterator* result)
     {
         *(int*)result = *(int*)((byte*)self + 4);
         return result;
     }
 
-    internal static unsafe std.ky* TagListBegin(std.lb* self, std.ky* result)
+    internal static unsafe std.TagListConstIterator* TagListBegin(std.TagList* self, std.TagListConstIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
 
-    internal static unsafe void DestroyTagList(std.lb* self)
+    internal static unsafe void DestroyTagList(std.TagList* self)
     {
         TidyTagList(self);
     }
 
-    internal static unsafe void FreeNodeBuffer(std.lj* self)
+    internal static unsafe void FreeNodeBuffer(std.TagListValue* self)
     {
         delete((void*)*(int*)self);
     }
 
-    internal static unsafe std.lk._Node** NextNodeReference(std.lk._Node* _Pnode)
+    internal static unsafe std.TagListNode._Node** NextNodeReference(std.TagListNode._Node* _Pnode)
     {
-        return (std.lk._Node**)_Pnode;
+        return (std.TagListNode._Node**)_Pnode;
     }
 
-    internal static unsafe std.lf* AssignIterator(std.lf* self, std.lf* other)
+    internal static unsafe std.TagAllocator* AssignIterator(std.TagAllocator* self, std.TagAllocator* other)
     {
         return self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ParameterVectorContains(std.dd* self, TParameter* _Ptr)
+    internal static unsafe bool ParameterVectorContains(std.ParameterVector* self, TParameter* _Ptr)
     {
         int inside;
         if (!((uint)_Ptr >= (uint)(*(int*)((byte*)self + 4))) && !((uint)(*(int*)self) > (uint)_Ptr))
@@ -1314,7 +1314,7 @@ internal partial class Module1
         return (byte)inside != 0;
     }
 
-    internal static unsafe std.dz* InitVector(std.dz* self, std.ei* _Al)
+    internal static unsafe std.ParameterVectorValue* InitVector(std.ParameterVectorValue* self, std.ParameterAllocator* _Al)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1322,7 +1322,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ei* InitAllocator(std.ei* self)
+    internal static unsafe std.ParameterAllocator* InitAllocator(std.ParameterAllocator* self)
     {
         return self;
     }

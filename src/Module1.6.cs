@@ -33,7 +33,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static TParameterList* GetParameterList() {
-        if (ahk == null) {
+        if (ParameterListInstance == null) {
             TParameterList* list = (TParameterList*)@new(128u);
             bool constructed = false;
             TParameterList* result;
@@ -49,9 +49,9 @@ internal unsafe partial class Module1 {
                     delete((void*)list);
                 }
             }
-            ahk = result;
+            ParameterListInstance = result;
         }
-        return ahk;
+        return ParameterListInstance;
     }
 
     internal static int GetParameterCount(TParameterList* c) {
@@ -284,7 +284,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static uint WIM_GetIllumination_Async(void* lpParam) {
-        pi* accumulator = (pi*)*(int*)((nint)lpParam + 20);
+        LockedValue* accumulator = (LockedValue*)*(int*)((nint)lpParam + 20);
         TLightMap2* lightMap = (TLightMap2*)*(int*)((nint)lpParam + 16);
         double direction = *(double*)((nint)lpParam + 8);
         int lastStep = *(int*)((nint)lpParam + 4);
@@ -313,7 +313,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static uint WIM_GetIlluminationDenominator_Async(void* lpParam) {
-        pi* accumulator = (pi*)*(int*)((nint)lpParam + 20);
+        LockedValue* accumulator = (LockedValue*)*(int*)((nint)lpParam + 20);
         TLightMap2* lightMap = (TLightMap2*)*(int*)((nint)lpParam + 16);
         int lastStep = *(int*)((nint)lpParam + 4);
         double sum = 0d;
@@ -343,7 +343,7 @@ internal unsafe partial class Module1 {
         return c;
     }
 
-    internal static pi* InitLockedValue(pi* c, double value) {
+    internal static LockedValue* InitLockedValue(LockedValue* c, double value) {
         SyncLockObject* lockObject = (SyncLockObject*)@new(24u);
         bool constructed = false;
         SyncLockObject* created;
@@ -366,7 +366,7 @@ internal unsafe partial class Module1 {
         return c;
     }
 
-    internal static void DestroyLockedValue(pi* c) {
+    internal static void DestroyLockedValue(LockedValue* c) {
         SyncLockObject* lockObject = *(SyncLockObject**)((nint)c + 8);
         if (lockObject != null) {
             DeleteSyncLock(lockObject);
@@ -375,22 +375,22 @@ internal unsafe partial class Module1 {
         *(SyncLockObject**)((nint)c + 8) = null;
     }
 
-    internal static void LockValue(pi* c) {
+    internal static void LockValue(LockedValue* c) {
         EnterSyncLock(*(SyncLockObject**)((nint)c + 8));
     }
 
-    internal static void UnlockValue(pi* c) {
+    internal static void UnlockValue(LockedValue* c) {
         LeaveSyncLock(*(SyncLockObject**)((nint)c + 8));
     }
 
-    internal static pi* AssignValue(pi* c, double* newValue) {
+    internal static LockedValue* AssignValue(LockedValue* c, double* newValue) {
         EnterSyncLock(*(SyncLockObject**)((nint)c + 8));
         *(double*)c = *newValue;
         LeaveSyncLock(*(SyncLockObject**)((nint)c + 8));
         return c;
     }
 
-    internal static double GetValue(pi* c) {
+    internal static double GetValue(LockedValue* c) {
         EnterSyncLock(*(SyncLockObject**)((nint)c + 8));
         double value = *(double*)c;
         LeaveSyncLock(*(SyncLockObject**)((nint)c + 8));

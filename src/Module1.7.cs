@@ -7,14 +7,14 @@ internal unsafe partial class Module1
     // Narrow strings: text or heap pointer 0, length 16, capacity 20 (16 or more means heap text).
 
     /// Compares two whole strings like std::string::compare.
-    internal static int CompareStrings(std.ad* left, std.ad* right)
+    internal static int CompareStrings(std.NarrowString* left, std.NarrowString* right)
     {
         return CompareSubstring(left, 0u, (uint)*(int*)((byte*)left + 16), StringText(right), (uint)*(int*)((byte*)right + 16));
     }
 
     /// Compares self's substring [offset, offset + count), clipped to the size, with text[0..length):
     /// unsigned bytes decide, then a shorter prefix sorts first.
-    internal static int CompareSubstring(std.ad* self, uint offset, uint count, sbyte* text, uint length)
+    internal static int CompareSubstring(std.NarrowString* self, uint offset, uint count, sbyte* text, uint length)
     {
         uint size = (uint)*(int*)((byte*)self + 16);
         if (offset > size)
@@ -35,7 +35,7 @@ internal unsafe partial class Module1
 
     /// Moves the text (with its terminator) to a heap buffer for at least needed characters:
     /// needed | 15, or half as much again as now if that is more.
-    internal static sbyte* GrowStringBuffer(std.ad* self, uint needed)
+    internal static sbyte* GrowStringBuffer(std.NarrowString* self, uint needed)
     {
         uint capacity = (uint)*(int*)((byte*)self + 20);
         uint newCapacity = needed | 15u;
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
 
     /// Assigns right's substring; count is clipped (uint.MaxValue = to the end). When right is self
     /// the text already fits, so the chars are only moved down (an erase/substring in place).
-    internal static std.ad* AssignSubstring(std.ad* self, std.ad* right, uint offset = 0u, uint count = uint.MaxValue)
+    internal static std.NarrowString* AssignSubstring(std.NarrowString* self, std.NarrowString* right, uint offset = 0u, uint count = uint.MaxValue)
     {
         uint size = (uint)*(int*)((byte*)right + 16);
         if (offset > size)
@@ -71,7 +71,7 @@ internal unsafe partial class Module1
     }
 
     /// Assigns count chars of text, which may lie inside self (then it fits and is only moved).
-    internal static std.ad* AssignChars(std.ad* self, sbyte* text, uint count)
+    internal static std.NarrowString* AssignChars(std.NarrowString* self, sbyte* text, uint count)
     {
         sbyte* buffer = count > (uint)*(int*)((byte*)self + 20) ? GrowStringBuffer(self, count) : StringText(self);
         memmove(buffer, text, count);
@@ -81,7 +81,7 @@ internal unsafe partial class Module1
     }
 
     /// Appends right's substring; right may be self, so its text is read after any growth.
-    internal static std.ad* AppendSubstring(std.ad* self, std.ad* right, uint offset, uint count)
+    internal static std.NarrowString* AppendSubstring(std.NarrowString* self, std.NarrowString* right, uint offset, uint count)
     {
         uint rightSize = (uint)*(int*)((byte*)right + 16);
         if (offset > rightSize)
@@ -104,7 +104,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.ad* AppendRepeatedChar(std.ad* self, uint count, sbyte ch)
+    internal static std.NarrowString* AppendRepeatedChar(std.NarrowString* self, uint count, sbyte ch)
     {
         uint size = (uint)*(int*)((byte*)self + 16);
         if (size + count > (uint)*(int*)((byte*)self + 20))
@@ -122,7 +122,7 @@ internal unsafe partial class Module1
     }
 
     /// Wide-string copy of a substring: 2-byte chars, inline capacity 7, heap when capacity >= 8.
-    internal static std.cb* AssignWideSubstring(std.cb* self, std.cb* right, uint offset, uint count)
+    internal static std.WideString* AssignWideSubstring(std.WideString* self, std.WideString* right, uint offset, uint count)
     {
         uint size = WideStringSize(right);
         if (offset > size)
@@ -156,13 +156,13 @@ internal unsafe partial class Module1
     }
 
     // Allocators: count elements of a fixed size from @new (a count of 0 is fine).
-    internal static std.ad* AllocateStringArray(uint count, int hint) { return (std.ad*)@new(count * 28u); }
+    internal static std.NarrowString* AllocateStringArray(uint count, int hint) { return (std.NarrowString*)@new(count * 28u); }
     internal static char* AllocateWideCharArray(uint count, int hint) { return (char*)@new(count * 2u); }
-    internal static std.em* AllocateDoubleVectorArray(uint count, int hint) { return (std.em*)@new(count * 16u); }
-    internal static std.lk._Node* AllocateTagListNodes(uint count, int hint) { return (std.lk._Node*)@new(count * 72u); }
+    internal static std.DoubleVector* AllocateDoubleVectorArray(uint count, int hint) { return (std.DoubleVector*)@new(count * 16u); }
+    internal static std.TagListNode._Node* AllocateTagListNodes(uint count, int hint) { return (std.TagListNode._Node*)@new(count * 72u); }
     internal static TParameter* AllocateParameterArray(uint count, int hint) { return (TParameter*)@new(count * 240u); }
     internal static TModuleDefinition.TGroup* AllocateGroupArray(uint count, int hint) { return (TModuleDefinition.TGroup*)@new(count * 56u); }
-    internal static std.mo._Node* AllocateVariableTreeNodes(uint count, int hint) { return (std.mo._Node*)@new(count * 76u); }
+    internal static std.VariableTreeNode._Node* AllocateVariableTreeNodes(uint count, int hint) { return (std.VariableTreeNode._Node*)@new(count * 76u); }
 
     // Vectors: first 0, last 4, end of storage 8.
 
@@ -196,7 +196,7 @@ internal unsafe partial class Module1
     }
 
     /// Makes room for count more strings.
-    internal static void ReserveStringVector(std.db* self, uint count)
+    internal static void ReserveStringVector(std.StringVector* self, uint count)
     {
         uint size = StringVectorSize(self);
         if (StringVectorCapacity(self) - size >= count)
@@ -208,7 +208,7 @@ internal unsafe partial class Module1
     }
 
     /// Makes room for count more parameters: copies with CopyConstructParameter, destroys the old ones with DestroyParameter.
-    internal static void ReserveParameterVector(std.dd* self, uint count)
+    internal static void ReserveParameterVector(std.ParameterVector* self, uint count)
     {
         uint size = ParameterVectorSize(self);
         if (ParameterVectorCapacity(self) - size >= count)
@@ -219,14 +219,14 @@ internal unsafe partial class Module1
         TParameter* last = (TParameter*)*(int*)((byte*)self + 4);
         uint capacity = ParameterVectorGrowTo(self, size + count);
         TParameter* block = AllocateParameterArray(capacity, 0);
-        UninitializedCopyParameters(first, last, block, (std.ei*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
+        UninitializedCopyParameters(first, last, block, (std.ParameterAllocator*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
         DestroyParameterRange(self, first, last);
         delete(first);
         SetVectorPointers(self, (byte*)block, size * 240u, capacity * 240u);
     }
 
     /// Makes room for count more groups: copies with CopyConstructGroup, destroys the old ones with DestroyGroup.
-    internal static void ReserveGroupVector(std.de* self, uint count)
+    internal static void ReserveGroupVector(std.GroupVector* self, uint count)
     {
         uint size = GroupVectorSize(self);
         if (GroupVectorCapacity(self) - size >= count)
@@ -237,16 +237,16 @@ internal unsafe partial class Module1
         TModuleDefinition.TGroup* last = (TModuleDefinition.TGroup*)*(int*)((byte*)self + 4);
         uint capacity = GroupVectorGrowTo(self, size + count);
         TModuleDefinition.TGroup* block = AllocateGroupArray(capacity, 0);
-        UninitializedCopyGroups(first, last, block, (std.ek*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
+        UninitializedCopyGroups(first, last, block, (std.GroupAllocator*)((byte*)self + 12), 0, default(std._Nonscalar_ptr_iterator_tag));
         DestroyGroupRange(self, first, last);
         delete(first);
         SetVectorPointers(self, (byte*)block, size * 56u, capacity * 56u);
     }
 
     /// Makes room for count more 16-byte points.
-    internal static void ReservePointVector(std.dg* self, int count)
+    internal static void ReservePointVector(std.PointVector* self, int count)
     {
-        uint size = DgSize(self);
+        uint size = PointVectorSize(self);
         if ((uint)(*(int*)((byte*)self + 8) - *(int*)self) / 16u - size >= (uint)count)
         {
             return;
@@ -256,7 +256,7 @@ internal unsafe partial class Module1
     }
 
     /// Frees the block of a vector of points and zeroes the three pointers.
-    internal static void TidyPointVector(std.dg* self)
+    internal static void TidyPointVector(std.PointVector* self)
     {
         if (*(int*)self != 0)
         {
@@ -266,17 +266,17 @@ internal unsafe partial class Module1
     }
 
     /// Resizes a vector of vectors: new elements are empty, removed ones are destroyed.
-    internal static void ResizeNestedVector(std.df* self, uint newSize)
+    internal static void ResizeNestedVector(std.ColumnVector* self, uint newSize)
     {
-        uint size = DfSize(self);
+        uint size = ColumnVectorSize(self);
         if (newSize < size)
         {
             byte* newLast = (byte*)*(int*)self + newSize * 16u;
-            DestroyNestedRange(self, (std.em*)newLast, (std.em*)*(int*)((byte*)self + 4));
+            DestroyNestedRange(self, (std.DoubleVector*)newLast, (std.DoubleVector*)*(int*)((byte*)self + 4));
             *(int*)((byte*)self + 4) = (int)newLast;
             return;
         }
-        if (newSize > DfCapacity(self))
+        if (newSize > ColumnVectorCapacity(self))
         {
             uint capacity = VectorGrowCapacity(self, 16u, newSize);
             RelocateVector(self, AllocateDoubleVectorArray(capacity, 0), capacity * 16u);
@@ -290,9 +290,9 @@ internal unsafe partial class Module1
     }
 
     /// Resizes a vector of doubles; new elements get value.
-    internal static void ResizeDoubleVector(std.em* self, uint newSize, double value)
+    internal static void ResizeDoubleVector(std.DoubleVector* self, uint newSize, double value)
     {
-        uint size = EmSize(self);
+        uint size = DoubleVectorSize(self);
         if (newSize > (uint)(*(int*)((byte*)self + 8) - *(int*)self) / 8u)
         {
             uint capacity = VectorGrowCapacity(self, 8u, newSize);
@@ -307,7 +307,7 @@ internal unsafe partial class Module1
     }
 
     /// Copy-constructs a vector of doubles into uninitialised dest (its own exact-size buffer).
-    internal static void CopyConstructDoubleVector(std.em* dest, std.em* src)
+    internal static void CopyConstructDoubleVector(std.DoubleVector* dest, std.DoubleVector* src)
     {
         uint used = (uint)(*(int*)((byte*)src + 4) - *(int*)src);
         byte* block = null;
@@ -321,38 +321,38 @@ internal unsafe partial class Module1
 
     // Uninitialised copies of ranges; iterators passed by value hold the element pointer first.
 
-    internal static void** UninitializedCopyIxRange(std.ix first, std.ix last, void** dest, std.jd* al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static void** UninitializedCopyPointersWith(std.PointerVectorConstIterator first, std.PointerVectorConstIterator last, void** dest, std.PointerAllocator* al, std._Nonscalar_ptr_iterator_tag tag)
     {
         uint bytes = (uint)(*(int*)&last - *(int*)&first);
         memmove(dest, (void*)*(int*)&first, bytes);
         return (void**)((byte*)dest + bytes);
     }
 
-    internal static std.jb* UninitializedMovePairs(std.jb* first, std.jb* last, std.jb* dest, std.jf* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
+    internal static std.IntUIntPair* UninitializedMovePairs(std.IntUIntPair* first, std.IntUIntPair* last, std.IntUIntPair* dest, std.PairAllocator* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
     {
         uint bytes = (uint)((byte*)last - (byte*)first);
         memmove(dest, first, bytes);
-        return (std.jb*)((byte*)dest + bytes);
+        return (std.IntUIntPair*)((byte*)dest + bytes);
     }
 
-    internal static std.em* UninitializedCopyVectorsWith(std.kd first, std.kd last, std.em* dest, std.en* al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static std.DoubleVector* UninitializedCopyVectorsWith(std.ColumnVectorIterator first, std.ColumnVectorIterator last, std.DoubleVector* dest, std.DoubleVectorAllocator* al, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (byte* source = (byte*)*(int*)&first; source != (byte*)*(int*)&last; source += 16)
         {
-            CopyConstructDoubleVector(dest, (std.em*)source);
-            dest = (std.em*)((byte*)dest + 16);
+            CopyConstructDoubleVector(dest, (std.DoubleVector*)source);
+            dest = (std.DoubleVector*)((byte*)dest + 16);
         }
         return dest;
     }
 
-    internal static double* UninitializedCopyDoublesWith(std.kg first, std.kg last, double* dest, std.fb* al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static double* UninitializedCopyDoublesWith(std.DoubleVectorConstIterator first, std.DoubleVectorConstIterator last, double* dest, std.DoubleAllocator* al, std._Nonscalar_ptr_iterator_tag tag)
     {
         uint bytes = (uint)(*(int*)&last - *(int*)&first);
         memmove(dest, (void*)*(int*)&first, bytes);
         return (double*)((byte*)dest + bytes);
     }
 
-    internal static TParameter* UninitializedCopyParameters(TParameter* first, TParameter* last, TParameter* dest, std.ei* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
+    internal static TParameter* UninitializedCopyParameters(TParameter* first, TParameter* last, TParameter* dest, std.ParameterAllocator* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; first != last; first = (TParameter*)((byte*)first + 240))
         {
@@ -362,7 +362,7 @@ internal unsafe partial class Module1
         return dest;
     }
 
-    internal static TModuleDefinition.TGroup* UninitializedCopyGroups(TModuleDefinition.TGroup* first, TModuleDefinition.TGroup* last, TModuleDefinition.TGroup* dest, std.ek* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
+    internal static TModuleDefinition.TGroup* UninitializedCopyGroups(TModuleDefinition.TGroup* first, TModuleDefinition.TGroup* last, TModuleDefinition.TGroup* dest, std.GroupAllocator* al, int hint, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; first != last; first = (TModuleDefinition.TGroup*)((byte*)first + 56))
         {
@@ -374,7 +374,7 @@ internal unsafe partial class Module1
 
     /// Inserts copies of the vectors [first, last) before where. The copies are made before any
     /// element moves, so the range may come from this same vector.
-    internal static void InsertRange(std.df* self, std.kf where, std.kd first, std.kd last, std.forward_iterator_tag tag)
+    internal static void InsertRange(std.ColumnVector* self, std.ColumnVectorConstIterator where, std.ColumnVectorIterator first, std.ColumnVectorIterator last, std.forward_iterator_tag tag)
     {
         uint count = (uint)(*(int*)&last - *(int*)&first) / 16u;
         if (count == 0u)
@@ -382,13 +382,13 @@ internal unsafe partial class Module1
             return;
         }
         byte* oldFirst = (byte*)*(int*)self;
-        uint size = DfSize(self);
+        uint size = ColumnVectorSize(self);
         uint index = (uint)(*(int*)&where - *(int*)self) / 16u;
-        if (DfCapacity(self) - size < count)
+        if (ColumnVectorCapacity(self) - size < count)
         {
             uint capacity = VectorGrowCapacity(self, 16u, size + count);
             byte* block = (byte*)AllocateDoubleVectorArray(capacity, 0);
-            UninitializedCopyVectorsWith(first, last, (std.em*)(block + index * 16u), null, default(std._Nonscalar_ptr_iterator_tag));
+            UninitializedCopyVectorsWith(first, last, (std.DoubleVector*)(block + index * 16u), null, default(std._Nonscalar_ptr_iterator_tag));
             memmove(block, oldFirst, index * 16u);
             memmove(block + (index + count) * 16u, oldFirst + index * 16u, (size - index) * 16u);
             delete(oldFirst);
@@ -396,7 +396,7 @@ internal unsafe partial class Module1
             return;
         }
         byte* copies = (byte*)AllocateDoubleVectorArray(count, 0);
-        UninitializedCopyVectorsWith(first, last, (std.em*)copies, null, default(std._Nonscalar_ptr_iterator_tag));
+        UninitializedCopyVectorsWith(first, last, (std.DoubleVector*)copies, null, default(std._Nonscalar_ptr_iterator_tag));
         memmove(oldFirst + (index + count) * 16u, oldFirst + index * 16u, (size - index) * 16u);
         memmove(oldFirst + index * 16u, copies, count * 16u);
         delete(copies);
@@ -406,7 +406,7 @@ internal unsafe partial class Module1
     // Lists: head node 0, size 4; node next 0, previous 4, value 8; circular through the head.
 
     /// Destroys every tag node, then the head.
-    internal static void TidyTagList(std.lb* self)
+    internal static void TidyTagList(std.TagList* self)
     {
         byte* head = (byte*)*(int*)self;
         if (head != null)
@@ -425,7 +425,7 @@ internal unsafe partial class Module1
     }
 
     /// Destroys every string node, then the head.
-    internal static void TidyStringList(std.dh* self)
+    internal static void TidyStringList(std.StringList* self)
     {
         byte* head = (byte*)*(int*)self;
         if (head != null)
@@ -433,7 +433,7 @@ internal unsafe partial class Module1
             for (byte* node = (byte*)*(int*)head; node != head;)
             {
                 byte* next = (byte*)*(int*)node;
-                DestroyString((std.ad*)(node + 8));
+                DestroyString((std.NarrowString*)(node + 8));
                 delete(node);
                 node = next;
             }
@@ -445,7 +445,7 @@ internal unsafe partial class Module1
 
     /// Inserts copies of the tags [first, last) before where. The copies are chained first and
     /// linked in at the end, so a range of this same list is read unchanged.
-    internal static void InsertTagRange(std.lb* self, std.ky where, std.ky first, std.ky last, std.forward_iterator_tag tag)
+    internal static void InsertTagRange(std.TagList* self, std.TagListConstIterator where, std.TagListConstIterator first, std.TagListConstIterator last, std.forward_iterator_tag tag)
     {
         byte* chainFirst = null;
         byte* chainLast = null;
@@ -481,24 +481,24 @@ internal unsafe partial class Module1
 
     // Trees: comparator 0, head 4, size 8; node left 0, parent 4, right 8. The head holds the root
     // as parent, leftmost as left, rightmost as right; leaves point at the head (nil flag 1).
-    // mo._Node (76): key 12, TVariable* 40, text 44, colour 72, nil 73.
-    // eh._Node (292): key 16, TParameter 48, colour 288, nil 289.
+    // VariableTreeNode._Node (76): key 12, TVariable* 40, text 44, colour 72, nil 73.
+    // ParameterTreeNode._Node (292): key 16, TParameter 48, colour 288, nil 289.
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsStringLess(std.me* left, std.me* right)
+    internal static bool IsStringLess(std.ParameterNameString* left, std.ParameterNameString* right)
     {
-        return CompareStrings((std.ad*)left, (std.ad*)right) < 0;
+        return CompareStrings((std.NarrowString*)left, (std.NarrowString*)right) < 0;
     }
 
     /// Node whose key equals key, or the head when there is none.
-    internal static std.mo._Node* FindVariableTreeNode(std.mg* self, std.me* key)
+    internal static std.VariableTreeNode._Node* FindVariableTreeNode(std.VariableTree* self, std.ParameterNameString* key)
     {
         byte* head = (byte*)*(int*)((byte*)self + 4);
         byte* result = head;
         byte* node = (byte*)*(int*)(head + 4);
         while (node[73] == 0)
         {
-            if (IsStringLess((std.me*)(node + 12), key))
+            if (IsStringLess((std.ParameterNameString*)(node + 12), key))
             {
                 node = (byte*)*(int*)(node + 8);
             }
@@ -508,15 +508,15 @@ internal unsafe partial class Module1
                 node = (byte*)*(int*)node;
             }
         }
-        if (result != head && IsStringLess(key, (std.me*)(result + 12)))
+        if (result != head && IsStringLess(key, (std.ParameterNameString*)(result + 12)))
         {
             result = head;
         }
-        return (std.mo._Node*)result;
+        return (std.VariableTreeNode._Node*)result;
     }
 
     /// Moves the iterator to the in-order successor; the end (head) stays where it is.
-    internal static void IncrementVariableTreeIterator(std.mq* self)
+    internal static void IncrementVariableTreeIterator(std.VariableTreeUncheckedConstIterator* self)
     {
         byte* node = (byte*)*(int*)self;
         if (node[73] != 0)
@@ -543,9 +543,9 @@ internal unsafe partial class Module1
         *(int*)self = (int)next;
     }
 
-    internal static void DestroyStringBase(std.mf* self)
+    internal static void DestroyStringBase(std.VariableTreeString* self)
     {
-        DestroyString((std.ad*)self);
+        DestroyString((std.NarrowString*)self);
     }
 
     /// Frees node and everything below it: right subtrees recursively, left ones in the loop.
@@ -557,19 +557,19 @@ internal unsafe partial class Module1
             byte* left = (byte*)*(int*)node;
             if (parameterTree)
             {
-                DestroyString((std.ad*)(node + 16));
+                DestroyString((std.NarrowString*)(node + 16));
                 DestroyParameter((TParameter*)(node + 48));
             }
             else
             {
-                DestroyString((std.ad*)(node + 12));
+                DestroyString((std.NarrowString*)(node + 12));
                 TVariable* variable = (TVariable*)*(int*)(node + 40);
                 if (variable != null)
                 {
                     DestroyVariable(variable);
                     delete(variable);
                 }
-                DestroyString((std.ad*)(node + 44));
+                DestroyString((std.NarrowString*)(node + 44));
             }
             delete(node);
             node = left;
@@ -577,7 +577,7 @@ internal unsafe partial class Module1
     }
 
     /// Destroys the whole name -> TVariable* tree, then its head.
-    internal static void TidyVariableTree(std.mg* self)
+    internal static void TidyVariableTree(std.VariableTree* self)
     {
         byte* head = (byte*)*(int*)((byte*)self + 4);
         if (head != null)
@@ -590,7 +590,7 @@ internal unsafe partial class Module1
     }
 
     /// Destroys the whole name -> TParameter tree, then its head.
-    internal static void TidyParameterTree(std.dc* self)
+    internal static void TidyParameterTree(std.ParameterTree* self)
     {
         byte* head = (byte*)*(int*)((byte*)self + 4);
         if (head != null)
@@ -602,7 +602,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)self + 8) = 0;
     }
 
-    internal static void InitIterator(std.ev* self)
+    internal static void InitIterator(std.ParameterTreeUncheckedConstIterator* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;

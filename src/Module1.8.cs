@@ -6,9 +6,9 @@ using System.Text;
 
 internal unsafe partial class Module1
 {
-    internal static TModuleDefinition* afk;
-    internal static TModuleManager* afm;
-    internal static TParameterList* ahk;
+    internal static TModuleDefinition* ModuleDefinitionInstance;
+    internal static TModuleManager* ModuleManagerInstance;
+    internal static TParameterList* ParameterListInstance;
 
     /// Value kinds of a TVariable, as the definition files name them.
     internal static readonly string[] VariableKinds = { "bool", "int", "double", "text", "list" };
@@ -19,15 +19,15 @@ internal unsafe partial class Module1
         *(int*)((byte*)self + 4) = 0;
         *(int*)((byte*)self + 8) = 0;
         *(double*)((byte*)self + 16) = 0d;
-        ConstructString((std.ad*)((byte*)self + 24));
-        ConstructStringVector((std.db*)((byte*)self + 52));
+        ConstructString((std.NarrowString*)((byte*)self + 24));
+        ConstructStringVector((std.StringVector*)((byte*)self + 52));
         return self;
     }
 
     internal static void DestroyVariable(TVariable* self)
     {
-        DestroyString((std.ad*)((byte*)self + 24));
-        TidyStringVector((std.db*)((byte*)self + 52));
+        DestroyString((std.NarrowString*)((byte*)self + 24));
+        TidyStringVector((std.StringVector*)((byte*)self + 52));
     }
 
     /// Copies kind, values, text and list items of other into the constructed variable self.
@@ -38,11 +38,11 @@ internal unsafe partial class Module1
             return;
         }
         memmove(self, other, 24u);
-        AssignSubstring((std.ad*)((byte*)self + 24), (std.ad*)((byte*)other + 24));
-        TidyStringVector((std.db*)((byte*)self + 52));
-        for (uint index = 0; index < StringVectorSize((std.db*)((byte*)other + 52)); index++)
+        AssignSubstring((std.NarrowString*)((byte*)self + 24), (std.NarrowString*)((byte*)other + 24));
+        TidyStringVector((std.StringVector*)((byte*)self + 52));
+        for (uint index = 0; index < StringVectorSize((std.StringVector*)((byte*)other + 52)); index++)
         {
-            PushBackString((std.db*)((byte*)self + 52), StringVectorAt((std.db*)((byte*)other + 52), index));
+            PushBackString((std.StringVector*)((byte*)self + 52), StringVectorAt((std.StringVector*)((byte*)other + 52), index));
         }
     }
 
@@ -53,7 +53,7 @@ internal unsafe partial class Module1
         {
             case 0: return GetBoolValue(self) ? "1" : "0";
             case 2: return GetDoubleValue(self).ToString("R", System.Globalization.CultureInfo.InvariantCulture);
-            case 3: return ToManaged((std.ad*)((byte*)self + 24));
+            case 3: return ToManaged((std.NarrowString*)((byte*)self + 24));
             default: return GetIntValue(self).ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
     }
@@ -80,8 +80,8 @@ internal unsafe partial class Module1
                 *(double*)((byte*)self + 16) = number;
                 return true;
             case 3:
-                std.ad* value = NewString(text);
-                AssignSubstring((std.ad*)((byte*)self + 24), value);
+                std.NarrowString* value = NewString(text);
+                AssignSubstring((std.NarrowString*)((byte*)self + 24), value);
                 FreeString(value);
                 return true;
             default:
@@ -98,7 +98,7 @@ internal unsafe partial class Module1
     {
         for (int offset = 0; offset <= 84; offset += 28)
         {
-            ConstructString((std.ad*)((byte*)self + offset));
+            ConstructString((std.NarrowString*)((byte*)self + offset));
         }
         for (int offset = 112; offset < 144; offset += 4)
         {
@@ -122,7 +122,7 @@ internal unsafe partial class Module1
         {
             for (int offset = 0; offset <= 84; offset += 28)
             {
-                AssignSubstring((std.ad*)((byte*)self + offset), (std.ad*)((byte*)other + offset));
+                AssignSubstring((std.NarrowString*)((byte*)self + offset), (std.NarrowString*)((byte*)other + offset));
             }
             memmove((byte*)self + 112, (byte*)other + 112, 32u);
             AssignVariable((TVariable*)((byte*)self + 144), (TVariable*)((byte*)other + 144));
@@ -134,71 +134,71 @@ internal unsafe partial class Module1
     {
         for (int offset = 0; offset <= 84; offset += 28)
         {
-            DestroyString((std.ad*)((byte*)self + offset));
+            DestroyString((std.NarrowString*)((byte*)self + offset));
         }
         DestroyVariable((TVariable*)((byte*)self + 144));
     }
 
     internal static void CopyConstructGroup(TModuleDefinition.TGroup* self, TModuleDefinition.TGroup* other)
     {
-        ConstructString((std.ad*)self, (std.ad*)other);
-        ConstructString((std.ad*)((byte*)self + 28), (std.ad*)((byte*)other + 28));
+        ConstructString((std.NarrowString*)self, (std.NarrowString*)other);
+        ConstructString((std.NarrowString*)((byte*)self + 28), (std.NarrowString*)((byte*)other + 28));
     }
 
     internal static void DestroyGroup(TModuleDefinition.TGroup* self)
     {
-        DestroyString((std.ad*)self);
-        DestroyString((std.ad*)((byte*)self + 28));
+        DestroyString((std.NarrowString*)self);
+        DestroyString((std.NarrowString*)((byte*)self + 28));
     }
 
     internal static void CopyConstructTag(XmlTag* self, XmlTag* other)
     {
-        ConstructString((std.ad*)self, (std.ad*)other);
-        ConstructString((std.ad*)((byte*)self + 28), (std.ad*)((byte*)other + 28));
+        ConstructString((std.NarrowString*)self, (std.NarrowString*)other);
+        ConstructString((std.NarrowString*)((byte*)self + 28), (std.NarrowString*)((byte*)other + 28));
         *(int*)((byte*)self + 56) = *(int*)((byte*)other + 56);
         *(int*)((byte*)self + 60) = *(int*)((byte*)other + 60);
     }
 
     internal static void DestroyTag(XmlTag* self)
     {
-        DestroyString((std.ad*)self);
-        DestroyString((std.ad*)((byte*)self + 28));
+        DestroyString((std.NarrowString*)self);
+        DestroyString((std.NarrowString*)((byte*)self + 28));
     }
 
     internal static TModuleDefinition* ConstructModuleDefinition(TModuleDefinition* self)
     {
-        ConstructStringVector((std.db*)self);
-        ConstructStringVector((std.db*)((byte*)self + 16));
-        ConstructStringVector((std.db*)((byte*)self + 32));
+        ConstructStringVector((std.StringVector*)self);
+        ConstructStringVector((std.StringVector*)((byte*)self + 16));
+        ConstructStringVector((std.StringVector*)((byte*)self + 32));
         ConstructParameter((TParameter*)((byte*)self + 48));
-        ConstructString((std.ad*)((byte*)self + 288));
-        ConstructString((std.ad*)((byte*)self + 316));
+        ConstructString((std.NarrowString*)((byte*)self + 288));
+        ConstructString((std.NarrowString*)((byte*)self + 316));
         InitVersion((TVersion*)((byte*)self + 344));
-        ConstructStringVector((std.db*)((byte*)self + 356));
-        ConstructString((std.ad*)((byte*)self + 372));
+        ConstructStringVector((std.StringVector*)((byte*)self + 356));
+        ConstructString((std.NarrowString*)((byte*)self + 372));
         return self;
     }
 
     internal static void DestroyModuleDefinition(TModuleDefinition* self)
     {
-        DestroyParameterVector((std.dd*)self);
-        TidyStringVector((std.db*)((byte*)self + 16));
-        DestroyGroupVector((std.de*)((byte*)self + 32));
+        DestroyParameterVector((std.ParameterVector*)self);
+        TidyStringVector((std.StringVector*)((byte*)self + 16));
+        DestroyGroupVector((std.GroupVector*)((byte*)self + 32));
         DestroyParameter((TParameter*)((byte*)self + 48));
-        DestroyString((std.ad*)((byte*)self + 288));
-        DestroyString((std.ad*)((byte*)self + 316));
-        TidyStringVector((std.db*)((byte*)self + 356));
-        DestroyString((std.ad*)((byte*)self + 372));
+        DestroyString((std.NarrowString*)((byte*)self + 288));
+        DestroyString((std.NarrowString*)((byte*)self + 316));
+        TidyStringVector((std.StringVector*)((byte*)self + 356));
+        DestroyString((std.NarrowString*)((byte*)self + 372));
     }
 
     /// Reads an XML text into the parser's tag list: one tag a start tag, in document order, with
     /// its depth (the root is 0) and its trimmed content. False for text that is not well formed.
     internal static bool XmlParse(XmlParser* self, sbyte* text, int length)
     {
-        std.lb* tags = (std.lb*)self;
+        std.TagList* tags = (std.TagList*)self;
         if (*(int*)tags == 0)
         {
-            std.lk._Node* head = AllocateTagListNodes(1u, 0);
+            std.TagListNode._Node* head = AllocateTagListNodes(1u, 0);
             *(int*)head = (int)head;
             *(int*)((byte*)head + 4) = (int)head;
             *(int*)tags = (int)head;
@@ -252,7 +252,7 @@ internal unsafe partial class Module1
                 {
                     end--;
                 }
-                AssignChars((std.ad*)((byte*)closed + 28), text + start, (uint)(end - start));
+                AssignChars((std.NarrowString*)((byte*)closed + 28), text + start, (uint)(end - start));
                 position = tagEnd + 1;
                 continue;
             }
@@ -261,14 +261,14 @@ internal unsafe partial class Module1
             {
                 nameEnd++;
             }
-            std.lk._Node* node = AllocateTagListNodes(1u, 0);
+            std.TagListNode._Node* node = AllocateTagListNodes(1u, 0);
             XmlTag* tag = (XmlTag*)((byte*)node + 8);
-            ConstructString((std.ad*)tag);
-            ConstructString((std.ad*)((byte*)tag + 28));
-            AssignChars((std.ad*)tag, text + position + 1, (uint)(nameEnd - position - 1));
+            ConstructString((std.NarrowString*)tag);
+            ConstructString((std.NarrowString*)((byte*)tag + 28));
+            AssignChars((std.NarrowString*)tag, text + position + 1, (uint)(nameEnd - position - 1));
             *(int*)((byte*)tag + 56) = depth;
             *(int*)((byte*)tag + 60) = tagEnd + 1;
-            std.lk._Node* last = (std.lk._Node*)*(int*)((byte*)*(int*)tags + 4);
+            std.TagListNode._Node* last = (std.TagListNode._Node*)*(int*)((byte*)*(int*)tags + 4);
             *(int*)node = *(int*)tags;
             *(int*)((byte*)node + 4) = (int)last;
             *(int*)last = (int)node;
@@ -313,40 +313,40 @@ internal unsafe partial class Module1
     /// parameters from the tags inside them.
     internal static void ReadModuleDefinition(TModuleDefinition* self, XmlParser* parser)
     {
-        std.lk._Node* head = (std.lk._Node*)*(int*)parser;
+        std.TagListNode._Node* head = (std.TagListNode._Node*)*(int*)parser;
         TParameter* parameter = (TParameter*)@new(240u);
         TModuleDefinition.TGroup* group = (TModuleDefinition.TGroup*)@new(56u);
-        ConstructString((std.ad*)group);
-        ConstructString((std.ad*)((byte*)group + 28));
-        std.ad* description = ConstructString((std.ad*)@new(28u));
+        ConstructString((std.NarrowString*)group);
+        ConstructString((std.NarrowString*)((byte*)group + 28));
+        std.NarrowString* description = ConstructString((std.NarrowString*)@new(28u));
         int section = 0;
-        for (std.lk._Node* node = (std.lk._Node*)*(int*)head; ; node = (std.lk._Node*)*(int*)node)
+        for (std.TagListNode._Node* node = (std.TagListNode._Node*)*(int*)head; ; node = (std.TagListNode._Node*)*(int*)node)
         {
             XmlTag* tag = (XmlTag*)((byte*)node + 8);
             int depth = node == head ? 0 : *(int*)((byte*)tag + 56);
             if (depth <= 1 && section == 1)
             {
-                PushBackGroup((std.de*)((byte*)self + 32), group);
+                PushBackGroup((std.GroupVector*)((byte*)self + 32), group);
             }
             if (depth <= 1 && section == 2)
             {
-                PushBackParameter((std.dd*)self, parameter);
-                PushBackString((std.db*)((byte*)self + 16), description);
+                PushBackParameter((std.ParameterVector*)self, parameter);
+                PushBackString((std.StringVector*)((byte*)self + 16), description);
                 DestroyParameter(parameter);
             }
             if (node == head)
             {
                 break;
             }
-            string name = ToManaged((std.ad*)tag);
-            std.ad* content = (std.ad*)((byte*)tag + 28);
+            string name = ToManaged((std.NarrowString*)tag);
+            std.NarrowString* content = (std.NarrowString*)((byte*)tag + 28);
             if (depth == 1)
             {
                 section = name == "group" ? 1 : name == "parameter" ? 2 : 0;
                 if (section == 1)
                 {
-                    AssignChars((std.ad*)group, StringText((std.ad*)group), 0u);
-                    AssignChars((std.ad*)((byte*)group + 28), StringText((std.ad*)((byte*)group + 28)), 0u);
+                    AssignChars((std.NarrowString*)group, StringText((std.NarrowString*)group), 0u);
+                    AssignChars((std.NarrowString*)((byte*)group + 28), StringText((std.NarrowString*)((byte*)group + 28)), 0u);
                 }
                 if (section == 2)
                 {
@@ -355,10 +355,10 @@ internal unsafe partial class Module1
                 }
                 switch (name)
                 {
-                    case "name": AssignSubstring((std.ad*)((byte*)self + 288), content); break;
-                    case "program": AssignSubstring((std.ad*)((byte*)self + 316), content); break;
-                    case "description": AssignSubstring((std.ad*)((byte*)self + 372), content); break;
-                    case "datafile": PushBackString((std.db*)((byte*)self + 356), content); break;
+                    case "name": AssignSubstring((std.NarrowString*)((byte*)self + 288), content); break;
+                    case "program": AssignSubstring((std.NarrowString*)((byte*)self + 316), content); break;
+                    case "description": AssignSubstring((std.NarrowString*)((byte*)self + 372), content); break;
+                    case "datafile": PushBackString((std.StringVector*)((byte*)self + 356), content); break;
                     case "version":
                         string[] parts = ToManaged(content).Split('.');
                         TVersion* version = (TVersion*)((byte*)self + 344);
@@ -370,7 +370,7 @@ internal unsafe partial class Module1
             }
             else if (depth == 2 && section == 1)
             {
-                AssignSubstring((std.ad*)((byte*)group + (name == "caption" ? 28 : 0)), content);
+                AssignSubstring((std.NarrowString*)((byte*)group + (name == "caption" ? 28 : 0)), content);
             }
             else if (depth == 2 && section == 2)
             {
@@ -384,24 +384,24 @@ internal unsafe partial class Module1
     }
 
     /// One tag inside a parameter of a definition file.
-    internal static void ReadParameterTag(TParameter* self, string name, std.ad* content, std.ad* description)
+    internal static void ReadParameterTag(TParameter* self, string name, std.NarrowString* content, std.NarrowString* description)
     {
         TVariable* value = (TVariable*)((byte*)self + 144);
         string text = ToManaged(content);
         double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double number);
         switch (name)
         {
-            case "name": AssignSubstring((std.ad*)self, content); break;
-            case "caption": AssignSubstring((std.ad*)((byte*)self + 28), content); break;
-            case "group": AssignSubstring((std.ad*)((byte*)self + 56), content); break;
-            case "visibleif": AssignSubstring((std.ad*)((byte*)self + 84), content); break;
+            case "name": AssignSubstring((std.NarrowString*)self, content); break;
+            case "caption": AssignSubstring((std.NarrowString*)((byte*)self + 28), content); break;
+            case "group": AssignSubstring((std.NarrowString*)((byte*)self + 56), content); break;
+            case "visibleif": AssignSubstring((std.NarrowString*)((byte*)self + 84), content); break;
             case "description": AssignSubstring(description, content); break;
             case "min": *(double*)((byte*)self + 112) = number; break;
             case "max": *(double*)((byte*)self + 120) = number; break;
             case "increment": *(double*)((byte*)self + 128) = number; break;
             case "decimals": *(int*)((byte*)self + 136) = (int)number; break;
             case "type": SetType(value, Math.Max(0, Array.IndexOf(VariableKinds, text))); break;
-            case "item": PushBackString((std.db*)((byte*)value + 52), content); break;
+            case "item": PushBackString((std.StringVector*)((byte*)value + 52), content); break;
             case "default": ParseVariable(value, text); break;
         }
     }
@@ -428,21 +428,21 @@ internal unsafe partial class Module1
         }
         if (*(int*)parser != 0)
         {
-            DestroyTagList((std.lb*)parser);
+            DestroyTagList((std.TagList*)parser);
         }
         delete(parser);
-        return read && StringSize((std.ad*)((byte*)self + 288)) != 0;
+        return read && StringSize((std.NarrowString*)((byte*)self + 288)) != 0;
     }
 
     /// The names of the installed modules, into names.
-    internal static void GetModuleNames(TModuleManager* self, std.db* names)
+    internal static void GetModuleNames(TModuleManager* self, std.StringVector* names)
     {
         TModuleDefinition* definition = ConstructModuleDefinition((TModuleDefinition*)@new(400u));
         foreach (string file in GetModuleFiles(self))
         {
             if (ReadModuleFile(definition, file))
             {
-                PushBackString(names, (std.ad*)((byte*)definition + 288));
+                PushBackString(names, (std.NarrowString*)((byte*)definition + 288));
             }
             DestroyModuleDefinition(definition);
             ConstructModuleDefinition(definition);
@@ -455,7 +455,7 @@ internal unsafe partial class Module1
     {
         foreach (string file in GetModuleFiles(GetModuleManager()))
         {
-            if (ReadModuleFile(self, file) && ToManaged((std.ad*)((byte*)self + 288)) == moduleName)
+            if (ReadModuleFile(self, file) && ToManaged((std.NarrowString*)((byte*)self + 288)) == moduleName)
             {
                 return true;
             }
@@ -468,7 +468,7 @@ internal unsafe partial class Module1
     /// Empty parameter list: a tree whose head node is its own root, leftmost and rightmost.
     internal static TParameterList* ConstructParameterList(TParameterList* self)
     {
-        std.mo._Node* head = AllocateVariableTreeNodes(1u, 0);
+        std.VariableTreeNode._Node* head = AllocateVariableTreeNodes(1u, 0);
         *(int*)head = (int)head;
         *(int*)((byte*)head + 4) = (int)head;
         *(int*)((byte*)head + 8) = (int)head;
@@ -476,49 +476,49 @@ internal unsafe partial class Module1
         *((byte*)head + 73) = 1;
         *(int*)((byte*)self + 4) = (int)head;
         *(int*)((byte*)self + 8) = 0;
-        ConstructString((std.ad*)((byte*)self + 12));
+        ConstructString((std.NarrowString*)((byte*)self + 12));
         return self;
     }
 
     /// Drops every value of the list.
     internal static void ClearParameterList(TParameterList* self)
     {
-        TidyVariableTree((std.mg*)self);
-        DestroyString((std.ad*)((byte*)self + 12));
+        TidyVariableTree((std.VariableTree*)self);
+        DestroyString((std.NarrowString*)((byte*)self + 12));
         ConstructParameterList(self);
     }
 
     /// The value kept under name, or null.
-    internal static TVariable* GetParameterValue(TParameterList* self, std.ad* name)
+    internal static TVariable* GetParameterValue(TParameterList* self, std.NarrowString* name)
     {
-        std.mo._Node* node = FindVariableTreeNode((std.mg*)self, (std.me*)name);
-        return node == (std.mo._Node*)*(int*)((byte*)self + 4) ? null : (TVariable*)*(int*)((byte*)node + 40);
+        std.VariableTreeNode._Node* node = FindVariableTreeNode((std.VariableTree*)self, (std.ParameterNameString*)name);
+        return node == (std.VariableTreeNode._Node*)*(int*)((byte*)self + 4) ? null : (TVariable*)*(int*)((byte*)node + 40);
     }
 
     /// Keeps a copy of value under name, adding the name to the tree when it is new.
-    internal static void SetParameterValue(TParameterList* self, std.ad* name, TVariable* value)
+    internal static void SetParameterValue(TParameterList* self, std.NarrowString* name, TVariable* value)
     {
         TVariable* kept = GetParameterValue(self, name);
         if (kept == null)
         {
-            std.mo._Node* head = (std.mo._Node*)*(int*)((byte*)self + 4);
-            std.mo._Node* node = AllocateVariableTreeNodes(1u, 0);
+            std.VariableTreeNode._Node* head = (std.VariableTreeNode._Node*)*(int*)((byte*)self + 4);
+            std.VariableTreeNode._Node* node = AllocateVariableTreeNodes(1u, 0);
             *((byte*)node + 72) = 0;
             *((byte*)node + 73) = 0;
-            ConstructString((std.ad*)((byte*)node + 12), name);
-            ConstructString((std.ad*)((byte*)node + 44));
+            ConstructString((std.NarrowString*)((byte*)node + 12), name);
+            ConstructString((std.NarrowString*)((byte*)node + 44));
             kept = InitVariable((TVariable*)@new(72u));
             *(int*)((byte*)node + 40) = (int)kept;
             *(int*)node = (int)head;
             *(int*)((byte*)node + 8) = (int)head;
-            std.mo._Node* parent = head;
-            std.mo._Node* current = (std.mo._Node*)*(int*)((byte*)head + 4);
+            std.VariableTreeNode._Node* parent = head;
+            std.VariableTreeNode._Node* current = (std.VariableTreeNode._Node*)*(int*)((byte*)head + 4);
             bool left = true;
             while (*((byte*)current + 73) == 0)
             {
                 parent = current;
-                left = IsStringLess((std.me*)name, (std.me*)((byte*)current + 12));
-                current = (std.mo._Node*)*(int*)((byte*)current + (left ? 0 : 8));
+                left = IsStringLess((std.ParameterNameString*)name, (std.ParameterNameString*)((byte*)current + 12));
+                current = (std.VariableTreeNode._Node*)*(int*)((byte*)current + (left ? 0 : 8));
             }
             *(int*)((byte*)node + 4) = (int)parent;
             if (parent == head)
@@ -530,11 +530,11 @@ internal unsafe partial class Module1
             else
             {
                 *(int*)((byte*)parent + (left ? 0 : 8)) = (int)node;
-                if (left && parent == (std.mo._Node*)*(int*)head)
+                if (left && parent == (std.VariableTreeNode._Node*)*(int*)head)
                 {
                     *(int*)head = (int)node;
                 }
-                if (!left && parent == (std.mo._Node*)*(int*)((byte*)head + 8))
+                if (!left && parent == (std.VariableTreeNode._Node*)*(int*)((byte*)head + 8))
                 {
                     *(int*)((byte*)head + 8) = (int)node;
                 }
@@ -548,11 +548,11 @@ internal unsafe partial class Module1
     internal static void SetDefaultValues(TParameterList* self, TModuleDefinition* definition)
     {
         ClearParameterList(self);
-        AssignSubstring((std.ad*)((byte*)self + 12), (std.ad*)((byte*)definition + 288));
-        for (uint index = 0; index < ParameterVectorSize((std.dd*)definition); index++)
+        AssignSubstring((std.NarrowString*)((byte*)self + 12), (std.NarrowString*)((byte*)definition + 288));
+        for (uint index = 0; index < ParameterVectorSize((std.ParameterVector*)definition); index++)
         {
-            TParameter* parameter = ParameterAt((std.dd*)definition, index);
-            SetParameterValue(self, (std.ad*)parameter, (TVariable*)((byte*)parameter + 144));
+            TParameter* parameter = ParameterAt((std.ParameterVector*)definition, index);
+            SetParameterValue(self, (std.NarrowString*)parameter, (TVariable*)((byte*)parameter + 144));
         }
     }
 
@@ -560,7 +560,7 @@ internal unsafe partial class Module1
     internal static void StoreControlValue(System.Windows.Forms.Control control, Action<IntPtr> fill)
     {
         TParameterList* list = GetParameterList();
-        std.ad* name = NewString(control.Name);
+        std.NarrowString* name = NewString(control.Name);
         TVariable* value = InitVariable((TVariable*)@new(72u));
         TVariable* kept = GetParameterValue(list, name);
         if (kept != null)
@@ -603,13 +603,13 @@ internal unsafe partial class Module1
     }
 
     /// The definition's parameter called name, or null.
-    internal static TParameter* FindParameter(TModuleDefinition* self, std.ad* name)
+    internal static TParameter* FindParameter(TModuleDefinition* self, std.NarrowString* name)
     {
-        for (uint index = 0; index < ParameterVectorSize((std.dd*)self); index++)
+        for (uint index = 0; index < ParameterVectorSize((std.ParameterVector*)self); index++)
         {
-            if (CompareString((std.ad*)ParameterAt((std.dd*)self, index), name) == 0)
+            if (CompareString((std.NarrowString*)ParameterAt((std.ParameterVector*)self, index), name) == 0)
             {
-                return ParameterAt((std.dd*)self, index);
+                return ParameterAt((std.ParameterVector*)self, index);
             }
         }
         return null;
@@ -617,7 +617,7 @@ internal unsafe partial class Module1
 
     /// Evaluates a visibility condition such as "a", "!a", "a&b" or "a|!b" (left to right) on the
     /// values of the list; a value counts as set when it is true or not zero.
-    internal static bool IsConditionMet(TParameterList* list, std.ad* condition)
+    internal static bool IsConditionMet(TParameterList* list, std.NarrowString* condition)
     {
         string text = ToManaged(condition);
         TVariable* result = InitVariable((TVariable*)@new(72u));
@@ -633,7 +633,7 @@ internal unsafe partial class Module1
             }
             string token = text.Substring(start, position - start).Trim();
             bool negate = token.StartsWith("!");
-            std.ad* name = NewString(negate ? token.Substring(1).Trim() : token);
+            std.NarrowString* name = NewString(negate ? token.Substring(1).Trim() : token);
             TVariable* value = GetParameterValue(list, name);
             FreeString(name);
             bool set = value != null && (*(int*)value == 0 ? GetBoolValue(value) : *(int*)value == 2 ? GetDoubleValue(value) != 0d : GetIntValue(value) != 0);
@@ -651,15 +651,15 @@ internal unsafe partial class Module1
     }
 
     /// Text of a narrow string: heap buffer when the capacity is 16 or more, else the inline bytes.
-    internal static sbyte* StringText(std.ad* self)
+    internal static sbyte* StringText(std.NarrowString* self)
     {
         return *(int*)((byte*)self + 20) >= 16 ? (sbyte*)*(int*)self : (sbyte*)self;
     }
 
     /// A native string made with @new and filled with the UTF-8 bytes of text.
-    internal static std.ad* NewString(string text)
+    internal static std.NarrowString* NewString(string text)
     {
-        std.ad* result = ConstructString((std.ad*)@new(28u));
+        std.NarrowString* result = ConstructString((std.NarrowString*)@new(28u));
         byte[] bytes = Encoding.UTF8.GetBytes(text ?? "");
         fixed (byte* data = bytes)
         {
@@ -668,12 +668,12 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static string ToManaged(std.ad* self)
+    internal static string ToManaged(std.NarrowString* self)
     {
         return new string(StringText(self), 0, *(int*)((byte*)self + 16), Encoding.UTF8);
     }
 
-    internal static void FreeString(std.ad* self)
+    internal static void FreeString(std.NarrowString* self)
     {
         DestroyString(self);
         delete(self);

@@ -9,7 +9,7 @@ internal unsafe partial class Module1
     /// Frees the columns of the light map (the record itself stays).
     internal static void DestroyLightMap(TLightMap2* self)
     {
-        DestroyNestedVector((std.df*)((byte*)self + 48));
+        DestroyNestedVector((std.ColumnVector*)((byte*)self + 48));
     }
 
     /// Value at zenith / azimuth (degrees): Hermite patch between the four surrounding grid
@@ -29,8 +29,8 @@ internal unsafe partial class Module1
         }
         GridCell(azimuth / GetLightMapStepX(self), columnCount, out int column, out double u);
         GridCell(zenith / GetLightMapStepY(self), rowCount, out int row, out double v);
-        double* left = (double*)*(int*)DfAt((std.df*)((byte*)self + 48), (uint)column);
-        double* right = (double*)*(int*)DfAt((std.df*)((byte*)self + 48), (uint)column + 1u);
+        double* left = (double*)*(int*)ColumnVectorAt((std.ColumnVector*)((byte*)self + 48), (uint)column);
+        double* right = (double*)*(int*)ColumnVectorAt((std.ColumnVector*)((byte*)self + 48), (uint)column + 1u);
         double a = left[row], b = right[row], c = right[row + 1], d = left[row + 1];
         return HermitePatch(self, &a, &b, &c, &d, &u, &v);
     }
@@ -53,7 +53,7 @@ internal unsafe partial class Module1
     /// Piecewise-linear value of the (x, y) points (sorted by x), clamped at both ends.
     internal static double EvaluateSimpleFunction(SimpleFunction* self, double x)
     {
-        std.ep* first = (std.ep*)*(int*)self;
+        std.Point* first = (std.Point*)*(int*)self;
         int count = (*(int*)((byte*)self + 4) - *(int*)self) / 16;
         if (count == 0)
         {
@@ -77,11 +77,11 @@ internal unsafe partial class Module1
     }
 
     /// Appends one point to a vector of LoadFromFileDataType.
-    internal static void KjPushBack(std.kj* self, double x, double y, double value)
+    internal static void LoadDataVectorPushBack(std.LoadDataVector* self, double x, double y, double value)
     {
         if (*(int*)((byte*)self + 4) == *(int*)((byte*)self + 8))
         {
-            uint capacity = VectorGrowCapacity(self, 24u, KjSize(self) + 1u);
+            uint capacity = VectorGrowCapacity(self, 24u, LoadDataVectorSize(self) + 1u);
             RelocateVector(self, @new(capacity * 24u), capacity * 24u);
         }
         InitLoadFromFileData((LoadFromFileDataType*)*(int*)((byte*)self + 4), x, y, value);
@@ -92,7 +92,7 @@ internal unsafe partial class Module1
     /// reason in error when the file cannot be read or its points are not a grid.
     internal static TLightMap2* LoadLightMapFile(string path, out string error)
     {
-        std.kj* points = InitKjVector((std.kj*)@new(16u));
+        std.LoadDataVector* points = InitLoadDataVector((std.LoadDataVector*)@new(16u));
         try
         {
             string[] lines;
@@ -123,27 +123,27 @@ internal unsafe partial class Module1
                     error = "Line " + (index + 1) + " is not \"azimuth zenith value\".";
                     return null;
                 }
-                KjPushBack(points, numbers[0], numbers[1], numbers[2]);
+                LoadDataVectorPushBack(points, numbers[0], numbers[1], numbers[2]);
             }
             return CreateLightMap(points, out error);
         }
         finally
         {
-            KjTidy(points);
+            LoadDataVectorTidy(points);
             delete(points);
         }
     }
 
     /// A light map 360 x 90 deg from points on a full azimuth x zenith grid; nodes of the map
     /// that are not points of the file are interpolated linearly between them.
-    internal static TLightMap2* CreateLightMap(std.kj* points, out string error)
+    internal static TLightMap2* CreateLightMap(std.LoadDataVector* points, out string error)
     {
-        uint count = KjSize(points);
+        uint count = LoadDataVectorSize(points);
         var azimuths = new SortedSet<double>();
         var zeniths = new SortedSet<double>();
         for (uint index = 0; index < count; index++)
         {
-            LoadFromFileDataType* point = KjAt(points, index);
+            LoadFromFileDataType* point = LoadDataVectorAt(points, index);
             azimuths.Add(*(double*)point);
             zeniths.Add(*(double*)((byte*)point + 8));
         }
@@ -161,7 +161,7 @@ internal unsafe partial class Module1
         bool[,] seen = new bool[xs.Length, ys.Length];
         for (uint index = 0; index < count; index++)
         {
-            LoadFromFileDataType* point = KjAt(points, index);
+            LoadFromFileDataType* point = LoadDataVectorAt(points, index);
             int x = Array.BinarySearch(xs, *(double*)point);
             int y = Array.BinarySearch(ys, *(double*)((byte*)point + 8));
             if (seen[x, y])
@@ -173,14 +173,14 @@ internal unsafe partial class Module1
         }
         error = null;
         TLightMap2* map = (TLightMap2*)@new(64u);
-        InitDfVector((std.df*)((byte*)map + 48));
+        InitColumnVector((std.ColumnVector*)((byte*)map + 48));
         double stepX = (xs[xs.Length - 1] - xs[0]) / (xs.Length - 1);
         double stepY = (ys[ys.Length - 1] - ys[0]) / (ys.Length - 1);
         SetLightMapSize(map, 360d, 90d, stepX, stepY);
         double level = double.MinValue;
         for (int column = 0; column <= *(int*)((byte*)map + 40); column++)
         {
-            double* cells = (double*)*(int*)DfAt((std.df*)((byte*)map + 48), (uint)column);
+            double* cells = (double*)*(int*)ColumnVectorAt((std.ColumnVector*)((byte*)map + 48), (uint)column);
             AxisCell(xs, column * stepX, out int x, out double u);
             for (int row = 0; row <= *(int*)((byte*)map + 44); row++)
             {

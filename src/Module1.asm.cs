@@ -135,7 +135,7 @@ internal partial class Module1
 	/// Returns self unchanged; nothing is read from other.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe bq* AssignEmptyValue(bq* self, bq* other)
+	internal static unsafe EmptyValue* AssignEmptyValue(EmptyValue* self, EmptyValue* other)
 	{
 		return self;
 	}
@@ -203,7 +203,7 @@ internal partial class Module1
 	/// inline state. Bit 0 of flags decides whether the record's own memory is also released; self
 	/// is returned in both cases.
 	/// </summary>
-	internal static unsafe void* DeleteString(ad* self, uint flags)
+	internal static unsafe void* DeleteString(NarrowString* self, uint flags)
 	{
 		if (*(int*)((IntPtr)(void*)self + 20) >= 16)
 		{
@@ -262,9 +262,9 @@ internal partial class Module1
 		*(int*)((IntPtr)(void*)self + 8) = 0;
 	}
 
-	internal static unsafe void DestroyMap(cf* self)
+	internal static unsafe void DestroyMap(ParameterMap* self)
 	{
-		TidyParameterTree((dc*)self);
+		TidyParameterTree((ParameterTree*)self);
 	}
 
 	/// <summary>
@@ -288,7 +288,7 @@ internal partial class Module1
 	/// count uint.MaxValue on _Right.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe ad* ConstructString(ad* self, ad* _Right)
+	internal static unsafe NarrowString* ConstructString(NarrowString* self, NarrowString* _Right)
 	{
 		*(int*)((IntPtr)(void*)self + 20) = 15;
 		*(int*)((IntPtr)(void*)self + 16) = 0;
@@ -297,7 +297,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe ad* ConstructString(ad* self)
+	internal static unsafe NarrowString* ConstructString(NarrowString* self)
 	{
 		*(int*)((IntPtr)(void*)self + 20) = 15;
 		*(int*)((IntPtr)(void*)self + 16) = 0;
@@ -309,7 +309,7 @@ internal partial class Module1
 	/// Measures _Ptr up to its terminator and passes that explicit count to AssignChars, so the terminator
 	/// itself is not counted.
 	/// </summary>
-	internal static unsafe ad* ConstructString(ad* self, sbyte* _Ptr)
+	internal static unsafe NarrowString* ConstructString(NarrowString* self, sbyte* _Ptr)
 	{
 		*(int*)((IntPtr)(void*)self + 20) = 15;
 		*(int*)((IntPtr)(void*)self + 16) = 0;
@@ -332,7 +332,7 @@ internal partial class Module1
 	/// self must be put in the empty state first, because MoveAssignString frees self's buffer
 	/// whenever its capacity reads 16 or more, and uninitialised memory could pass that test.
 	/// </summary>
-	internal static unsafe ad* MoveConstructString(ad* self, ad* _Right)
+	internal static unsafe NarrowString* MoveConstructString(NarrowString* self, NarrowString* _Right)
 	{
 		*(int*)((IntPtr)(void*)self + 20) = 15;
 		*(int*)((IntPtr)(void*)self + 16) = 0;
@@ -345,7 +345,7 @@ internal partial class Module1
 	/// Despite its name this moves: _Right is left empty afterwards, and a heap buffer changes
 	/// owner.
 	/// </summary>
-	internal static unsafe ad* AssignString(ad* self, ad* _Right)
+	internal static unsafe NarrowString* AssignString(NarrowString* self, NarrowString* _Right)
 	{
 		return MoveAssignString(self, _Right);
 	}
@@ -353,7 +353,7 @@ internal partial class Module1
 	/// <summary>
 	/// Resetting after the free means a second destroy finds capacity 15 and frees nothing again.
 	/// </summary>
-	internal static unsafe void DestroyString(ad* self)
+	internal static unsafe void DestroyString(NarrowString* self)
 	{
 		if (*(int*)((IntPtr)(void*)self + 20) >= 16)
 		{
@@ -364,12 +364,12 @@ internal partial class Module1
 		*(sbyte*)self = 0;
 	}
 
-	internal static unsafe ad* CopyAssignString(ad* self, ad* _Right)
+	internal static unsafe NarrowString* CopyAssignString(NarrowString* self, NarrowString* _Right)
 	{
 		return AssignSubstring(self, _Right, 0u, uint.MaxValue);
 	}
 
-	internal static unsafe ad* AssignString(ad* self, sbyte* _Ptr)
+	internal static unsafe NarrowString* AssignString(NarrowString* self, sbyte* _Ptr)
 	{
 		sbyte* cursor = _Ptr;
 		if (*_Ptr != 0)
@@ -387,17 +387,17 @@ internal partial class Module1
 	/// <summary>
 	/// Size and length read the same field at offset 16.
 	/// </summary>
-	internal static unsafe uint StringSize(ad* self)
+	internal static unsafe uint StringSize(NarrowString* self)
 	{
 		return (uint)(*(int*)((IntPtr)(void*)self + 16));
 	}
 
-	internal static unsafe uint StringLength(ad* self)
+	internal static unsafe uint StringLength(NarrowString* self)
 	{
 		return (uint)(*(int*)((IntPtr)(void*)self + 16));
 	}
 
-	internal static unsafe bool StringIsEmpty(ad* self)
+	internal static unsafe bool StringIsEmpty(NarrowString* self)
 	{
 		return *(int*)((IntPtr)(void*)self + 16) == 0;
 	}
@@ -406,7 +406,7 @@ internal partial class Module1
 	/// Uses _Right's heap pointer when its capacity is 16 or more, otherwise its inline bytes, and
 	/// hands CompareSubstring both lengths.
 	/// </summary>
-	internal static unsafe int CompareString(ad* self, ad* _Right)
+	internal static unsafe int CompareString(NarrowString* self, NarrowString* _Right)
 	{
 		sbyte* text;
 		if ((uint)(*(int*)((IntPtr)(void*)_Right + 20)) >= 16u)
@@ -420,7 +420,7 @@ internal partial class Module1
 		return CompareSubstring(self, 0u, (uint)(*(int*)((IntPtr)(void*)self + 16)), text, (uint)(*(int*)((IntPtr)(void*)_Right + 16)));
 	}
 
-	internal static unsafe int CompareString(ad* self, sbyte* _Ptr)
+	internal static unsafe int CompareString(NarrowString* self, sbyte* _Ptr)
 	{
 		sbyte* cursor = _Ptr;
 		if (*_Ptr != 0)
@@ -440,7 +440,7 @@ internal partial class Module1
 	/// The empty state writes a 16-bit zero.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe cb* CopyConstructWideString(cb* self, cb* _Right)
+	internal static unsafe WideString* CopyConstructWideString(WideString* self, WideString* _Right)
 	{
 		*(int*)((IntPtr)(void*)self + 20) = 7;
 		*(int*)((IntPtr)(void*)self + 16) = 0;
@@ -449,7 +449,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void DestroyWideString(cb* self)
+	internal static unsafe void DestroyWideString(WideString* self)
 	{
 		if (*(int*)((IntPtr)(void*)self + 20) >= 8)
 		{
@@ -460,7 +460,7 @@ internal partial class Module1
 		*(short*)self = 0;
 	}
 
-	internal static unsafe uint WideStringSize(cb* self)
+	internal static unsafe uint WideStringSize(WideString* self)
 	{
 		return (uint)(*(int*)((IntPtr)(void*)self + 16));
 	}
@@ -468,7 +468,7 @@ internal partial class Module1
 	/// <summary>
 	/// Three zero pointers describe an empty vector that has no storage.
 	/// </summary>
-	internal static unsafe db* ConstructStringVector(db* self)
+	internal static unsafe StringVector* ConstructStringVector(StringVector* self)
 	{
 		*(int*)self = 0;
 		*(int*)((IntPtr)(void*)self + 4) = 0;
@@ -481,7 +481,7 @@ internal partial class Module1
 	/// that case the index is saved first: with first at 1000 and _Val at 1056, the index is 2, and
 	/// after growth the source is found again at newFirst + 56.
 	/// </summary>
-	internal static unsafe void PushBackMovedString(db* self, ad* _Val)
+	internal static unsafe void PushBackMovedString(StringVector* self, NarrowString* _Val)
 	{
 		uint oldEnd = (uint)(*(int*)((IntPtr)(void*)self + 4));
 		// The test is half-open, [first, last), so a pointer equal to last counts as outside.
@@ -495,8 +495,8 @@ internal partial class Module1
 			{
 				ReserveStringVector(self, 1u);
 			}
-			ad* source = (ad*)(index * 28 + *(int*)self);
-			ad* slot = (ad*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* source = (NarrowString*)(index * 28 + *(int*)self);
+			NarrowString* slot = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
 			try
 			{
 				// The slot is set to the empty state before MoveAssignString, because that method
@@ -524,7 +524,7 @@ internal partial class Module1
 			{
 				ReserveStringVector(self, 1u);
 			}
-			ad* slot = (ad*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* slot = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
 			try
 			{
 				if (slot != null)
@@ -544,7 +544,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyStringVector(db* self)
+	internal static unsafe void DestroyStringVector(StringVector* self)
 	{
 		TidyStringVector(self);
 	}
@@ -552,7 +552,7 @@ internal partial class Module1
 	/// <summary>
 	/// Divides the used bytes by the 28-byte stride, so 84 bytes give 3 strings.
 	/// </summary>
-	internal static unsafe uint StringVectorSize(db* self)
+	internal static unsafe uint StringVectorSize(StringVector* self)
 	{
 		return (uint)((*(int*)((IntPtr)(void*)self + 4) - *(int*)self) / 28);
 	}
@@ -560,16 +560,16 @@ internal partial class Module1
 	/// <summary>
 	/// No range check is made: the caller must keep _Pos below StringVectorSize.
 	/// </summary>
-	internal static unsafe ad* StringVectorAt(db* self, uint _Pos)
+	internal static unsafe NarrowString* StringVectorAt(StringVector* self, uint _Pos)
 	{
-		return (ad*)((int)(_Pos * 28u) + *(int*)self);
+		return (NarrowString*)((int)(_Pos * 28u) + *(int*)self);
 	}
 
 	/// <summary>
 	/// Same aliasing and growth steps as PushBackMovedString, but the new slot is filled through
 	/// AssignSubstring rather than by a move.
 	/// </summary>
-	internal static unsafe void PushBackString(db* self, ad* _Val)
+	internal static unsafe void PushBackString(StringVector* self, NarrowString* _Val)
 	{
 		uint oldEnd = (uint)(*(int*)((IntPtr)(void*)self + 4));
 		bool isInside = (uint)_Val < oldEnd && (uint)(*(int*)self) <= (uint)_Val;
@@ -580,8 +580,8 @@ internal partial class Module1
 			{
 				ReserveStringVector(self, 1u);
 			}
-			ad* source = (ad*)(index * 28 + *(int*)self);
-			ad* slot = (ad*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* source = (NarrowString*)(index * 28 + *(int*)self);
+			NarrowString* slot = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
 			try
 			{
 				if (slot != null)
@@ -605,7 +605,7 @@ internal partial class Module1
 			{
 				ReserveStringVector(self, 1u);
 			}
-			ad* slot = (ad*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* slot = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
 			try
 			{
 				if (slot != null)
@@ -625,12 +625,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyParameterVector(dd* self)
+	internal static unsafe void DestroyParameterVector(ParameterVector* self)
 	{
 		TidyParameterVector(self);
 	}
 
-	internal static unsafe void DestroyGroupVector(de* self)
+	internal static unsafe void DestroyGroupVector(GroupVector* self)
 	{
 		TidyGroupVector(self);
 	}
@@ -639,12 +639,12 @@ internal partial class Module1
 	/// Each element is torn down by DestroyNestedRange before the block is freed, then all three
 	/// pointers are zeroed.
 	/// </summary>
-	internal static unsafe void DestroyNestedVector(df* self)
+	internal static unsafe void DestroyNestedVector(ColumnVector* self)
 	{
 		if (*(void**)self != null)
 		{
 			ContainerOrphanAll((_Container_base0*)self);
-			DestroyNestedRange(self, (em*)(*(int*)self), (em*)(*(int*)((IntPtr)(void*)self + 4)));
+			DestroyNestedRange(self, (DoubleVector*)(*(int*)self), (DoubleVector*)(*(int*)((IntPtr)(void*)self + 4)));
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
@@ -655,7 +655,7 @@ internal partial class Module1
 	/// <summary>
 	/// The elements need no teardown, so only the block is freed.
 	/// </summary>
-	internal static unsafe void DestroyPlainVector(dg* self)
+	internal static unsafe void DestroyPlainVector(PointVector* self)
 	{
 		if (*(void**)self != null)
 		{
@@ -671,18 +671,18 @@ internal partial class Module1
 	/// The end position is the head node pointer kept at offset 0; the element count sits at offset
 	/// 4.
 	/// </summary>
-	internal static unsafe au* ListEnd(dh* self, au* result)
+	internal static unsafe StringListIterator* ListEnd(StringList* self, StringListIterator* result)
 	{
 		*(int*)result = *(int*)self;
 		return result;
 	}
 
-	internal static unsafe uint ListSize(dh* self)
+	internal static unsafe uint ListSize(StringList* self)
 	{
 		return (uint)(*(int*)((IntPtr)(void*)self + 4));
 	}
 
-	internal static unsafe bool ListIsEmpty(dh* self)
+	internal static unsafe bool ListIsEmpty(StringList* self)
 	{
 		return *(int*)((IntPtr)(void*)self + 4) == 0;
 	}
@@ -690,12 +690,12 @@ internal partial class Module1
 	/// <summary>
 	/// The value starts 8 bytes into a node, after the next link at 0 and the previous link at 4.
 	/// </summary>
-	internal static unsafe ad* ListIteratorValue(au* self)
+	internal static unsafe NarrowString* ListIteratorValue(StringListIterator* self)
 	{
-		return (ad*)(*(int*)self + 8);
+		return (NarrowString*)(*(int*)self + 8);
 	}
 
-	internal static unsafe bool ListConstIteratorsDiffer(av* self, av* _Right)
+	internal static unsafe bool ListConstIteratorsDiffer(StringListConstIterator* self, StringListConstIterator* _Right)
 	{
 		return *(int*)self != *(int*)_Right;
 	}
@@ -703,7 +703,7 @@ internal partial class Module1
 	/// <summary>
 	/// Passes _Roff and _Count through to AssignSubstring; _Al is never used.
 	/// </summary>
-	internal static unsafe ad* ConstructString(ad* self, ad* _Right, uint _Roff, uint _Count, dk* _Al)
+	internal static unsafe NarrowString* ConstructString(NarrowString* self, NarrowString* _Right, uint _Roff, uint _Count, CharAllocator* _Al)
 	{
 		*(int*)((IntPtr)(void*)self + 20) = 15;
 		*(int*)((IntPtr)(void*)self + 16) = 0;
@@ -717,7 +717,7 @@ internal partial class Module1
 	/// self's heap text is freed, the contents are taken over, and _Right is reset to the empty
 	/// inline state.
 	/// </summary>
-	internal static unsafe ad* MoveAssignString(ad* self, ad* _Right)
+	internal static unsafe NarrowString* MoveAssignString(NarrowString* self, NarrowString* _Right)
 	{
 		if (self != _Right)
 		{
@@ -752,17 +752,17 @@ internal partial class Module1
 	/// Appends through AppendSubstring with offset 0 and count uint.MaxValue, the same arguments AppendString
 	/// uses.
 	/// </summary>
-	internal static unsafe ad* AppendAssignString(ad* self, ad* _Right)
+	internal static unsafe NarrowString* AppendAssignString(NarrowString* self, NarrowString* _Right)
 	{
 		return AppendSubstring(self, _Right, 0u, uint.MaxValue);
 	}
 
-	internal static unsafe ad* AssignStringCopy(ad* self, ad* _Right)
+	internal static unsafe NarrowString* AssignStringCopy(NarrowString* self, NarrowString* _Right)
 	{
 		return AssignSubstring(self, _Right, 0u, uint.MaxValue);
 	}
 
-	internal static unsafe ad* AssignCString(ad* self, sbyte* _Ptr)
+	internal static unsafe NarrowString* AssignCString(NarrowString* self, sbyte* _Ptr)
 	{
 		sbyte* cursor = _Ptr;
 		if (*_Ptr != 0)
@@ -781,42 +781,42 @@ internal partial class Module1
 	/// The allocator helpers below keep no state: they return what they were given and do nothing
 	/// else.
 	/// </summary>
-	internal static unsafe dk* GetStringAllocator(ad* self, dk* result)
+	internal static unsafe CharAllocator* GetStringAllocator(NarrowString* self, CharAllocator* result)
 	{
 		return result;
 	}
 
-	internal static unsafe dt* ConstructStringValue(dt* self, dk* _Al)
+	internal static unsafe StringValue* ConstructStringValue(StringValue* self, CharAllocator* _Al)
 	{
 		return self;
 	}
 
-	internal static unsafe void DestroyStringValue(dt* self)
+	internal static unsafe void DestroyStringValue(StringValue* self)
 	{
 	}
 
-	internal static unsafe dk* ConstructCharAllocator(dk* self)
+	internal static unsafe CharAllocator* ConstructCharAllocator(CharAllocator* self)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe dk* ConstructCharAllocator(dk* self, dk* other)
+	internal static unsafe CharAllocator* ConstructCharAllocator(CharAllocator* self, CharAllocator* other)
 	{
 		return self;
 	}
 
-	internal static unsafe dw* ConstructWideStringValue(dw* self, dm* _Al)
+	internal static unsafe WideStringValue* ConstructWideStringValue(WideStringValue* self, WideCharAllocator* _Al)
 	{
 		return self;
 	}
 
-	internal static unsafe void DestroyWideStringValue(dw* self)
+	internal static unsafe void DestroyWideStringValue(WideStringValue* self)
 	{
 	}
 
 	[SpecialName]
-	internal static unsafe dm* CopyWideCharAllocator(dm* self, dm* other)
+	internal static unsafe WideCharAllocator* CopyWideCharAllocator(WideCharAllocator* self, WideCharAllocator* other)
 	{
 		return self;
 	}
@@ -824,7 +824,7 @@ internal partial class Module1
 	/// <summary>
 	/// Half-open test [first, last): true only for an address inside the used elements.
 	/// </summary>
-	internal static unsafe bool StringVectorContains(db* self, ad* _Ptr)
+	internal static unsafe bool StringVectorContains(StringVector* self, NarrowString* _Ptr)
 	{
 		if ((uint)_Ptr < (uint)(*(int*)((IntPtr)(void*)self + 4)) && (uint)(*(int*)self) <= (uint)_Ptr)
 		{
@@ -837,16 +837,16 @@ internal partial class Module1
 	/// Each used string gets the DestroyString reset, then the block is freed and the pointers are
 	/// zeroed; if first equals last, the loop is skipped.
 	/// </summary>
-	internal static unsafe void TidyStringVector(db* self)
+	internal static unsafe void TidyStringVector(StringVector* self)
 	{
 		if (*(void**)self != null)
 		{
 			ContainerOrphanAll((_Container_base0*)self);
-			ad* first = (ad*)(*(int*)self);
-			ad* last = (ad*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* first = (NarrowString*)(*(int*)self);
+			NarrowString* last = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
 			if (first != last)
 			{
-				ad* current = first;
+				NarrowString* current = first;
 				do
 				{
 					if (*(int*)((IntPtr)(void*)current + 20) >= 16)
@@ -856,7 +856,7 @@ internal partial class Module1
 					*(int*)((IntPtr)(void*)current + 20) = 15;
 					*(int*)((IntPtr)(void*)current + 16) = 0;
 					*(sbyte*)current = 0;
-					current = (ad*)((IntPtr)(void*)current + 28);
+					current = (NarrowString*)((IntPtr)(void*)current + 28);
 				}
 				while (current != last);
 			}
@@ -870,11 +870,11 @@ internal partial class Module1
 	/// <summary>
 	/// Does nothing; no iterators are tracked here.
 	/// </summary>
-	internal static unsafe void OrphanStringRange(db* self, ad* first, ad* last)
+	internal static unsafe void OrphanStringRange(StringVector* self, NarrowString* first, NarrowString* last)
 	{
 	}
 
-	internal static unsafe dx* ConstructStringVectorValue(dx* self, dp* _Al)
+	internal static unsafe StringVectorValue* ConstructStringVectorValue(StringVectorValue* self, StringAllocator* _Al)
 	{
 		*(int*)self = 0;
 		*(int*)((IntPtr)(void*)self + 4) = 0;
@@ -882,17 +882,17 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void DestroyStringVectorValue(dx* self)
+	internal static unsafe void DestroyStringVectorValue(StringVectorValue* self)
 	{
 	}
 
-	internal static unsafe dp* ConstructStringAllocator(dp* self)
+	internal static unsafe StringAllocator* ConstructStringAllocator(StringAllocator* self)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe dp* ConstructStringAllocator(dp* self, dp* other)
+	internal static unsafe StringAllocator* ConstructStringAllocator(StringAllocator* self, StringAllocator* other)
 	{
 		return self;
 	}
@@ -900,7 +900,7 @@ internal partial class Module1
 	/// <summary>
 	/// Frees the block whose pointer is stored at offset 4.
 	/// </summary>
-	internal static unsafe void FreeTreeHead(dy* self)
+	internal static unsafe void FreeTreeHead(ParameterTreeValue* self)
 	{
 		delete(*(void**)((IntPtr)(void*)self + 4));
 	}
@@ -909,7 +909,7 @@ internal partial class Module1
 	/// Steps through the elements at a 240-byte stride, handing each to DestroyParameter before the block is
 	/// freed.
 	/// </summary>
-	internal static unsafe void TidyParameterVector(dd* self)
+	internal static unsafe void TidyParameterVector(ParameterVector* self)
 	{
 		if (*(void**)self != null)
 		{
@@ -933,14 +933,14 @@ internal partial class Module1
 		*(int*)((IntPtr)(void*)self + 8) = 0;
 	}
 
-	internal static unsafe void DestroyParameterVectorValue(dz* self)
+	internal static unsafe void DestroyParameterVectorValue(ParameterVectorValue* self)
 	{
 	}
 
 	/// <summary>
 	/// Group elements take 56 bytes each, and each one is passed to DestroyGroup before the block is freed.
 	/// </summary>
-	internal static unsafe void TidyGroupVector(de* self)
+	internal static unsafe void TidyGroupVector(GroupVector* self)
 	{
 		if (*(void**)self != null)
 		{
@@ -964,16 +964,16 @@ internal partial class Module1
 		*(int*)((IntPtr)(void*)self + 8) = 0;
 	}
 
-	internal static unsafe void DestroyGroupVectorValue(ea* self)
+	internal static unsafe void DestroyGroupVectorValue(GroupVectorValue* self)
 	{
 	}
 
-	internal static unsafe void TidyNestedVector(df* self)
+	internal static unsafe void TidyNestedVector(ColumnVector* self)
 	{
 		if (*(void**)self != null)
 		{
 			ContainerOrphanAll((_Container_base0*)self);
-			DestroyNestedRange(self, (em*)(*(int*)self), (em*)(*(int*)((IntPtr)(void*)self + 4)));
+			DestroyNestedRange(self, (DoubleVector*)(*(int*)self), (DoubleVector*)(*(int*)((IntPtr)(void*)self + 4)));
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
@@ -981,11 +981,11 @@ internal partial class Module1
 		*(int*)((IntPtr)(void*)self + 8) = 0;
 	}
 
-	internal static unsafe void DestroyNestedVectorValue(eb* self)
+	internal static unsafe void DestroyNestedVectorValue(ColumnVectorValue* self)
 	{
 	}
 
-	internal static unsafe void TidyPlainVector(dg* self)
+	internal static unsafe void TidyPlainVector(PointVector* self)
 	{
 		if (*(void**)self != null)
 		{
@@ -997,19 +997,19 @@ internal partial class Module1
 		*(int*)((IntPtr)(void*)self + 8) = 0;
 	}
 
-	internal static unsafe void DestroyPlainVectorValue(ec* self)
+	internal static unsafe void DestroyPlainVectorValue(PointVectorValue* self)
 	{
 	}
 
 	/// <summary>
 	/// Teardown is left entirely to TidyStringList.
 	/// </summary>
-	internal static unsafe void DestroyList(dh* self)
+	internal static unsafe void DestroyList(StringList* self)
 	{
 		TidyStringList(self);
 	}
 
-	internal static unsafe void FreeListHead(ed* self)
+	internal static unsafe void FreeListHead(StringListValue* self)
 	{
 		delete(*(void**)self);
 	}
@@ -1017,33 +1017,33 @@ internal partial class Module1
 	/// <summary>
 	/// The next link sits at offset 0, so the node's own address is also the address of that field.
 	/// </summary>
-	internal static unsafe ee._Node** ListNextNode(ee._Node* _Pnode)
+	internal static unsafe StringListNode._Node** ListNextNode(StringListNode._Node* _Pnode)
 	{
-		return (ee._Node**)_Pnode;
+		return (StringListNode._Node**)_Pnode;
 	}
 
-	internal static unsafe au* ConstructListIterator(au* result, ee._Node* _Pnode, ed* _Plist)
+	internal static unsafe StringListIterator* ConstructListIterator(StringListIterator* result, StringListNode._Node* _Pnode, StringListValue* _Plist)
 	{
 		*(void**)result = _Pnode;
 		return result;
 	}
 
-	internal static unsafe ad* ListConstIteratorValue(av* self)
+	internal static unsafe NarrowString* ListConstIteratorValue(StringListConstIterator* self)
 	{
-		return (ad*)(*(int*)self + 8);
+		return (NarrowString*)(*(int*)self + 8);
 	}
 
-	internal static unsafe bool ListConstIteratorsEqual(av* self, av* _Right)
+	internal static unsafe bool ListConstIteratorsEqual(StringListConstIterator* self, StringListConstIterator* _Right)
 	{
 		return *(int*)self == *(int*)_Right;
 	}
 
-	internal static unsafe ad* AppendString(ad* self, ad* _Right)
+	internal static unsafe NarrowString* AppendString(NarrowString* self, NarrowString* _Right)
 	{
 		return AppendSubstring(self, _Right, 0u, uint.MaxValue);
 	}
 
-	internal static unsafe void DeallocateChars(dk* self, sbyte* _Ptr, uint count)
+	internal static unsafe void DeallocateChars(CharAllocator* self, sbyte* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
@@ -1052,7 +1052,7 @@ internal partial class Module1
 	/// Stores the new length, then writes a 16-bit terminator at byte newsize*2 of the inline or
 	/// heap buffer (length 3 puts it at byte 6).
 	/// </summary>
-	internal static unsafe void SetWideStringEnd(cb* self, uint _Newsize)
+	internal static unsafe void SetWideStringEnd(WideString* self, uint _Newsize)
 	{
 		*(int*)((IntPtr)(void*)self + 16) = (int)_Newsize;
 		char* buffer;
@@ -1067,7 +1067,7 @@ internal partial class Module1
 		*(short*)((byte*)buffer + (int)(_Newsize * 2u)) = 0;
 	}
 
-	internal static unsafe void DeallocateWideChars(dm* self, char* _Ptr, uint count)
+	internal static unsafe void DeallocateWideChars(WideCharAllocator* self, char* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
@@ -1075,7 +1075,7 @@ internal partial class Module1
 	/// <summary>
 	/// Capacity is measured to the end of storage, not to last, so it is never below the size.
 	/// </summary>
-	internal static unsafe uint StringVectorCapacity(db* self)
+	internal static unsafe uint StringVectorCapacity(StringVector* self)
 	{
 		return (uint)((*(int*)((IntPtr)(void*)self + 8) - *(int*)self) / 28);
 	}
@@ -1083,7 +1083,7 @@ internal partial class Module1
 	/// <summary>
 	/// Fixed element limit, the same value StringVectorGrowTo and StringAllocatorMaxSize use.
 	/// </summary>
-	internal static unsafe uint StringVectorMaxSize(db* self)
+	internal static unsafe uint StringVectorMaxSize(StringVector* self)
 	{
 		return 153391689u;
 	}
@@ -1092,9 +1092,9 @@ internal partial class Module1
 	/// Resets each string in [_First, _Last); offset 20 - 4 is the length field at 16. The vector's
 	/// block is not freed.
 	/// </summary>
-	internal static unsafe void DestroyStringRange(db* self, ad* _First, ad* _Last)
+	internal static unsafe void DestroyStringRange(StringVector* self, NarrowString* _First, NarrowString* _Last)
 	{
-		ad* current = _First;
+		NarrowString* current = _First;
 		if (_First != _Last)
 		{
 			do
@@ -1106,7 +1106,7 @@ internal partial class Module1
 				*(int*)((IntPtr)(void*)current + 20) = 15;
 				*(int*)((IntPtr)(void*)current + 20 - 4) = 0;
 				*(sbyte*)current = 0;
-				current = (ad*)((IntPtr)(void*)current + 28);
+				current = (NarrowString*)((IntPtr)(void*)current + 28);
 			}
 			while (current != _Last);
 		}
@@ -1116,7 +1116,7 @@ internal partial class Module1
 	/// Grows by half the current capacity unless the caller needs more: capacity 10 gives 15, and a
 	/// request for 20 returns 20.
 	/// </summary>
-	internal static unsafe uint StringVectorGrowTo(db* self, uint _Count)
+	internal static unsafe uint StringVectorGrowTo(StringVector* self, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((IntPtr)(void*)self + 8) - *(int*)self) / 28);
 		uint half = capacity / 2;
@@ -1139,7 +1139,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void DeallocateStrings(dp* self, ad* _Ptr, uint count)
+	internal static unsafe void DeallocateStrings(StringAllocator* self, NarrowString* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
@@ -1147,13 +1147,13 @@ internal partial class Module1
 	/// <summary>
 	/// End position is the head node pointer kept at offset 4.
 	/// </summary>
-	internal static unsafe ef* TreeEnd(dc* self, ef* result)
+	internal static unsafe ParameterTreeIterator* TreeEnd(ParameterTree* self, ParameterTreeIterator* result)
 	{
 		*(int*)result = *(int*)((IntPtr)(void*)self + 4);
 		return result;
 	}
 
-	internal static unsafe void DeallocateTreeNode(eg* self, eh._Node* _Ptr, uint count)
+	internal static unsafe void DeallocateTreeNode(ParameterTreeNodeAllocator* self, ParameterTreeNode._Node* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
@@ -1161,7 +1161,7 @@ internal partial class Module1
 	/// <summary>
 	/// Calls DestroyParameter on every 240-byte element of the range but frees no memory.
 	/// </summary>
-	internal static unsafe void DestroyParameterRange(dd* self, TParameter* _First, TParameter* _Last)
+	internal static unsafe void DestroyParameterRange(ParameterVector* self, TParameter* _First, TParameter* _Last)
 	{
 		TParameter* current = _First;
 		if (_First != _Last)
@@ -1175,12 +1175,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DeallocateParameters(ei* self, TParameter* _Ptr, uint count)
+	internal static unsafe void DeallocateParameters(ParameterAllocator* self, TParameter* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
 
-	internal static unsafe void DestroyGroupRange(de* self, TModuleDefinition.TGroup* _First, TModuleDefinition.TGroup* _Last)
+	internal static unsafe void DestroyGroupRange(GroupVector* self, TModuleDefinition.TGroup* _First, TModuleDefinition.TGroup* _Last)
 	{
 		TModuleDefinition.TGroup* current = _First;
 		if (_First != _Last)
@@ -1194,7 +1194,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DeallocateGroups(ek* self, TModuleDefinition.TGroup* _Ptr, uint count)
+	internal static unsafe void DeallocateGroups(GroupAllocator* self, TModuleDefinition.TGroup* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
@@ -1203,9 +1203,9 @@ internal partial class Module1
 	/// Each 16-byte element holds three pointers; its buffer is freed when the first pointer is
 	/// set, then all three are zeroed.
 	/// </summary>
-	internal static unsafe void DestroyNestedRange(df* self, em* _First, em* _Last)
+	internal static unsafe void DestroyNestedRange(ColumnVector* self, DoubleVector* _First, DoubleVector* _Last)
 	{
-		em* current = _First;
+		DoubleVector* current = _First;
 		if (_First != _Last)
 		{
 			do
@@ -1218,13 +1218,13 @@ internal partial class Module1
 				*(int*)current = 0;
 				*(int*)((IntPtr)(void*)current + 8 - 4) = 0;
 				*(int*)((IntPtr)(void*)current + 8) = 0;
-				current = (em*)((IntPtr)(void*)current + 16);
+				current = (DoubleVector*)((IntPtr)(void*)current + 16);
 			}
 			while (current != _Last);
 		}
 	}
 
-	internal static unsafe void DeallocateNestedVectors(en* self, em* _Ptr, uint count)
+	internal static unsafe void DeallocateNestedVectors(DoubleVectorAllocator* self, DoubleVector* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
@@ -1232,11 +1232,11 @@ internal partial class Module1
 	/// <summary>
 	/// Does nothing: these elements need no teardown.
 	/// </summary>
-	internal static unsafe void DestroyPlainRange(dg* self, ep* _First, ep* _Last)
+	internal static unsafe void DestroyPlainRange(PointVector* self, Point* _First, Point* _Last)
 	{
 	}
 
-	internal static unsafe void DeallocatePlainItems(eq* self, ep* _Ptr, uint count)
+	internal static unsafe void DeallocatePlainItems(PointAllocator* self, Point* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
@@ -1244,33 +1244,33 @@ internal partial class Module1
 	/// <summary>
 	/// The previous link is at offset 4, just after next.
 	/// </summary>
-	internal static unsafe ee._Node** ListPreviousNode(ee._Node* _Pnode)
+	internal static unsafe StringListNode._Node** ListPreviousNode(StringListNode._Node* _Pnode)
 	{
-		return (ee._Node**)((IntPtr)(void*)_Pnode + 4);
+		return (StringListNode._Node**)((IntPtr)(void*)_Pnode + 4);
 	}
 
-	internal static unsafe ad* ListNodeValue(ee._Node* _Pnode)
+	internal static unsafe NarrowString* ListNodeValue(StringListNode._Node* _Pnode)
 	{
-		return (ad*)((IntPtr)(void*)_Pnode + 8);
+		return (NarrowString*)((IntPtr)(void*)_Pnode + 8);
 	}
 
-	internal static unsafe void DeallocateListNode(es* self, ee._Node* _Ptr, uint count)
+	internal static unsafe void DeallocateListNode(StringListNodeAllocator* self, StringListNode._Node* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
 
-	internal static unsafe av* ConstructListConstIterator(av* result, ee._Node* _Pnode, ed* _Plist)
+	internal static unsafe StringListConstIterator* ConstructListConstIterator(StringListConstIterator* result, StringListNode._Node* _Pnode, StringListValue* _Plist)
 	{
 		*(void**)result = _Pnode;
 		return result;
 	}
 
-	internal static unsafe ee._Node* ListIteratorNode(et* self)
+	internal static unsafe StringListNode._Node* ListIteratorNode(StringListUncheckedConstIterator* self)
 	{
-		return (ee._Node*)(*(int*)self);
+		return (StringListNode._Node*)(*(int*)self);
 	}
 
-	internal static unsafe uint StringMaxSize(ad* self)
+	internal static unsafe uint StringMaxSize(NarrowString* self)
 	{
 		return 4294967294u;
 	}
@@ -1279,7 +1279,7 @@ internal partial class Module1
 	/// Null gives false. Otherwise true only for an address in [text, text + length), so the
 	/// terminator's own position counts as outside.
 	/// </summary>
-	internal static unsafe bool StringContainsPointer(ad* self, sbyte* _Ptr)
+	internal static unsafe bool StringContainsPointer(NarrowString* self, sbyte* _Ptr)
 	{
 		if (_Ptr != null)
 		{
@@ -1312,7 +1312,7 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe uint WideStringMaxSize(cb* self)
+	internal static unsafe uint WideStringMaxSize(WideString* self)
 	{
 		return 2147483646u;
 	}
@@ -1320,12 +1320,12 @@ internal partial class Module1
 	/// <summary>
 	/// Passes the count to AllocateStringArray with a second argument of 0.
 	/// </summary>
-	internal static unsafe ad* AllocateStrings(dp* self, uint _Count)
+	internal static unsafe NarrowString* AllocateStrings(StringAllocator* self, uint _Count)
 	{
 		return AllocateStringArray(_Count, 0);
 	}
 
-	internal static unsafe uint StringAllocatorMaxSize(dp* self)
+	internal static unsafe uint StringAllocatorMaxSize(StringAllocator* self)
 	{
 		return 153391689u;
 	}
@@ -1334,93 +1334,93 @@ internal partial class Module1
 	/// The head node, whose pointer is kept at offset 4, stores leftmost in its left slot, root in
 	/// its parent slot and rightmost in its right slot.
 	/// </summary>
-	internal static unsafe eh._Node** TreeLeftmost(dc* self)
+	internal static unsafe ParameterTreeNode._Node** TreeLeftmost(ParameterTree* self)
 	{
-		return (eh._Node**)(*(int*)((IntPtr)(void*)self + 4));
+		return (ParameterTreeNode._Node**)(*(int*)((IntPtr)(void*)self + 4));
 	}
 
-	internal static unsafe et* ConstructListNodeIterator(et* result, ee._Node* _Pnode, ed* _Plist)
-	{
-		*(void**)result = _Pnode;
-		return result;
-	}
-
-	internal static unsafe ef* ConstructTreeIterator(ef* result, eh._Node* _Pnode, dy* _Plist)
+	internal static unsafe StringListUncheckedConstIterator* ConstructListNodeIterator(StringListUncheckedConstIterator* result, StringListNode._Node* _Pnode, StringListValue* _Plist)
 	{
 		*(void**)result = _Pnode;
 		return result;
 	}
 
-	internal static unsafe bool TreeIteratorsEqual(aw* self, aw* _Right)
+	internal static unsafe ParameterTreeIterator* ConstructTreeIterator(ParameterTreeIterator* result, ParameterTreeNode._Node* _Pnode, ParameterTreeValue* _Plist)
+	{
+		*(void**)result = _Pnode;
+		return result;
+	}
+
+	internal static unsafe bool TreeIteratorsEqual(ParameterTreeConstIterator* self, ParameterTreeConstIterator* _Right)
 	{
 		return *(int*)self == *(int*)_Right;
 	}
 
-	internal static unsafe bool TreeIteratorsDiffer(aw* self, aw* _Right)
+	internal static unsafe bool TreeIteratorsDiffer(ParameterTreeConstIterator* self, ParameterTreeConstIterator* _Right)
 	{
 		return *(int*)self != *(int*)_Right;
 	}
 
-	internal static unsafe uint CharAllocatorMaxSize(dk* self)
+	internal static unsafe uint CharAllocatorMaxSize(CharAllocator* self)
 	{
 		return uint.MaxValue;
 	}
 
-	internal static unsafe char* AllocateWideChars(dm* self, uint _Count)
+	internal static unsafe char* AllocateWideChars(WideCharAllocator* self, uint _Count)
 	{
 		return AllocateWideCharArray(_Count, 0);
 	}
 
-	internal static unsafe uint WideCharAllocatorMaxSize(dm* self)
+	internal static unsafe uint WideCharAllocatorMaxSize(WideCharAllocator* self)
 	{
 		return 2147483647u;
 	}
 
-	internal static unsafe eh._Node** TreeRightmost(dc* self)
+	internal static unsafe ParameterTreeNode._Node** TreeRightmost(ParameterTree* self)
 	{
-		return (eh._Node**)(*(int*)((IntPtr)(void*)self + 4) + 8);
+		return (ParameterTreeNode._Node**)(*(int*)((IntPtr)(void*)self + 4) + 8);
 	}
 
-	internal static unsafe eh._Node** TreeRoot(dc* self)
+	internal static unsafe ParameterTreeNode._Node** TreeRoot(ParameterTree* self)
 	{
-		return (eh._Node**)(*(int*)((IntPtr)(void*)self + 4) + 4);
+		return (ParameterTreeNode._Node**)(*(int*)((IntPtr)(void*)self + 4) + 4);
 	}
 
 	/// <summary>
 	/// A node holds left, parent and right at 0, 4 and 8 and the value from offset 16; the colour
 	/// byte is at 288 and the nil flag at 289.
 	/// </summary>
-	internal static unsafe sbyte* TreeNodeColor(eh._Node* _Pnode)
+	internal static unsafe sbyte* TreeNodeColor(ParameterTreeNode._Node* _Pnode)
 	{
 		return (sbyte*)((IntPtr)(void*)_Pnode + 288);
 	}
 
-	internal static unsafe sbyte* TreeNodeIsNil(eh._Node* _Pnode)
+	internal static unsafe sbyte* TreeNodeIsNil(ParameterTreeNode._Node* _Pnode)
 	{
 		return (sbyte*)((IntPtr)(void*)_Pnode + 289);
 	}
 
-	internal static unsafe eh._Node** TreeNodeLeft(eh._Node* _Pnode)
+	internal static unsafe ParameterTreeNode._Node** TreeNodeLeft(ParameterTreeNode._Node* _Pnode)
 	{
-		return (eh._Node**)_Pnode;
+		return (ParameterTreeNode._Node**)_Pnode;
 	}
 
-	internal static unsafe eh._Node** TreeNodeParent(eh._Node* _Pnode)
+	internal static unsafe ParameterTreeNode._Node** TreeNodeParent(ParameterTreeNode._Node* _Pnode)
 	{
-		return (eh._Node**)((IntPtr)(void*)_Pnode + 4);
+		return (ParameterTreeNode._Node**)((IntPtr)(void*)_Pnode + 4);
 	}
 
-	internal static unsafe eh._Node** TreeNodeRight(eh._Node* _Pnode)
+	internal static unsafe ParameterTreeNode._Node** TreeNodeRight(ParameterTreeNode._Node* _Pnode)
 	{
-		return (eh._Node**)((IntPtr)(void*)_Pnode + 8);
+		return (ParameterTreeNode._Node**)((IntPtr)(void*)_Pnode + 8);
 	}
 
-	internal static unsafe eu* TreeNodeValue(eh._Node* _Pnode)
+	internal static unsafe ParameterTreePair* TreeNodeValue(ParameterTreeNode._Node* _Pnode)
 	{
-		return (eu*)((IntPtr)(void*)_Pnode + 16);
+		return (ParameterTreePair*)((IntPtr)(void*)_Pnode + 16);
 	}
 
-	internal static unsafe aw* ConstructTreeConstIterator(aw* result, eh._Node* _Pnode, dy* _Plist)
+	internal static unsafe ParameterTreeConstIterator* ConstructTreeConstIterator(ParameterTreeConstIterator* result, ParameterTreeNode._Node* _Pnode, ParameterTreeValue* _Plist)
 	{
 		*(void**)result = _Pnode;
 		return result;
@@ -1429,9 +1429,9 @@ internal partial class Module1
 	/// <summary>
 	/// Setup is left to InitIterator, then self is returned.
 	/// </summary>
-	internal static unsafe aw* ConstructTreeIteratorDefault(aw* self)
+	internal static unsafe ParameterTreeConstIterator* ConstructTreeIteratorDefault(ParameterTreeConstIterator* self)
 	{
-		InitIterator((ev*)self);
+		InitIterator((ParameterTreeUncheckedConstIterator*)self);
 		return self;
 	}
 }

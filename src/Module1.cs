@@ -275,40 +275,40 @@ internal partial class Module1
 	internal static unsafe extern int IosSetFlags(std.ios_base* p0, int p1, int p2);
 
 	/// <summary>
-	/// Runs the destructor of the std.ci object at p0 without freeing its memory. It must only
+	/// Runs the destructor of the std.streambuf object at p0 without freeing its memory. It must only
 	/// follow a matching construction of that object, such as StreambufConstruct.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void StreambufDestroy(std.ci* p0);
+	internal static unsafe extern void StreambufDestroy(std.streambuf* p0);
 
 	/// <summary>
-	/// Destroys the std.cq object at p0 in place and leaves the storage to its owner. It is the
+	/// Destroys the std.ios object at p0 in place and leaves the storage to its owner. It is the
 	/// counterpart of IosConstruct.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void IosDestroy(std.cq* p0);
+	internal static unsafe extern void IosDestroy(std.ios* p0);
 
 	/// <summary>
-	/// The int carries state bits for the std.cq object at p0. The trailing bool is marshalled as a
+	/// The int carries state bits for the std.ios object at p0. The trailing bool is marshalled as a
 	/// single byte, as are the bool returns in this class.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void IosSetState(std.cq* p0, int p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2);
+	internal static unsafe extern void IosSetState(std.ios* p0, int p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2);
 
 	/// <summary>
-	/// Formats the int p1 into the std.cs object p0 and returns p0, so callers can chain several
+	/// Formats the int p1 into the std.ostream object p0 and returns p0, so callers can chain several
 	/// writes on the same object.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.cs* OstreamWrite(std.cs* p0, int p1);
+	internal static unsafe extern std.ostream* OstreamWrite(std.ostream* p0, int p1);
 
 	/// <summary>
 	/// Double overload of the same chain. The precision set through IosPrecision decides how many
@@ -317,15 +317,15 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.cs* OstreamWrite(std.cs* p0, double p1);
+	internal static unsafe extern std.ostream* OstreamWrite(std.ostream* p0, double p1);
 
 	/// <summary>
-	/// Tears down the std.bx object at p0. It pairs with IstreamConstruct on the same storage.
+	/// Tears down the std.istream object at p0. It pairs with IstreamConstruct on the same storage.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void IstreamDestroy(std.bx* p0);
+	internal static unsafe extern void IstreamDestroy(std.istream* p0);
 
 	/// <summary>
 	/// Reads up to p2 bytes into buffer p1 and returns p0. The count is a 64-bit long, and the
@@ -335,7 +335,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.bx* IstreamRead(std.bx* p0, sbyte* p1, long p2);
+	internal static unsafe extern std.istream* IstreamRead(std.istream* p0, sbyte* p1, long p2);
 
 	/// <summary>
 	/// Moves the read position by offset p1 relative to the direction p2 (start, current or end)
@@ -344,24 +344,24 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.bx* IstreamSeek(std.bx* p0, long p1, int p2);
+	internal static unsafe extern std.istream* IstreamSeek(std.istream* p0, long p1, int p2);
 
 	/// <summary>
-	/// Writes the current read position into the caller-supplied std.cz slot at p1 and returns p1.
+	/// Writes the current read position into the caller-supplied std.fpos slot at p1 and returns p1.
 	/// This is the usual way a native structure result comes back through a pointer.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.cz* IstreamTell(std.bx* p0, std.cz* p1);
+	internal static unsafe extern std.fpos* IstreamTell(std.istream* p0, std.fpos* p1);
 
 	/// <summary>
-	/// Destroys the std.cx object at p0 that IostreamConstruct built.
+	/// Destroys the std.iostream object at p0 that IostreamConstruct built.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void IostreamDestroy(std.cx* p0);
+	internal static unsafe extern void IostreamDestroy(std.iostream* p0);
 
 	/// <summary>
 	/// Converts external characters to internal ones. p1 is the conversion state, p2 to p3 the
@@ -373,7 +373,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern int CodecvtIn(std.ch* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
+	internal static unsafe extern int CodecvtIn(std.codecvt* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
 
 	/// <summary>
 	/// Mirror of CodecvtIn for the internal-to-external direction, with the same argument order and
@@ -383,7 +383,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern int CodecvtOut(std.ch* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
+	internal static unsafe extern int CodecvtOut(std.codecvt* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
 
 	/// <summary>
 	/// Returns the first character of the get area. The get pointers always satisfy begin &lt;=
@@ -392,7 +392,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte* StreambufGetBegin(std.ci* p0);
+	internal static unsafe extern sbyte* StreambufGetBegin(std.streambuf* p0);
 
 	/// <summary>
 	/// Returns the position the next read will take. The distance from here to StreambufGetEnd is
@@ -401,7 +401,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte* StreambufGetNext(std.ci* p0);
+	internal static unsafe extern sbyte* StreambufGetNext(std.streambuf* p0);
 
 	/// <summary>
 	/// Returns one past the last readable character of the get area, the bound used with
@@ -410,7 +410,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte* StreambufGetEnd(std.ci* p0);
+	internal static unsafe extern sbyte* StreambufGetEnd(std.streambuf* p0);
 
 	/// <summary>
 	/// Returns the start of the put area. The put pointers keep the same begin &lt;= next &lt;= end
@@ -419,7 +419,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte* StreambufPutBegin(std.ci* p0);
+	internal static unsafe extern sbyte* StreambufPutBegin(std.streambuf* p0);
 
 	/// <summary>
 	/// Returns where the next written character will be stored. Next minus begin is how many
@@ -428,7 +428,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte* StreambufPutNext(std.ci* p0);
+	internal static unsafe extern sbyte* StreambufPutNext(std.streambuf* p0);
 
 	/// <summary>
 	/// Advances the read position by p1 characters without reading them. p1 must not carry it past
@@ -437,7 +437,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void StreambufGetBump(std.ci* p0, int p1);
+	internal static unsafe extern void StreambufGetBump(std.streambuf* p0, int p1);
 
 	/// <summary>
 	/// Sets the get area to begin p1, next p2 and end p3, in that order, and p1 &lt;= p2 &lt;= p3
@@ -447,7 +447,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void StreambufSetGet(std.ci* p0, sbyte* p1, sbyte* p2, sbyte* p3);
+	internal static unsafe extern void StreambufSetGet(std.streambuf* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
 	/// <summary>
 	/// Returns one past the last writable slot of the put area. When next equals this value the
@@ -456,7 +456,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte* StreambufPutEnd(std.ci* p0);
+	internal static unsafe extern sbyte* StreambufPutEnd(std.streambuf* p0);
 
 	/// <summary>
 	/// Steps the read position back by one and returns a char pointer. It is valid only while next
@@ -465,7 +465,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte* StreambufGetDecrement(std.ci* p0);
+	internal static unsafe extern sbyte* StreambufGetDecrement(std.streambuf* p0);
 
 	/// <summary>
 	/// Steps the read position forward by one and returns a char pointer. It is valid only while
@@ -474,7 +474,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte* StreambufGetIncrement(std.ci* p0);
+	internal static unsafe extern sbyte* StreambufGetIncrement(std.streambuf* p0);
 
 	/// <summary>
 	/// Advances the write position by p1 once the caller has stored that many characters directly
@@ -483,7 +483,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void StreambufPutBump(std.ci* p0, int p1);
+	internal static unsafe extern void StreambufPutBump(std.streambuf* p0, int p1);
 
 	/// <summary>
 	/// Sets the put area to begin p1 and end p2 and places next at p1, so the area starts empty.
@@ -491,7 +491,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void StreambufSetPut(std.ci* p0, sbyte* p1, sbyte* p2);
+	internal static unsafe extern void StreambufSetPut(std.streambuf* p0, sbyte* p1, sbyte* p2);
 
 	/// <summary>
 	/// Three-pointer overload that gives begin p1, next p2 and end p3 explicitly. It restores a put
@@ -500,7 +500,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void StreambufSetPut(std.ci* p0, sbyte* p1, sbyte* p2, sbyte* p3);
+	internal static unsafe extern void StreambufSetPut(std.streambuf* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
 	/// <summary>
 	/// Steps the write position forward by one and returns a char pointer. It is valid only while
@@ -509,35 +509,35 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte* StreambufPutIncrement(std.ci* p0);
+	internal static unsafe extern sbyte* StreambufPutIncrement(std.streambuf* p0);
 
 	/// <summary>
-	/// Runs the constructor of the std.cq object in the storage at p0 and returns p0. The storage
+	/// Runs the constructor of the std.ios object in the storage at p0 and returns p0. The storage
 	/// must stay in place until IosDestroy has run on it.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.cq* IosConstruct(std.cq* p0);
+	internal static unsafe extern std.ios* IosConstruct(std.ios* p0);
 
 	/// <summary>
-	/// Builds the std.bx object at p0 over the std.ci object p1 and returns p0. The bool is
+	/// Builds the std.istream object at p0 over the std.streambuf object p1 and returns p0. The bool is
 	/// marshalled as one byte. p1 is passed by pointer, so keeping it alive for as long as p0 is
 	/// used stays with the caller.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.bx* IstreamConstruct(std.bx* p0, std.ci* p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, int p3);
+	internal static unsafe extern std.istream* IstreamConstruct(std.istream* p0, std.streambuf* p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, int p3);
 
 	/// <summary>
-	/// Builds the std.cx object at p0 around the std.ci object p1 and returns p0. As with
+	/// Builds the std.iostream object at p0 around the std.streambuf object p1 and returns p0. As with
 	/// IstreamConstruct, p1 travels by pointer and its lifetime remains the caller's duty.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.cx* IostreamConstruct(std.cx* p0, std.ci* p1, int p2);
+	internal static unsafe extern std.iostream* IostreamConstruct(std.iostream* p0, std.streambuf* p1, int p2);
 
 	/// <summary>
 	/// Writes into p2 to p3 whatever characters bring state p1 back to its initial shift state and
@@ -547,16 +547,16 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern int CodecvtUnshift(std.ch* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4);
+	internal static unsafe extern int CodecvtUnshift(std.codecvt* p0, int* p1, sbyte* p2, sbyte* p3, sbyte** p4);
 
 	/// <summary>
-	/// Constructs the std.ci object at p0 in place and returns p0. Its get and put areas can
+	/// Constructs the std.streambuf object at p0 in place and returns p0. Its get and put areas can
 	/// afterwards be set through StreambufSetGet and StreambufSetPut.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.ci* StreambufConstruct(std.ci* p0);
+	internal static unsafe extern std.streambuf* StreambufConstruct(std.streambuf* p0);
 
 	/// <summary>
 	/// Writes the locale of p0 into the caller-provided slot p1 and returns p1, the usual shape of
@@ -565,26 +565,26 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.locale* StreambufGetLocale(std.ci* p0, std.locale* p1);
+	internal static unsafe extern std.locale* StreambufGetLocale(std.streambuf* p0, std.locale* p1);
 
 	/// <summary>
-	/// One-argument form of StreambufInit, taking only the std.ci object itself and acting on that
+	/// One-argument form of StreambufInit, taking only the std.streambuf object itself and acting on that
 	/// object's own pointer state.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void StreambufInit(std.ci* p0);
+	internal static unsafe extern void StreambufInit(std.streambuf* p0);
 
 	/// <summary>
-	/// Seven-argument overload that hands the std.ci object six caller-owned slots: three char**
+	/// Seven-argument overload that hands the std.streambuf object six caller-owned slots: three char**
 	/// and an int*, then two more char** and an int*. Passing addresses lets the native side read
 	/// and update those slots directly, so they must stay valid while the object depends on them.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void StreambufInit(std.ci* p0, sbyte** p1, sbyte** p2, int* p3, sbyte** p4, sbyte** p5, int* p6);
+	internal static unsafe extern void StreambufInit(std.streambuf* p0, sbyte** p1, sbyte** p2, int* p3, sbyte** p4, sbyte** p5, int* p6);
 
 	/// <summary>
 	/// Cdecl free function with a facet** out slot and a locale pointer. It returns a uint category
@@ -975,12 +975,12 @@ internal partial class Module1
 	internal static unsafe extern long IosWidth(std.ios_base* p0, long p1);
 
 	/// <summary>
-	/// Returns the std.ci object that the std.cq object at p0 reads and writes through.
+	/// Returns the std.streambuf object that the std.ios object at p0 reads and writes through.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.ci* IosStreambuf(std.cq* p0);
+	internal static unsafe extern std.streambuf* IosStreambuf(std.ios* p0);
 
 	/// <summary>
 	/// Pushes the pending output of p0 to its destination and returns p0 for chaining.
@@ -988,7 +988,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.cs* OstreamFlush(std.cs* p0);
+	internal static unsafe extern std.ostream* OstreamFlush(std.ostream* p0);
 
 	/// <summary>
 	/// Writes one character and returns it as an int, or -1 (EOF) when it cannot be stored.
@@ -996,7 +996,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern int StreambufPutChar(std.ci* p0, sbyte p1);
+	internal static unsafe extern int StreambufPutChar(std.streambuf* p0, sbyte p1);
 
 	/// <summary>
 	/// Returns the character used to pad output up to the width, a space unless it was changed.
@@ -1004,16 +1004,16 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte IosFill(std.cq* p0);
+	internal static unsafe extern sbyte IosFill(std.ios* p0);
 
 	/// <summary>
-	/// Returns the tied std.cs object, or null when there is none. A tied object is flushed before
+	/// Returns the tied std.ostream object, or null when there is none. A tied object is flushed before
 	/// input on this one.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.cs* IosTie(std.cq* p0);
+	internal static unsafe extern std.ostream* IosTie(std.ios* p0);
 
 	/// <summary>
 	/// Runs after an output operation on p0 to complete it, such as flushing when the object is set
@@ -1022,7 +1022,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern void OstreamSuffix(std.cs* p0);
+	internal static unsafe extern void OstreamSuffix(std.ostream* p0);
 
 	/// <summary>
 	/// Writes p2 characters from p1 and returns the count accepted. A result below p2 means the
@@ -1031,7 +1031,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern long StreambufPutString(std.ci* p0, sbyte* p1, long p2);
+	internal static unsafe extern long StreambufPutString(std.streambuf* p0, sbyte* p1, long p2);
 
 	/// <summary>
 	/// Runs p0 through the command interpreter and waits for it, returning the command's status or
@@ -1179,7 +1179,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern int StreambufGetChar(std.ci* p0);
+	internal static unsafe extern int StreambufGetChar(std.streambuf* p0);
 
 	/// <summary>
 	/// Returns the current character and moves past it, or -1 when the input is exhausted.
@@ -1187,7 +1187,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern int StreambufBumpChar(std.ci* p0);
+	internal static unsafe extern int StreambufBumpChar(std.streambuf* p0);
 
 	/// <summary>
 	/// Moves one position forward first and then returns the new current character, or -1 at the
@@ -1196,7 +1196,7 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern int StreambufNextChar(std.ci* p0);
+	internal static unsafe extern int StreambufNextChar(std.streambuf* p0);
 
 	/// <summary>
 	/// Runs before an input operation on p0 and returns a one-byte bool that is true when input may
@@ -1206,16 +1206,16 @@ internal partial class Module1
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern bool IstreamPrefix(std.bx* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
+	internal static unsafe extern bool IstreamPrefix(std.istream* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
 
 	/// <summary>
-	/// Converts the narrow character p1 using the std.cq object's locale and returns the converted
+	/// Converts the narrow character p1 using the std.ios object's locale and returns the converted
 	/// character.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern sbyte IosWiden(std.cq* p0, sbyte p1);
+	internal static unsafe extern sbyte IosWiden(std.ios* p0, sbyte p1);
 
 	/// <summary>
 	/// Opens path p1 with a mode string p2 such as "rb" and stores the stream in *p0. It returns 0
@@ -1268,13 +1268,13 @@ internal partial class Module1
 	internal static unsafe extern long IosPrecision(std.ios_base* p0, long p1);
 
 	/// <summary>
-	/// Overload that takes a std.ci pointer as the thing to write into p0 and returns p0 for
+	/// Overload that takes a std.streambuf pointer as the thing to write into p0 and returns p0 for
 	/// chaining.
 	/// </summary>
 	[System.Runtime.InteropServices.DllImportAttribute("MSVCP100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	internal static unsafe extern std.cs* OstreamWrite(std.cs* p0, std.ci* p1);
+	internal static unsafe extern std.ostream* OstreamWrite(std.ostream* p0, std.streambuf* p1);
 
 	/// <summary>
 	/// Converts the leading numeric text to a double with no error reporting. "abc" gives 0.0, the
@@ -1419,11 +1419,11 @@ internal partial class Module1
 	internal static int Initialized;
 
 	/// <summary>
-	/// One of four b.Progress.State fields, each tracking its own stage of start-up, so one stage's
+	/// One of four CrtImplementationDetails.Progress.State fields, each tracking its own stage of start-up, so one stage's
 	/// progress is kept apart from another's.
 	/// </summary>
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static b.Progress.State InitializedVtables;
+	internal static CrtImplementationDetails.Progress.State InitializedVtables;
 
 	/// <summary>
 	/// A bool kept at a fixed address, stored in the CLR as one byte, which is the width native
@@ -1437,7 +1437,7 @@ internal partial class Module1
 	/// per-domain stages.
 	/// </summary>
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static b.Progress.State InitializedNative;
+	internal static CrtImplementationDetails.Progress.State InitializedNative;
 
 	/// <summary>
 	/// Int counterpart of Initialized, held at a fixed address like the rest of the start-up state.
@@ -1450,13 +1450,13 @@ internal partial class Module1
 	/// that reads this address.
 	/// </summary>
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static b.Progress.State InitializedPerProcess;
+	internal static CrtImplementationDetails.Progress.State InitializedPerProcess;
 
 	/// <summary>
 	/// Progress field for the per-application-domain stage, kept apart from the per-process one.
 	/// </summary>
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static b.Progress.State InitializedPerAppDomain;
+	internal static CrtImplementationDetails.Progress.State InitializedPerAppDomain;
 
 	/// <summary>
 	/// A std._Fac_tidy_reg_t value held at a fixed address, so the native facet bookkeeping can

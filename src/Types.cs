@@ -26,7 +26,7 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct LoadFromFileDataType { }
 /// <summary>Tag: name (0), content (28), depth (56), offset of its content in the text (60).</summary>
 [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct XmlTag { }
-/// <summary>Parser: the list of tags read (std.lb).</summary>
+/// <summary>Parser: the list of tags read (std.TagList).</summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct XmlParser { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct TModuleManager { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct TUIManager { }
@@ -34,7 +34,7 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct TModuleDefinitionSingleton { }
 [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct SyncLockObject { }
 /// <summary>Value guarded by a lock: the double (0) and the lock (8).</summary>
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct pi { }
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct LockedValue { }
 /// <summary>Piecewise linear function: a vector of (x, y) points.</summary>
 [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct SimpleFunction { }
 [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct FiveDoubles { }
@@ -44,7 +44,7 @@ internal static class MultiThreading
     /// <summary>Vector of thread handles.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct HandleList { }
 }
-internal static class b
+internal static class CrtImplementationDetails
 {
     internal static class Progress
     {
@@ -68,105 +68,105 @@ internal static class b
 namespace std
 {
     // Strings: text or heap pointer (0), length (16), capacity (20).
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct ad { }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct cb { }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct me { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct NarrowString { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct WideString { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct ParameterNameString { }
     // Vectors: first (0), last (4), end of storage (8), allocator (12).
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct db { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dd { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct de { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct df { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dg { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct em { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct kj { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dx { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dz { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ea { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct eb { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ec { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct iz { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ja { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct jc { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct km { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ep { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct kn { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jb { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jo { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct StringVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ParameterVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct GroupVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ColumnVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct PointVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct DoubleVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct LoadDataVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct StringVectorValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ParameterVectorValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct GroupVectorValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ColumnVectorValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct PointVectorValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct PointerVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct PairVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct IntVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct LoadDataVectorValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct Point { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct DoublePair { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct IntUIntPair { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct UIntPair { }
     // Lists: head node (0), size (4); nodes: next (0), previous (4), value (8).
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dh { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ed { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct lb { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct lj { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct lk { [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct _Node { } }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ee { [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct _Node { } }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringList { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringListValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TagList { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TagListValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TagListNode { [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct _Node { } }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringListNode { [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct _Node { } }
     // Trees: comparator (0), head node (4), size (8); nodes: left (0), parent (4), right (8).
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cf { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct dc { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct dy { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct eh { [StructLayout(LayoutKind.Sequential, Size = 292)] internal struct _Node { } }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct md { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct mg { }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct mf { }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct mj { }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct mk { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct mp { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct mo { [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct _Node { } }
-    [StructLayout(LayoutKind.Sequential, Size = 60)] internal struct mi { }
-    [StructLayout(LayoutKind.Sequential, Size = 272)] internal struct eu { }
-    [StructLayout(LayoutKind.Sequential, Size = 272)] internal struct hm { }
-    [StructLayout(LayoutKind.Sequential, Size = 292)] internal struct hj { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ParameterMap { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ParameterTree { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ParameterTreeValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ParameterTreeNode { [StructLayout(LayoutKind.Sequential, Size = 292)] internal struct _Node { } }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VariableMap { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VariableTree { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct VariableTreeString { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct VariableTextString { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct VariableKeyString { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VariableTreeValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VariableTreeNode { [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct _Node { } }
+    [StructLayout(LayoutKind.Sequential, Size = 60)] internal struct VariableTreePair { }
+    [StructLayout(LayoutKind.Sequential, Size = 272)] internal struct ParameterTreePair { }
+    [StructLayout(LayoutKind.Sequential, Size = 272)] internal struct ParameterMapPair { }
+    [StructLayout(LayoutKind.Sequential, Size = 292)] internal struct ParameterMapNode { }
     // Iterators: one node or element pointer, kept 8 bytes long.
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct au { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct av { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aw { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ef { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct et { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ev { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ix { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iy { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jj { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jn { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct kd { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ke { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct kf { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct kg { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct kh { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ki { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct kx { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ky { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct kz { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct la { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct lc { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ld { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct le { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct li { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct lm { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct mb { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct mh { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct mq { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringListIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringListConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ParameterTreeConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ParameterTreeIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringListUncheckedConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ParameterTreeUncheckedConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PointerVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PairVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PointerVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PairVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ColumnVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PointVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ColumnVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct DoubleVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PointVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct DoubleVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TagListConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ParameterVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GroupVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TagListIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ParameterVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GroupVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TagListUncheckedConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct VariableTreeConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct VariableTreeIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct VariableTreeUncheckedConstIterator { }
     // Allocators, comparators and tags hold no state.
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dk { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dm { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dp { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dt { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dw { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eg { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ei { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ek { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct en { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eq { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct es { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct fb { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct jd { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct jf { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct jh { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct kk { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct lf { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ll { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct mc { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ml { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct mr { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bq { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct CharAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct WideCharAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct WideStringValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ParameterTreeNodeAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ParameterAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct GroupAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct DoubleVectorAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct PointAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringListNodeAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct DoubleAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct PointerAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct PairAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct IntAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct LoadDataAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct TagAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct TagListNodeAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ParameterNameLess { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct VariableTreePairAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct VariableTreeNodeAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct EmptyValue { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct _Nonscalar_ptr_iterator_tag { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct _Scalar_ptr_iterator_tag { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct forward_iterator_tag { }
@@ -194,12 +194,12 @@ namespace std
         [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct failure { }
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct codecvt_base { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ch { }
-    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct ci { }
-    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct cq { }
-    [StructLayout(LayoutKind.Sequential, Size = 88)] internal struct bx { }
-    [StructLayout(LayoutKind.Sequential, Size = 80)] internal struct cs { }
-    [StructLayout(LayoutKind.Sequential, Size = 96)] internal struct cx { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct cz { }
-    [StructLayout(LayoutKind.Sequential, Size = 176)] internal struct io { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct codecvt { }
+    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct streambuf { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct ios { }
+    [StructLayout(LayoutKind.Sequential, Size = 88)] internal struct istream { }
+    [StructLayout(LayoutKind.Sequential, Size = 80)] internal struct ostream { }
+    [StructLayout(LayoutKind.Sequential, Size = 96)] internal struct iostream { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fpos { }
+    [StructLayout(LayoutKind.Sequential, Size = 176)] internal struct ifstream { }
 }

@@ -1,12 +1,12 @@
 internal partial class Module1
 {
-    [global::System.Runtime.CompilerServices.SpecialName]internal static unsafe std.ei*
-    CopyParameterAllocator(std.ei* self, std.ei* other)
+    [global::System.Runtime.CompilerServices.SpecialName]internal static unsafe std.ParameterAllocator*
+    CopyParameterAllocator(std.ParameterAllocator* self, std.ParameterAllocator* other)
     {
         return self;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    GroupVectorContains(std.de* self, TModuleDefinition.TGroup* _Ptr)
+    GroupVectorContains(std.GroupVector* self, TModuleDefinition.TGroup* _Ptr)
     {
         int inside;
         if ((uint)_Ptr >= *((uint*)self + 1u) || *(uint*)self > (uint)_Ptr) {
@@ -18,79 +18,79 @@ internal partial class Module1
         return (byte)inside != 0;
     }
     internal static unsafe void
-    OrphanGroupRange(std.de* self, TModuleDefinition.TGroup* first, TModuleDefinition.TGroup* last)
+    OrphanGroupRange(std.GroupVector* self, TModuleDefinition.TGroup* first, TModuleDefinition.TGroup* last)
     {
     }
-    internal static unsafe std.ea*
-    InitGroupVectorValue(std.ea* self, std.ek* _Al)
+    internal static unsafe std.GroupVectorValue*
+    InitGroupVectorValue(std.GroupVectorValue* self, std.GroupAllocator* _Al)
     {
         *(int*)self = 0;
         *((int*)self + 1u) = 0;
         *((int*)self + 2u) = 0;
         return self;
     }
-    internal static unsafe std.ek*
-    InitGroupAllocator(std.ek* self)
+    internal static unsafe std.GroupAllocator*
+    InitGroupAllocator(std.GroupAllocator* self)
     {
         return self;
     }
-    [global::System.Runtime.CompilerServices.SpecialName]internal static unsafe std.ek*
-    CopyGroupAllocator(std.ek* self, std.ek* other)
+    [global::System.Runtime.CompilerServices.SpecialName]internal static unsafe std.GroupAllocator*
+    CopyGroupAllocator(std.GroupAllocator* self, std.GroupAllocator* other)
     {
         return self;
     }
-    internal static unsafe std.ld*
-    ConstructParameterIterator(std.ld* self, TParameter* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.ParameterVectorIterator*
+    ConstructParameterIterator(std.ParameterVectorIterator* self, TParameter* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;
     }
-    internal static unsafe std.ld*
-    IncrementParameterIterator(std.ld* self)
+    internal static unsafe std.ParameterVectorIterator*
+    IncrementParameterIterator(std.ParameterVectorIterator* self)
     {
         *(int*)self += 240;
         return self;
     }
-    internal static unsafe std.kz*
-    InitParameterConstIterator(std.kz* self)
+    internal static unsafe std.ParameterVectorConstIterator*
+    InitParameterConstIterator(std.ParameterVectorConstIterator* self)
     {
         *(int*)self = 0;
         return self;
     }
     internal static unsafe TParameter*
-    ParameterConstIteratorValue(std.kz* self)
+    ParameterConstIteratorValue(std.ParameterVectorConstIterator* self)
     {
         return (TParameter*)*(int*)self;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    ParameterIteratorsEqual(std.kz* self, std.kz* _Right)
+    ParameterIteratorsEqual(std.ParameterVectorConstIterator* self, std.ParameterVectorConstIterator* _Right)
     {
         return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
     }
-    internal static unsafe std.le*
-    ConstructGroupIterator(std.le* self, TModuleDefinition.TGroup* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.GroupVectorIterator*
+    ConstructGroupIterator(std.GroupVectorIterator* self, TModuleDefinition.TGroup* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;
     }
-    internal static unsafe std.le*
-    IncrementGroupIterator(std.le* self)
+    internal static unsafe std.GroupVectorIterator*
+    IncrementGroupIterator(std.GroupVectorIterator* self)
     {
         *(int*)self += 56;
         return self;
     }
     internal static unsafe TModuleDefinition.TGroup*
-    GroupConstIteratorValue(std.la* self)
+    GroupConstIteratorValue(std.GroupVectorConstIterator* self)
     {
         return (TModuleDefinition.TGroup*)*(int*)self;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    GroupIteratorsEqual(std.la* self, std.la* _Right)
+    GroupIteratorsEqual(std.GroupVectorConstIterator* self, std.GroupVectorConstIterator* _Right)
     {
         return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    IsMapValueFieldSet(std.hm* self)
+    IsMapValueFieldSet(std.ParameterMapPair* self)
     {
         int isSet;
         if (*((int*)self + 21u) == 0) {
@@ -101,59 +101,59 @@ internal partial class Module1
         }
         return (byte)isSet != 0;
     }
-    internal static unsafe std.lc*
-    ConstructTagIterator(std.lc* self, std.lk._Node* _Pnode, std.lj* _Plist)
+    internal static unsafe std.TagListIterator*
+    ConstructTagIterator(std.TagListIterator* self, std.TagListNode._Node* _Pnode, std.TagListValue* _Plist)
     {
         *(int*)self = (int)_Pnode;
         return self;
     }
     internal static unsafe XmlTag*
-    TagConstIteratorValue(std.ky* self)
+    TagConstIteratorValue(std.TagListConstIterator* self)
     {
         return (XmlTag*)(*(int*)self + 8);
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    TagIteratorsEqual(std.ky* self, std.ky* _Right)
+    TagIteratorsEqual(std.TagListConstIterator* self, std.TagListConstIterator* _Right)
     {
         return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
     }
-    internal static unsafe std.lk._Node**
-    TagListPreviousNode(std.lk._Node* _Pnode)
+    internal static unsafe std.TagListNode._Node**
+    TagListPreviousNode(std.TagListNode._Node* _Pnode)
     {
-        return (std.lk._Node**)((int)_Pnode + 4);
+        return (std.TagListNode._Node**)((int)_Pnode + 4);
     }
     internal static unsafe XmlTag*
-    TagListNodeValue(std.lk._Node* _Pnode)
+    TagListNodeValue(std.TagListNode._Node* _Pnode)
     {
         return (XmlTag*)((int)_Pnode + 8);
     }
-    internal static unsafe std.lk*
-    InitTagListBase(std.lk* self, std.lf* _Al)
+    internal static unsafe std.TagListNode*
+    InitTagListBase(std.TagListNode* self, std.TagAllocator* _Al)
     {
         return self;
     }
     internal static unsafe void
-    DeallocateTagNodes(std.ll* self, std.lk._Node* _Ptr, uint count)
+    DeallocateTagNodes(std.TagListNodeAllocator* self, std.TagListNode._Node* _Ptr, uint count)
     {
         delete(_Ptr);
     }
-    internal static unsafe std.lk._Node*
-    AllocateTagNodes(std.ll* self, uint _Count)
+    internal static unsafe std.TagListNode._Node*
+    AllocateTagNodes(std.TagListNodeAllocator* self, uint _Count)
     {
         return AllocateTagListNodes(_Count, 0);
     }
     internal static unsafe uint
-    ParameterVectorCapacity(std.dd* self)
+    ParameterVectorCapacity(std.ParameterVector* self)
     {
         return (uint)((*((int*)self + 2u) - *(int*)self) / 240);
     }
     internal static unsafe uint
-    ParameterVectorMaxSize(std.dd* self)
+    ParameterVectorMaxSize(std.ParameterVector* self)
     {
         return 17895697;
     }
     internal static unsafe uint
-    ParameterVectorGrowTo(std.dd* self, uint _Count)
+    ParameterVectorGrowTo(std.ParameterVector* self, uint _Count)
     {
         uint grown;
         uint capacity = (uint)((*((int*)self + 2u) - *(int*)self) / 240);
@@ -174,17 +174,17 @@ internal partial class Module1
         return result;
     }
     internal static unsafe uint
-    GroupVectorCapacity(std.de* self)
+    GroupVectorCapacity(std.GroupVector* self)
     {
         return (uint)((*((int*)self + 2u) - *(int*)self) / 56);
     }
     internal static unsafe uint
-    GroupVectorMaxSize(std.de* self)
+    GroupVectorMaxSize(std.GroupVector* self)
     {
         return 76695844;
     }
     internal static unsafe uint
-    GroupVectorGrowTo(std.de* self, uint _Count)
+    GroupVectorGrowTo(std.GroupVector* self, uint _Count)
     {
         uint grown;
         uint capacity = (uint)((*((int*)self + 2u) - *(int*)self) / 56);
@@ -204,98 +204,98 @@ internal partial class Module1
         }
         return result;
     }
-    internal static unsafe std.kz*
-    ConstructParameterConstIterator(std.kz* self, TParameter* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.ParameterVectorConstIterator*
+    ConstructParameterConstIterator(std.ParameterVectorConstIterator* self, TParameter* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;
     }
-    internal static unsafe std.kz*
-    IncrementParameterConstIterator(std.kz* self)
+    internal static unsafe std.ParameterVectorConstIterator*
+    IncrementParameterConstIterator(std.ParameterVectorConstIterator* self)
     {
         *(int*)self += 240;
         return self;
     }
     internal static unsafe void
-    CheckParameterIteratorsCompatible(std.kz* self, std.kz* other)
+    CheckParameterIteratorsCompatible(std.ParameterVectorConstIterator* self, std.ParameterVectorConstIterator* other)
     {
     }
-    internal static unsafe std.la*
-    ConstructGroupConstIterator(std.la* self, TModuleDefinition.TGroup* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.GroupVectorConstIterator*
+    ConstructGroupConstIterator(std.GroupVectorConstIterator* self, TModuleDefinition.TGroup* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;
     }
-    internal static unsafe std.la*
-    IncrementGroupConstIterator(std.la* self)
+    internal static unsafe std.GroupVectorConstIterator*
+    IncrementGroupConstIterator(std.GroupVectorConstIterator* self)
     {
         *(int*)self += 56;
         return self;
     }
     internal static unsafe void
-    CheckGroupIteratorsCompatible(std.la* self, std.la* other)
+    CheckGroupIteratorsCompatible(std.GroupVectorConstIterator* self, std.GroupVectorConstIterator* other)
     {
     }
-    internal static unsafe std.ky*
-    ConstructTagConstIterator(std.ky* self, std.lk._Node* _Pnode, std.lj* _Plist)
+    internal static unsafe std.TagListConstIterator*
+    ConstructTagConstIterator(std.TagListConstIterator* self, std.TagListNode._Node* _Pnode, std.TagListValue* _Plist)
     {
         *(int*)self = (int)_Pnode;
         return self;
     }
-    internal static unsafe std.li*
-    ConstructStringIterator(std.li* self, std.ad* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.StringVectorIterator*
+    ConstructStringIterator(std.StringVectorIterator* self, std.NarrowString* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    StringIteratorsDiffer(std.kx* self, std.kx* _Right)
+    StringIteratorsDiffer(std.StringVectorConstIterator* self, std.StringVectorConstIterator* _Right)
     {
         return (byte)((byte)((*(int*)self == *(int*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
     internal static unsafe TParameter*
-    AllocateParameters(std.ei* self, uint _Count)
+    AllocateParameters(std.ParameterAllocator* self, uint _Count)
     {
         return AllocateParameterArray(_Count, 0);
     }
     internal static unsafe uint
-    ParameterAllocatorMaxSize(std.ei* self)
+    ParameterAllocatorMaxSize(std.ParameterAllocator* self)
     {
         return 17895697;
     }
     internal static unsafe TModuleDefinition.TGroup*
-    AllocateGroups(std.ek* self, uint _Count)
+    AllocateGroups(std.GroupAllocator* self, uint _Count)
     {
         return AllocateGroupArray(_Count, 0);
     }
     internal static unsafe uint
-    GroupAllocatorMaxSize(std.ek* self)
+    GroupAllocatorMaxSize(std.GroupAllocator* self)
     {
         return 76695844;
     }
-    internal static unsafe std.lm*
-    ConstructTagNodeIterator(std.lm* self, std.lk._Node* _Pnode, std.lj* _Plist)
+    internal static unsafe std.TagListUncheckedConstIterator*
+    ConstructTagNodeIterator(std.TagListUncheckedConstIterator* self, std.TagListNode._Node* _Pnode, std.TagListValue* _Plist)
     {
         *(int*)self = (int)_Pnode;
         return self;
     }
-    internal static unsafe std.kx*
-    ConstructStringConstIterator(std.kx* self, std.ad* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.StringVectorConstIterator*
+    ConstructStringConstIterator(std.StringVectorConstIterator* self, std.NarrowString* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)self = (int)_Parg;
         return self;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    StringIteratorsEqual(std.kx* self, std.kx* _Right)
+    StringIteratorsEqual(std.StringVectorConstIterator* self, std.StringVectorConstIterator* _Right)
     {
         return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
     }
     internal static unsafe void
-    CheckStringIteratorsCompatible(std.kx* self, std.kx* other)
+    CheckStringIteratorsCompatible(std.StringVectorConstIterator* self, std.StringVectorConstIterator* other)
     {
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    StringDiffersFromCString(std.ad* _Left, sbyte* _Right)
+    StringDiffersFromCString(std.NarrowString* _Left, sbyte* _Right)
     {
         sbyte* end = _Right;
         if (*_Right != 0) {
@@ -307,7 +307,7 @@ internal partial class Module1
         return CompareSubstring(_Left, 0u, (uint)*((int*)_Left + 4), _Right, (uint)length) != 0;
     }
     internal static unsafe void
-    InsertTagRange(std.lb* self, std.ky _Where, std.ky _First, std.ky _Last)
+    InsertTagRange(std.TagList* self, std.TagListConstIterator _Where, std.TagListConstIterator _First, std.TagListConstIterator _Last)
     {
         std.forward_iterator_tag tag = default(std.forward_iterator_tag);
         InsertTagRange(self, _Where, _First, _Last, tag);
@@ -318,7 +318,7 @@ internal partial class Module1
         return _Val;
     }
     internal static unsafe void
-    ConstructParameterElement(std.ei* _Alval, TParameter* _Pdest, TParameter* _Src)
+    ConstructParameterElement(std.ParameterAllocator* _Alval, TParameter* _Pdest, TParameter* _Src)
     {
         TParameter* target = _Pdest;
         bool done = false;
@@ -335,7 +335,7 @@ internal partial class Module1
         }
     }
     internal static unsafe void
-    ConstructParameterCopy(std.ei* _Alval, TParameter* _Pdest, TParameter* _Src)
+    ConstructParameterCopy(std.ParameterAllocator* _Alval, TParameter* _Pdest, TParameter* _Src)
     {
         TParameter* target = _Pdest;
         void* place = _Pdest;
@@ -363,7 +363,7 @@ internal partial class Module1
         return _Arg;
     }
     internal static unsafe void
-    ConstructGroupElement(std.ek* _Alval, TModuleDefinition.TGroup* _Pdest, TModuleDefinition.TGroup* _Src)
+    ConstructGroupElement(std.GroupAllocator* _Alval, TModuleDefinition.TGroup* _Pdest, TModuleDefinition.TGroup* _Src)
     {
         TModuleDefinition.TGroup* target = _Pdest;
         bool done = false;
@@ -385,7 +385,7 @@ internal partial class Module1
         return _Val;
     }
     internal static unsafe void
-    MoveConstructGroup(std.ek* _Alval, TModuleDefinition.TGroup* _Pdest, TModuleDefinition.TGroup* _Src)
+    MoveConstructGroup(std.GroupAllocator* _Alval, TModuleDefinition.TGroup* _Pdest, TModuleDefinition.TGroup* _Src)
     {
         TModuleDefinition.TGroup* target = _Pdest;
         bool done = false;
@@ -402,7 +402,7 @@ internal partial class Module1
         }
     }
     internal static unsafe void
-    ConstructGroupCopy(std.ek* _Alval, TModuleDefinition.TGroup* _Pdest, TModuleDefinition.TGroup* _Src)
+    ConstructGroupCopy(std.GroupAllocator* _Alval, TModuleDefinition.TGroup* _Pdest, TModuleDefinition.TGroup* _Src)
     {
         TModuleDefinition.TGroup* target = _Pdest;
         void* place = _Pdest;
@@ -419,17 +419,17 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe std.ad*
-    CopyStrings(std.ad* _First, std.ad* _Last, std.ad* _Dest)
+    internal static unsafe std.NarrowString*
+    CopyStrings(std.NarrowString* _First, std.NarrowString* _Last, std.NarrowString* _Dest)
     {
-        std.ad* source;
-        std.ad* dest = _Dest;
+        std.NarrowString* source;
+        std.NarrowString* dest = _Dest;
         source = _First;
         if (_First != _Last) {
             do {
                 AssignSubstring(dest, source);
-                dest = (std.ad*)((int)dest + 28);
-                source = (std.ad*)((int)source + 28);
+                dest = (std.NarrowString*)((int)dest + 28);
+                source = (std.NarrowString*)((int)source + 28);
             } while (source != _Last);
         }
         return dest;
@@ -456,46 +456,46 @@ internal partial class Module1
         return CopyGroups(_First, _Last, _Dest, tag);
     }
     internal static unsafe void
-    DestroyTagNodeElement(std.ll* _Alval, std.lk._Node* _Pdest)
+    DestroyTagNodeElement(std.TagListNodeAllocator* _Alval, std.TagListNode._Node* _Pdest)
     {
         DestroyTag((XmlTag*)((int)_Pdest + 8));
     }
-    internal static unsafe std.ll*
-    InitTagNodeAllocator(std.ll* self, std.lf* other)
+    internal static unsafe std.TagListNodeAllocator*
+    InitTagNodeAllocator(std.TagListNodeAllocator* self, std.TagAllocator* other)
     {
         return self;
     }
     internal static unsafe TParameter*
-    MoveParametersInto(std.dd* self, TParameter* _First, TParameter* _Last, TParameter* _Ptr)
+    MoveParametersInto(std.ParameterVector* self, TParameter* _First, TParameter* _Last, TParameter* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyParameters(_First, _Last, _Ptr, (std.ei*)((int)self + 12), 0, tag);
+        return UninitializedCopyParameters(_First, _Last, _Ptr, (std.ParameterAllocator*)((int)self + 12), 0, tag);
     }
     internal static unsafe TModuleDefinition.TGroup*
-    MoveGroupsInto(std.de* self, TModuleDefinition.TGroup* _First, TModuleDefinition.TGroup* _Last, TModuleDefinition.TGroup* _Ptr)
+    MoveGroupsInto(std.GroupVector* self, TModuleDefinition.TGroup* _First, TModuleDefinition.TGroup* _Last, TModuleDefinition.TGroup* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyGroups(_First, _Last, _Ptr, (std.ek*)((int)self + 12), 0, tag);
+        return UninitializedCopyGroups(_First, _Last, _Ptr, (std.GroupAllocator*)((int)self + 12), 0, tag);
     }
-    internal static unsafe std.kx*
-    StringVectorBegin(std.db* self, std.kx* result)
+    internal static unsafe std.StringVectorConstIterator*
+    StringVectorBegin(std.StringVector* self, std.StringVectorConstIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
-    internal static unsafe std.kx*
-    StringVectorEnd(std.db* self, std.kx* result)
+    internal static unsafe std.StringVectorConstIterator*
+    StringVectorEnd(std.StringVector* self, std.StringVectorConstIterator* result)
     {
         *(int*)result = *((int*)self + 1u);
         return result;
     }
     internal static unsafe void
-    AllocatorDestroyTagNode(std.ll* self, std.lk._Node* _Ptr)
+    AllocatorDestroyTagNode(std.TagListNodeAllocator* self, std.TagListNode._Node* _Ptr)
     {
         DestroyTag((XmlTag*)((int)_Ptr + 8));
     }
     internal static unsafe void
-    AllocatorConstructParameter(std.ei* self, TParameter* _Ptr, TParameter* _Val)
+    AllocatorConstructParameter(std.ParameterAllocator* self, TParameter* _Ptr, TParameter* _Val)
     {
         TParameter* target = _Ptr;
         void* place = _Ptr;
@@ -512,20 +512,20 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe std.la*
-    GroupVectorBegin(std.de* self, std.la* result)
+    internal static unsafe std.GroupVectorConstIterator*
+    GroupVectorBegin(std.GroupVector* self, std.GroupVectorConstIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
-    internal static unsafe std.la*
-    GroupVectorEnd(std.de* self, std.la* result)
+    internal static unsafe std.GroupVectorConstIterator*
+    GroupVectorEnd(std.GroupVector* self, std.GroupVectorConstIterator* result)
     {
         *(int*)result = *((int*)self + 1u);
         return result;
     }
     internal static unsafe void
-    AllocatorConstructGroup(std.ek* self, TModuleDefinition.TGroup* _Ptr, TModuleDefinition.TGroup* _Val)
+    AllocatorConstructGroup(std.GroupAllocator* self, TModuleDefinition.TGroup* _Ptr, TModuleDefinition.TGroup* _Val)
     {
         TModuleDefinition.TGroup* target = _Ptr;
         void* place = _Ptr;
@@ -543,7 +543,7 @@ internal partial class Module1
         }
     }
     internal static unsafe void
-    AllocatorConstructGroupCopy(std.ek* self, TModuleDefinition.TGroup* _Ptr, TModuleDefinition.TGroup* _Val)
+    AllocatorConstructGroupCopy(std.GroupAllocator* self, TModuleDefinition.TGroup* _Ptr, TModuleDefinition.TGroup* _Val)
     {
         TModuleDefinition.TGroup* target = _Ptr;
         bool done = false;
@@ -559,55 +559,55 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe std.ad*
-    StringConstIteratorValue(std.kx* self)
+    internal static unsafe std.NarrowString*
+    StringConstIteratorValue(std.StringVectorConstIterator* self)
     {
-        return (std.ad*)*(int*)self;
+        return (std.NarrowString*)*(int*)self;
     }
-    internal static unsafe std.kx*
-    StringVectorCBegin(std.db* self, std.kx* result)
-    {
-        *(int*)result = *(int*)self;
-        return result;
-    }
-    internal static unsafe std.kx*
-    StringVectorCEnd(std.db* self, std.kx* result)
-    {
-        *(int*)result = *((int*)self + 1u);
-        return result;
-    }
-    internal static unsafe std.la*
-    GroupVectorCBegin(std.de* self, std.la* result)
+    internal static unsafe std.StringVectorConstIterator*
+    StringVectorCBegin(std.StringVector* self, std.StringVectorConstIterator* result)
     {
         *(int*)result = *(int*)self;
         return result;
     }
-    internal static unsafe std.la*
-    GroupVectorCEnd(std.de* self, std.la* result)
+    internal static unsafe std.StringVectorConstIterator*
+    StringVectorCEnd(std.StringVector* self, std.StringVectorConstIterator* result)
     {
         *(int*)result = *((int*)self + 1u);
         return result;
     }
-    internal static unsafe std.la*
-    AddOffsetGroupIterator(std.la* self, int _Off)
+    internal static unsafe std.GroupVectorConstIterator*
+    GroupVectorCBegin(std.GroupVector* self, std.GroupVectorConstIterator* result)
+    {
+        *(int*)result = *(int*)self;
+        return result;
+    }
+    internal static unsafe std.GroupVectorConstIterator*
+    GroupVectorCEnd(std.GroupVector* self, std.GroupVectorConstIterator* result)
+    {
+        *(int*)result = *((int*)self + 1u);
+        return result;
+    }
+    internal static unsafe std.GroupVectorConstIterator*
+    AddOffsetGroupIterator(std.GroupVectorConstIterator* self, int _Off)
     {
         *(int*)self += _Off * 56;
         return self;
     }
-    internal static unsafe std.kx*
-    IncrementStringIterator(std.kx* self)
+    internal static unsafe std.StringVectorConstIterator*
+    IncrementStringIterator(std.StringVectorConstIterator* self)
     {
         *(int*)self += 28;
         return self;
     }
-    internal static unsafe std.kx*
-    AddOffsetStringIterator(std.kx* self, int _Off)
+    internal static unsafe std.StringVectorConstIterator*
+    AddOffsetStringIterator(std.StringVectorConstIterator* self, int _Off)
     {
         *(int*)self += _Off * 28;
         return self;
     }
     internal static unsafe std.bidirectional_iterator_tag*
-    TagIteratorCategory(std.bidirectional_iterator_tag* self, std.ky* other)
+    TagIteratorCategory(std.bidirectional_iterator_tag* self, std.TagListConstIterator* other)
     {
         return self;
     }
@@ -617,7 +617,7 @@ internal partial class Module1
         return _Arg;
     }
     internal static unsafe void
-    AllocatorMoveConstructParameter(std.ei* self, TParameter* _Ptr, TParameter* _Val)
+    AllocatorMoveConstructParameter(std.ParameterAllocator* self, TParameter* _Ptr, TParameter* _Val)
     {
         TParameter* target = _Ptr;
         bool done = false;
@@ -644,7 +644,7 @@ internal partial class Module1
         return _Arg;
     }
     internal static unsafe void
-    AllocatorMoveConstructGroup(std.ek* self, TModuleDefinition.TGroup* _Ptr, TModuleDefinition.TGroup* _Val)
+    AllocatorMoveConstructGroup(std.GroupAllocator* self, TModuleDefinition.TGroup* _Ptr, TModuleDefinition.TGroup* _Val)
     {
         TModuleDefinition.TGroup* target = _Ptr;
         bool done = false;
@@ -665,14 +665,14 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe std.ad*
-    CopyStrings(std.ad* _First, std.ad* _Last, std.ad* _Dest, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe std.NarrowString*
+    CopyStrings(std.NarrowString* _First, std.NarrowString* _Last, std.NarrowString* _Dest, std._Nonscalar_ptr_iterator_tag tag)
     {
         if (_First != _Last) {
             do {
                 AssignSubstring(_Dest, _First);
-                _Dest = (std.ad*)((int)_Dest + 28);
-                _First = (std.ad*)((int)_First + 28);
+                _Dest = (std.NarrowString*)((int)_Dest + 28);
+                _First = (std.NarrowString*)((int)_First + 28);
             } while (_First != _Last);
         }
         return _Dest;
@@ -694,8 +694,8 @@ internal partial class Module1
     {
         if (_First != _Last) {
             do {
-                AssignSubstring((std.ad*)_Dest, (std.ad*)_First, 0u, 4294967295u);
-                AssignSubstring((std.ad*)((int)_Dest + 28), (std.ad*)((int)_First + 28), 0u, 4294967295u);
+                AssignSubstring((std.NarrowString*)_Dest, (std.NarrowString*)_First, 0u, 4294967295u);
+                AssignSubstring((std.NarrowString*)((int)_Dest + 28), (std.NarrowString*)((int)_First + 28), 0u, 4294967295u);
                 _Dest = (TModuleDefinition.TGroup*)((int)_Dest + 56);
                 _First = (TModuleDefinition.TGroup*)((int)_First + 56);
             } while (_First != _Last);
@@ -703,19 +703,19 @@ internal partial class Module1
         return _Dest;
     }
     internal static unsafe TParameter*
-    UninitializedCopyParametersWith(TParameter* _First, TParameter* _Last, TParameter* _Dest, std.ei* _Al)
+    UninitializedCopyParametersWith(TParameter* _First, TParameter* _Last, TParameter* _Dest, std.ParameterAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyParameters(_First, _Last, _Dest, _Al, 0, tag);
     }
     internal static unsafe TModuleDefinition.TGroup*
-    UninitializedCopyGroupsWith(TModuleDefinition.TGroup* _First, TModuleDefinition.TGroup* _Last, TModuleDefinition.TGroup* _Dest, std.ek* _Al)
+    UninitializedCopyGroupsWith(TModuleDefinition.TGroup* _First, TModuleDefinition.TGroup* _Last, TModuleDefinition.TGroup* _Dest, std.GroupAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyGroups(_First, _Last, _Dest, _Al, 0, tag);
     }
     internal static unsafe void
-    DestroyTagNodeAt(std.lk._Node* _Ptr)
+    DestroyTagNodeAt(std.TagListNode._Node* _Ptr)
     {
         DestroyTag((XmlTag*)((int)_Ptr + 8));
     }
@@ -756,7 +756,7 @@ internal partial class Module1
         }
     }
     internal static unsafe void*
-    DeleteTagNode(std.lk._Node* self, uint flags)
+    DeleteTagNode(std.TagListNode._Node* self, uint flags)
     {
         DestroyTag((XmlTag*)((int)self + 8));
         if ((flags & 1u) != 0u) {
@@ -765,22 +765,22 @@ internal partial class Module1
         return self;
     }
     internal static unsafe void
-    DestroyTagNode(std.lk._Node* self)
+    DestroyTagNode(std.TagListNode._Node* self)
     {
         DestroyTag((XmlTag*)((int)self + 8));
     }
-    internal static unsafe std.lk._Node*
-    TagIteratorNode(std.lm* self)
+    internal static unsafe std.TagListNode._Node*
+    TagIteratorNode(std.TagListUncheckedConstIterator* self)
     {
-        return (std.lk._Node*)*(int*)self;
+        return (std.TagListNode._Node*)*(int*)self;
     }
     internal static unsafe uint
-    TagListMaxSize(std.lb* self)
+    TagListMaxSize(std.TagList* self)
     {
         return 59652323;
     }
     internal static unsafe uint
-    TagAllocatorMaxSize(std.lf* self)
+    TagAllocatorMaxSize(std.TagAllocator* self)
     {
         return 59652323;
     }
@@ -810,7 +810,7 @@ internal partial class Module1
         return _Val;
     }
     internal static unsafe void
-    ConstructTag(std.lf* _Alval, XmlTag* _Pdest, XmlTag* _Src)
+    ConstructTag(std.TagAllocator* _Alval, XmlTag* _Pdest, XmlTag* _Src)
     {
         XmlTag* target = _Pdest;
         void* place = _Pdest;
@@ -828,7 +828,7 @@ internal partial class Module1
         }
     }
     internal static unsafe void
-    AllocatorConstructTag(std.lf* self, XmlTag* _Ptr, XmlTag* _Val)
+    AllocatorConstructTag(std.TagAllocator* self, XmlTag* _Ptr, XmlTag* _Val)
     {
         XmlTag* target = _Ptr;
         void* place = _Ptr;
@@ -846,7 +846,7 @@ internal partial class Module1
         }
     }
     internal static unsafe void
-    MoveConstructParameter(std.ei* _Alval, TParameter* _Pdest, TParameter* _Src)
+    MoveConstructParameter(std.ParameterAllocator* _Alval, TParameter* _Pdest, TParameter* _Src)
     {
         TParameter* target = _Pdest;
         bool done = false;
@@ -886,7 +886,7 @@ internal partial class Module1
         }
     }
     internal static unsafe void
-    AllocatorConstructParameterCopy(std.ei* self, TParameter* _Ptr, TParameter* _Val)
+    AllocatorConstructParameterCopy(std.ParameterAllocator* self, TParameter* _Ptr, TParameter* _Val)
     {
         TParameter* target = _Ptr;
         bool done = false;
@@ -910,7 +910,7 @@ internal partial class Module1
     internal static unsafe TModuleManager*
     GetModuleManager()
     {
-        if (afm == null) {
+        if (ModuleManagerInstance == null) {
             TModuleManager* allocated = (TModuleManager*)@new(1u);
             bool done = false;
             TModuleManager* instance;
@@ -923,9 +923,9 @@ internal partial class Module1
                     delete(allocated);
                 }
             }
-            afm = instance;
+            ModuleManagerInstance = instance;
         }
-        return afm;
+        return ModuleManagerInstance;
     }
     internal static unsafe TModuleManager*
     InitModuleManager(TModuleManager* self)
@@ -933,14 +933,14 @@ internal partial class Module1
         return self;
     }
     internal static unsafe void
-    DestroyVariableMap(std.md* self)
+    DestroyVariableMap(std.VariableMap* self)
     {
-        TidyVariableTree((std.mg*)self);
+        TidyVariableTree((std.VariableTree*)self);
     }
     internal static unsafe void
-    DestroyKeyString(std.me* self)
+    DestroyKeyString(std.ParameterNameString* self)
     {
-        DestroyStringBase((std.mf*)self);
+        DestroyStringBase((std.VariableTreeString*)self);
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
     IsParameterVisible(TParameter* self)
@@ -952,180 +952,180 @@ internal partial class Module1
     {
         *((byte*)self + 140) = newValue ? ((byte)1) : ((byte)0);
     }
-    internal static unsafe std.mh*
-    VariableTreeEnd(std.mg* self, std.mh* result)
+    internal static unsafe std.VariableTreeIterator*
+    VariableTreeEnd(std.VariableTree* self, std.VariableTreeIterator* result)
     {
         *(int*)result = *((int*)self + 1u);
         return result;
     }
     internal static unsafe XmlTag*
-    TagIteratorPointer(std.lc* self)
+    TagIteratorPointer(std.TagListIterator* self)
     {
         return (XmlTag*)(*(int*)self + 8);
     }
-    internal static unsafe std.mi*
-    VariableTreeIteratorValue(std.mh* self)
+    internal static unsafe std.VariableTreePair*
+    VariableTreeIteratorValue(std.VariableTreeIterator* self)
     {
-        return (std.mi*)(*(int*)self + 12);
+        return (std.VariableTreePair*)(*(int*)self + 12);
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    VariableTreeIteratorsDiffer(std.mb* self, std.mb* _Right)
+    VariableTreeIteratorsDiffer(std.VariableTreeConstIterator* self, std.VariableTreeConstIterator* _Right)
     {
         return (byte)((byte)((*(int*)self == *(int*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
     internal static unsafe void
-    DestroyMjString(std.mj* self)
+    DestroyMjString(std.VariableTextString* self)
     {
-        DestroyStringBase((std.mf*)self);
+        DestroyStringBase((std.VariableTreeString*)self);
     }
     internal static unsafe void
-    DestroyMkString(std.mk* self)
+    DestroyMkString(std.VariableKeyString* self)
     {
-        DestroyStringBase((std.mf*)self);
+        DestroyStringBase((std.VariableTreeString*)self);
     }
-    internal static unsafe std.mh*
-    VariableTreeFind(std.mg* self, std.mh* result, std.me* _Keyval)
+    internal static unsafe std.VariableTreeIterator*
+    VariableTreeFind(std.VariableTree* self, std.VariableTreeIterator* result, std.ParameterNameString* _Keyval)
     {
         *(int*)result = (int)FindVariableTreeNode(self, _Keyval);
         return result;
     }
-    internal static unsafe std.mo._Node**
-    VariableTreeLeftmost(std.mg* self)
+    internal static unsafe std.VariableTreeNode._Node**
+    VariableTreeLeftmost(std.VariableTree* self)
     {
-        return (std.mo._Node**)*((int*)self + 1u);
+        return (std.VariableTreeNode._Node**)*((int*)self + 1u);
     }
     internal static unsafe void
-    FreeVariableTreeHead(std.mp* self)
+    FreeVariableTreeHead(std.VariableTreeValue* self)
     {
         delete((void*)*((int*)self + 1u));
     }
-    internal static unsafe std.me*
-    VariableTreeNodeKey(std.mo._Node* _Pnode)
+    internal static unsafe std.ParameterNameString*
+    VariableTreeNodeKey(std.VariableTreeNode._Node* _Pnode)
     {
-        return (std.me*)((int)_Pnode + 12);
+        return (std.ParameterNameString*)((int)_Pnode + 12);
     }
-    internal static unsafe std.ml*
-    InitVariableTreeAllocator(std.ml* self)
+    internal static unsafe std.VariableTreePairAllocator*
+    InitVariableTreeAllocator(std.VariableTreePairAllocator* self)
     {
         return self;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    ParameterKeyLess(std.mc* self, std.me* _Left, std.me* _Right)
+    ParameterKeyLess(std.ParameterNameLess* self, std.ParameterNameString* _Left, std.ParameterNameString* _Right)
     {
         return IsStringLess(_Left, _Right);
     }
-    internal static unsafe std.mh*
-    ConstructVariableTreeIterator(std.mh* self, std.mo._Node* _Pnode, std.mp* _Plist)
+    internal static unsafe std.VariableTreeIterator*
+    ConstructVariableTreeIterator(std.VariableTreeIterator* self, std.VariableTreeNode._Node* _Pnode, std.VariableTreeValue* _Plist)
     {
         *(int*)self = (int)_Pnode;
         return self;
     }
-    internal static unsafe std.mi*
-    VariableTreeIteratorPointer(std.mh* self)
+    internal static unsafe std.VariableTreePair*
+    VariableTreeIteratorPointer(std.VariableTreeIterator* self)
     {
-        return (std.mi*)(*(int*)self + 12);
+        return (std.VariableTreePair*)(*(int*)self + 12);
     }
-    internal static unsafe std.mh*
-    IncrementVariableTreeIterator(std.mh* self)
+    internal static unsafe std.VariableTreeIterator*
+    IncrementVariableTreeIterator(std.VariableTreeIterator* self)
     {
-        IncrementVariableTreeIterator((std.mq*)self);
+        IncrementVariableTreeIterator((std.VariableTreeUncheckedConstIterator*)self);
         return self;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
-    VariableTreeIteratorsEqual(std.mb* self, std.mb* _Right)
+    VariableTreeIteratorsEqual(std.VariableTreeConstIterator* self, std.VariableTreeConstIterator* _Right)
     {
         return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
     }
-    internal static unsafe std.mo._Node*
-    VariableTreeIteratorNode(std.mq* self)
+    internal static unsafe std.VariableTreeNode._Node*
+    VariableTreeIteratorNode(std.VariableTreeUncheckedConstIterator* self)
     {
-        return (std.mo._Node*)*(int*)self;
+        return (std.VariableTreeNode._Node*)*(int*)self;
     }
-    internal static unsafe std.mo._Node**
-    VariableTreeNodeLeft(std.mo._Node* _Pnode)
+    internal static unsafe std.VariableTreeNode._Node**
+    VariableTreeNodeLeft(std.VariableTreeNode._Node* _Pnode)
     {
-        return (std.mo._Node**)_Pnode;
+        return (std.VariableTreeNode._Node**)_Pnode;
     }
-    internal static unsafe std.mi*
-    VariableTreeNodeValue(std.mo._Node* _Pnode)
+    internal static unsafe std.VariableTreePair*
+    VariableTreeNodeValue(std.VariableTreeNode._Node* _Pnode)
     {
-        return (std.mi*)((int)_Pnode + 12);
+        return (std.VariableTreePair*)((int)_Pnode + 12);
     }
-    [global::System.Runtime.CompilerServices.SpecialName]internal static unsafe std.ml*
-    CopyVariableTreeAllocator(std.ml* self, std.ml* other)
+    [global::System.Runtime.CompilerServices.SpecialName]internal static unsafe std.VariableTreePairAllocator*
+    CopyVariableTreeAllocator(std.VariableTreePairAllocator* self, std.VariableTreePairAllocator* other)
     {
         return self;
     }
     internal static unsafe void
-    DeallocateVariableTreeNode(std.mr* self, std.mo._Node* _Ptr, uint count)
+    DeallocateVariableTreeNode(std.VariableTreeNodeAllocator* self, std.VariableTreeNode._Node* _Ptr, uint count)
     {
         delete(_Ptr);
     }
-    internal static unsafe std.mb*
-    ConstructVariableTreeConstIterator(std.mb* self, std.mo._Node* _Pnode, std.mp* _Plist)
+    internal static unsafe std.VariableTreeConstIterator*
+    ConstructVariableTreeConstIterator(std.VariableTreeConstIterator* self, std.VariableTreeNode._Node* _Pnode, std.VariableTreeValue* _Plist)
     {
         *(int*)self = (int)_Pnode;
         return self;
     }
-    internal static unsafe std.mi*
-    VariableTreeConstIteratorValue(std.mb* self)
+    internal static unsafe std.VariableTreePair*
+    VariableTreeConstIteratorValue(std.VariableTreeConstIterator* self)
     {
-        return (std.mi*)(*(int*)self + 12);
+        return (std.VariableTreePair*)(*(int*)self + 12);
     }
-    internal static unsafe std.mb*
-    IncrementVariableTreeConstIterator(std.mb* self)
+    internal static unsafe std.VariableTreeConstIterator*
+    IncrementVariableTreeConstIterator(std.VariableTreeConstIterator* self)
     {
-        IncrementVariableTreeIterator((std.mq*)self);
+        IncrementVariableTreeIterator((std.VariableTreeUncheckedConstIterator*)self);
         return self;
     }
     internal static unsafe uint
-    VariableTreeSize(std.mg* self)
+    VariableTreeSize(std.VariableTree* self)
     {
         return (uint)(*((uint*)self + 2u));
     }
-    internal static unsafe std.mo._Node**
-    VariableTreeRightmost(std.mg* self)
+    internal static unsafe std.VariableTreeNode._Node**
+    VariableTreeRightmost(std.VariableTree* self)
     {
-        return (std.mo._Node**)(*((int*)self + 1u) + 8);
+        return (std.VariableTreeNode._Node**)(*((int*)self + 1u) + 8);
     }
-    internal static unsafe std.mo._Node**
-    VariableTreeRoot(std.mg* self)
+    internal static unsafe std.VariableTreeNode._Node**
+    VariableTreeRoot(std.VariableTree* self)
     {
-        return (std.mo._Node**)(*((int*)self + 1u) + 4);
+        return (std.VariableTreeNode._Node**)(*((int*)self + 1u) + 4);
     }
     internal static unsafe sbyte*
-    VariableTreeNodeColor(std.mo._Node* _Pnode)
+    VariableTreeNodeColor(std.VariableTreeNode._Node* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 72);
     }
     internal static unsafe sbyte*
-    VariableTreeNodeIsNil(std.mo._Node* _Pnode)
+    VariableTreeNodeIsNil(std.VariableTreeNode._Node* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 73);
     }
-    internal static unsafe std.mo._Node**
-    VariableTreeNodeParent(std.mo._Node* _Pnode)
+    internal static unsafe std.VariableTreeNode._Node**
+    VariableTreeNodeParent(std.VariableTreeNode._Node* _Pnode)
     {
-        return (std.mo._Node**)((int)_Pnode + 4);
+        return (std.VariableTreeNode._Node**)((int)_Pnode + 4);
     }
-    internal static unsafe std.mo._Node**
-    VariableTreeNodeRight(std.mo._Node* _Pnode)
+    internal static unsafe std.VariableTreeNode._Node**
+    VariableTreeNodeRight(std.VariableTreeNode._Node* _Pnode)
     {
-        return (std.mo._Node**)((int)_Pnode + 8);
+        return (std.VariableTreeNode._Node**)((int)_Pnode + 8);
     }
-    internal static unsafe std.mo*
-    InitVariableTreeValue(std.mo* self, std.mc* _Parg, std.ml* _Al)
+    internal static unsafe std.VariableTreeNode*
+    InitVariableTreeValue(std.VariableTreeNode* self, std.ParameterNameLess* _Parg, std.VariableTreePairAllocator* _Al)
     {
-        std.mc comparer = *_Parg;
+        std.ParameterNameLess comparer = *_Parg;
         return self;
     }
-    internal static unsafe std.mo._Node*
-    AllocateVariableTreeNode(std.mr* self, uint _Count)
+    internal static unsafe std.VariableTreeNode._Node*
+    AllocateVariableTreeNode(std.VariableTreeNodeAllocator* self, uint _Count)
     {
         return AllocateVariableTreeNodes(_Count, 0);
     }
-    internal static unsafe std.mq*
-    ConstructVariableTreeNodeIterator(std.mq* self, std.mo._Node* _Pnode, std.mp* _Plist)
+    internal static unsafe std.VariableTreeUncheckedConstIterator*
+    ConstructVariableTreeNodeIterator(std.VariableTreeUncheckedConstIterator* self, std.VariableTreeNode._Node* _Pnode, std.VariableTreeValue* _Plist)
     {
         *(int*)self = (int)_Pnode;
         return self;

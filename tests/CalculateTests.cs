@@ -112,7 +112,7 @@ public unsafe class CalculateTests
         string script = Path.Combine(Module1.GetExeFolder(), "Modules", "failing.sh");
         File.WriteAllText(script, "#!/bin/sh\nexit 1\n");
         System.Diagnostics.Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
-        std.ad* program = (std.ad*)((byte*)Module1.GetModuleDefinition() + 316);
+        std.NarrowString* program = (std.NarrowString*)((byte*)Module1.GetModuleDefinition() + 316);
         try
         {
             foreach (string name in new[] { "failing.sh", "missing-program" })

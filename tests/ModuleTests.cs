@@ -25,7 +25,7 @@ public unsafe class ModuleTests
 
     static TVariable* Value(string name)
     {
-        std.ad* key = Module1.NewString(name);
+        std.NarrowString* key = Module1.NewString(name);
         TVariable* value = Module1.GetParameterValue(Module1.GetParameterList(), key);
         Module1.FreeString(key);
         return value;
@@ -54,10 +54,10 @@ public unsafe class ModuleTests
         using (var form = Start())
         {
             Field<ComboBox>(form, "ComboBox_module").SelectedIndex = 1;
-            Assert.Equal("Spectral Sky Radiance", Module1.ToManaged((std.ad*)((byte*)Module1.GetModuleDefinition() + 288)));
+            Assert.Equal("Spectral Sky Radiance", Module1.ToManaged((std.NarrowString*)((byte*)Module1.GetModuleDefinition() + 288)));
             Assert.IsType<NumericUpDown>(Find(form, "turbidity"));
             Assert.Empty(Field<Panel>(form, "Main_Panel").Controls.Find("skyType", true));
-            TParameter* sunZenith = Module1.ParameterAt((std.dd*)Module1.GetModuleDefinition(), 3);
+            TParameter* sunZenith = Module1.ParameterAt((std.ParameterVector*)Module1.GetModuleDefinition(), 3);
             Assert.True(Module1.IsParameterVisible(sunZenith));
             ((CheckBox)Find(form, "useSun")).Checked = false;
             Call(form, "UpdateParamsVisibility");
@@ -78,7 +78,7 @@ public unsafe class ModuleTests
             Assert.Equal(90.5, Module1.GetDoubleValue(Value("sunAzimuth")));
             Assert.Equal(10, Module1.GetIntValue(Value("gridStep")));
             Assert.True(Module1.GetBoolValue(Value("normalize")));
-            Assert.Equal("overcast morning", Module1.ToManaged((std.ad*)((byte*)Value("note") + 24)));
+            Assert.Equal("overcast morning", Module1.ToManaged((std.NarrowString*)((byte*)Value("note") + 24)));
             Assert.Equal(2, Module1.GetIntValue(Value("skyType")));
             Assert.Contains("sunAzimuth=90.5\r\n", (string)Call(form, "GetParameterValuesText"));
 

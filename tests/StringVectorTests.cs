@@ -4,9 +4,9 @@ using Xunit;
 // Narrow strings and vectors of strings, through the program's own helpers (Module1.7 underneath).
 public unsafe class StringVectorTests
 {
-    static std.ad* NewStr(string text)
+    static std.NarrowString* NewStr(string text)
     {
-        std.ad* s = (std.ad*)Module1.@new(28u);
+        std.NarrowString* s = (std.NarrowString*)Module1.@new(28u);
         fixed (byte* bytes = Encoding.ASCII.GetBytes(text + "\0"))
         {
             Module1.ConstructString(s, (sbyte*)bytes);
@@ -14,7 +14,7 @@ public unsafe class StringVectorTests
         return s;
     }
 
-    static void Assign(std.ad* s, string text)
+    static void Assign(std.NarrowString* s, string text)
     {
         fixed (byte* bytes = Encoding.ASCII.GetBytes(text + "\0"))
         {
@@ -22,9 +22,9 @@ public unsafe class StringVectorTests
         }
     }
 
-    static int Capacity(std.ad* s) => *(int*)((byte*)s + 20);
+    static int Capacity(std.NarrowString* s) => *(int*)((byte*)s + 20);
 
-    static string Read(std.ad* s)
+    static string Read(std.NarrowString* s)
     {
         sbyte* text = Capacity(s) >= 16 ? (sbyte*)*(int*)s : (sbyte*)s;
         int length = *(int*)((byte*)s + 16);
@@ -32,9 +32,9 @@ public unsafe class StringVectorTests
         return new string(text, 0, length, Encoding.ASCII);
     }
 
-    static void Free(params std.ad*[] strings)
+    static void Free(params std.NarrowString*[] strings)
     {
-        foreach (std.ad* s in strings)
+        foreach (std.NarrowString* s in strings)
         {
             Module1.DestroyString(s);
             Module1.delete(s);
@@ -44,13 +44,13 @@ public unsafe class StringVectorTests
     [Fact]
     public void AssignKeepsShortTextInlineAndLongTextOnTheHeap()
     {
-        std.ad* s = NewStr("short");
+        std.NarrowString* s = NewStr("short");
         Assert.Equal("short", Read(s));
         Assert.Equal(15, Capacity(s));
         Assign(s, "a text longer than fifteen chars");
         Assert.Equal("a text longer than fifteen chars", Read(s));
         Assert.True(Capacity(s) >= 31);
-        std.ad* copy = NewStr("");
+        std.NarrowString* copy = NewStr("");
         Module1.CopyAssignString(copy, s);
         Assert.Equal(Read(s), Read(copy));
         Module1.CopyAssignString(s, s);
@@ -58,7 +58,7 @@ public unsafe class StringVectorTests
         Assign(s, "tiny");
         Assert.Equal("tiny", Read(s));
         // Substring construction clips the count, and an offset past the end gives "".
-        std.ad* tail = (std.ad*)Module1.@new(28u);
+        std.NarrowString* tail = (std.NarrowString*)Module1.@new(28u);
         Module1.ConstructString(tail, copy, 27u, 100u, null);
         Assert.Equal("chars", Read(tail));
         Module1.DestroyString(tail);
@@ -70,11 +70,11 @@ public unsafe class StringVectorTests
     [Fact]
     public void CompareOrdersLikeStdString()
     {
-        std.ad* abc = NewStr("abc");
-        std.ad* abc2 = NewStr("abc");
-        std.ad* abd = NewStr("abd");
-        std.ad* ab = NewStr("ab");
-        std.ad* empty = NewStr("");
+        std.NarrowString* abc = NewStr("abc");
+        std.NarrowString* abc2 = NewStr("abc");
+        std.NarrowString* abd = NewStr("abd");
+        std.NarrowString* ab = NewStr("ab");
+        std.NarrowString* empty = NewStr("");
         Assert.Equal(0, Module1.CompareString(abc, abc2));
         Assert.True(Module1.stringEquals(abc, abc2));
         Assert.False(Module1.stringEquals(abc, abd));
@@ -95,11 +95,11 @@ public unsafe class StringVectorTests
     [Fact]
     public void AppendGrowsAcrossTheInlineLimitAndAllowsSelfAppend()
     {
-        std.ad* s = NewStr("0123456789");
+        std.NarrowString* s = NewStr("0123456789");
         Module1.AppendString(s, s);
         Assert.Equal("01234567890123456789", Read(s));
         Assert.True(Capacity(s) >= 20);
-        std.ad* more = NewStr("-tail");
+        std.NarrowString* more = NewStr("-tail");
         Module1.AppendString(s, more);
         Module1.AppendChar(s, (sbyte)'!');
         Assert.Equal("01234567890123456789-tail!", Read(s));
@@ -109,12 +109,12 @@ public unsafe class StringVectorTests
     }
 
     // A vector holding Item(0) .. Item(count - 1), pushed one by one.
-    static std.db* NewVector(int count)
+    static std.StringVector* NewVector(int count)
     {
-        std.db* v = Module1.ConstructStringVector((std.db*)Module1.@new(16u));
+        std.StringVector* v = Module1.ConstructStringVector((std.StringVector*)Module1.@new(16u));
         for (int i = 0; i < count; i++)
         {
-            std.ad* s = NewStr(Item(i));
+            std.NarrowString* s = NewStr(Item(i));
             Module1.PushBackString(v, s);
             Free(s);
         }
@@ -126,7 +126,7 @@ public unsafe class StringVectorTests
     [Fact]
     public void VectorGrowthKeepsTheStrings()
     {
-        std.db* v = NewVector(40);
+        std.StringVector* v = NewVector(40);
         Assert.Equal(40u, Module1.StringVectorSize(v));
         for (int i = 0; i < 40; i++)
         {
@@ -139,7 +139,7 @@ public unsafe class StringVectorTests
     [Fact]
     public void PushingAnElementOfTheFullVectorItselfCopiesIt()
     {
-        std.db* v = NewVector(7);
+        std.StringVector* v = NewVector(7);
         while (Module1.StringVectorSize(v) != Module1.StringVectorCapacity(v))
         {
             Module1.PushBackString(v, Module1.StringVectorAt(v, 1u));

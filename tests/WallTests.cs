@@ -9,7 +9,7 @@ public unsafe class WallTests
     static TLightMap2* MakeMap(Func<double, double, double> f)
     {
         TLightMap2* map = (TLightMap2*)Module1.@new(64u);
-        Module1.InitDfVector((std.df*)((byte*)map + 48));
+        Module1.InitColumnVector((std.ColumnVector*)((byte*)map + 48));
         Module1.SetLightMapSize(map, 360d, 90d, 5d, 5d);
         int columns = *(int*)((byte*)map + 40), rows = *(int*)((byte*)map + 44);
         for (int i = 0; i <= columns; i++)
@@ -66,7 +66,7 @@ public unsafe class WallTests
     [Fact]
     public void LockedValueUnderThreads()
     {
-        pi* value = (pi*)Module1.@new(16u);
+        LockedValue* value = (LockedValue*)Module1.@new(16u);
         Module1.InitLockedValue(value, 0d);
         var threads = new Thread[8];
         for (int t = 0; t < threads.Length; t++)

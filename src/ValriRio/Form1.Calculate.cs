@@ -39,8 +39,8 @@ namespace ValriRio
                 return "A calculation named \"" + name + "\" already exists.";
 
             TModuleDefinition* def = Module1.GetModuleDefinition();
-            string module = Module1.ToManaged((std.ad*)((byte*)def + 288));
-            string program = Module1.ToManaged((std.ad*)((byte*)def + 316));
+            string module = Module1.ToManaged((std.NarrowString*)((byte*)def + 288));
+            string program = Module1.ToManaged((std.NarrowString*)((byte*)def + 316));
             if (module.Length == 0 || program.Length == 0)
                 return "No calculation module is selected.";
 
@@ -51,7 +51,7 @@ namespace ValriRio
             input.Append("version=").Append(Module1.GetMajor(version)).Append('.').Append(Module1.GetMinor(version))
                  .Append('.').Append(Module1.GetBuild(version)).Append("\r\n");
             input.Append(GetParameterValuesText());
-            std.db* files = (std.db*)((byte*)def + 356);
+            std.StringVector* files = (std.StringVector*)((byte*)def + 356);
             for (uint i = 0; i < Module1.StringVectorSize(files); i++)
                 input.Append("datafile=").Append(Module1.ToManaged(Module1.StringVectorAt(files, i))).Append("\r\n");
 

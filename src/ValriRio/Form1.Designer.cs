@@ -861,7 +861,7 @@ namespace ValriRio
         /// Vráti priečinok aktuálneho výsledku; ak je prázdny,
         /// načíta základné informácie o výsledku.
         /// </summary>
-        private unsafe std.ad* GetCurrentResultFolder()
+        private unsafe std.NarrowString* GetCurrentResultFolder()
         {
             if(IsNativeStringEmpty(m_currentResultFolder))
             {
@@ -875,7 +875,7 @@ namespace ValriRio
         /// Vráti meno aktuálneho výpočtu; ak je prázdne,
         /// načíta základné informácie o výsledku.
         /// </summary>
-        private unsafe std.ad* GetCurrentResultCalcName()
+        private unsafe std.NarrowString* GetCurrentResultCalcName()
         {
             if(IsNativeStringEmpty(m_currentResultCalcName))
             {
@@ -946,12 +946,12 @@ namespace ValriRio
         /// <summary>
         /// Meno aktuálneho výpočtu.
         /// </summary>
-        private unsafe std.ad* m_currentResultCalcName;
+        private unsafe std.NarrowString* m_currentResultCalcName;
 
         /// <summary>
         /// Priečinok aktuálneho výsledku.
         /// </summary>
-        private unsafe std.ad* m_currentResultFolder;
+        private unsafe std.NarrowString* m_currentResultFolder;
 
         /// <summary>
         /// Správca zdrojov formulára.
@@ -978,7 +978,7 @@ namespace ValriRio
         /// <summary>
         /// Uvoľní natívny reťazec aj s jeho vyrovnávacou pamäťou.
         /// </summary>
-        private static unsafe void ReleaseNativeString(std.ad* text)
+        private static unsafe void ReleaseNativeString(std.NarrowString* text)
         {
             if (text == null)
             {
@@ -1000,7 +1000,7 @@ namespace ValriRio
         /// <summary>
         /// Zistí, či má natívny reťazec nulovú dĺžku.
         /// </summary>
-        private static unsafe bool IsNativeStringEmpty(std.ad* text)
+        private static unsafe bool IsNativeStringEmpty(std.NarrowString* text)
         {
             return *(int*)((byte*)text + NativeStringSizeOffset) == 0;
         }

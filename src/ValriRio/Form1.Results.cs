@@ -95,9 +95,9 @@ namespace ValriRio
             return pairs;
         }
 
-        private static unsafe void SetNativeText(std.ad* target, string text)
+        private static unsafe void SetNativeText(std.NarrowString* target, string text)
         {
-            std.ad* value = Module1.NewString(text);
+            std.NarrowString* value = Module1.NewString(text);
             Module1.AssignSubstring(target, value);
             Module1.FreeString(value);
         }
@@ -159,7 +159,7 @@ namespace ValriRio
                     continue;
                 TParameter* parameter = FindResultParameter(m_resultModuleDefinition, pair.Key);
                 lines.Add(parameter == null ? pair.Key + "=" + pair.Value
-                    : Module1.ToManaged((std.ad*)((byte*)parameter + 28)) + ": " + FormatResultValue(parameter, pair.Value));
+                    : Module1.ToManaged((std.NarrowString*)((byte*)parameter + 28)) + ": " + FormatResultValue(parameter, pair.Value));
             }
             TextBox_resultParameters.Text = string.Join(Environment.NewLine, lines);
         }
@@ -168,7 +168,7 @@ namespace ValriRio
         {
             if (definition == null)
                 return null;
-            std.ad* key = Module1.NewString(name);
+            std.NarrowString* key = Module1.NewString(name);
             TParameter* parameter = Module1.FindParameter(definition, key);
             Module1.FreeString(key);
             return parameter;
@@ -184,7 +184,7 @@ namespace ValriRio
                 case 0:
                     return value == "1" ? "Yes" : value == "0" ? "No" : value;
                 case 4:
-                    std.db* items = (std.db*)((byte*)parameter + 144 + 52);
+                    std.StringVector* items = (std.StringVector*)((byte*)parameter + 144 + 52);
                     if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int index)
                         && index >= 0 && index < Module1.StringVectorSize(items))
                         return Module1.ToManaged(Module1.StringVectorAt(items, (uint)index));

@@ -26,8 +26,8 @@ namespace ValriRio
             numericUpDownIsoLines.ValueChanged += (s, e) => updateResultPreview();
             checkBoxIsoLines.CheckedChanged += (s, e) => updateResultPreview();
             AppState = 1;
-            m_currentResultFolder = Module1.ConstructString((std.ad*)Module1.@new(28u));
-            m_currentResultCalcName = Module1.ConstructString((std.ad*)Module1.@new(28u));
+            m_currentResultFolder = Module1.ConstructString((std.NarrowString*)Module1.@new(28u));
+            m_currentResultCalcName = Module1.ConstructString((std.NarrowString*)Module1.@new(28u));
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace ValriRio
         private unsafe void Form1_Load(object sender, EventArgs e)
         {
             ComboBox_module.Items.Clear();
-            std.db* names = Module1.ConstructStringVector((std.db*)Module1.@new(16u));
+            std.StringVector* names = Module1.ConstructStringVector((std.StringVector*)Module1.@new(16u));
             Module1.GetModuleNames(Module1.GetModuleManager(), names);
             for (uint index = 0; index < Module1.StringVectorSize(names); index++)
             {
@@ -88,11 +88,11 @@ namespace ValriRio
         private unsafe void BuildParameterControls()
         {
             TModuleDefinition* definition = Module1.GetModuleDefinition();
-            std.de* groups = (std.de*)((byte*)definition + 32);
+            std.GroupVector* groups = (std.GroupVector*)((byte*)definition + 32);
             var groupNames = new System.Collections.Generic.List<string>();
             for (uint index = 0; index < Module1.GroupVectorSize(groups); index++)
             {
-                groupNames.Add(Module1.ToManaged((std.ad*)Module1.GroupAt(groups, index)));
+                groupNames.Add(Module1.ToManaged((std.NarrowString*)Module1.GroupAt(groups, index)));
             }
             Main_Panel.SuspendLayout();
             while (Main_Panel.Controls.Count > 0)
@@ -103,15 +103,15 @@ namespace ValriRio
             for (int group = 0; group <= groupNames.Count; group++)
             {
                 var box = new GroupBox { Left = 3, Top = top, Width = Main_Panel.Width - 28 };
-                box.Text = group < groupNames.Count ? Module1.ToManaged((std.ad*)((byte*)Module1.GroupAt(groups, (uint)group) + 28)) : "Other";
+                box.Text = group < groupNames.Count ? Module1.ToManaged((std.NarrowString*)((byte*)Module1.GroupAt(groups, (uint)group) + 28)) : "Other";
                 int row = 20;
-                for (uint index = 0; index < Module1.ParameterVectorSize((std.dd*)definition); index++)
+                for (uint index = 0; index < Module1.ParameterVectorSize((std.ParameterVector*)definition); index++)
                 {
-                    TParameter* parameter = Module1.ParameterAt((std.dd*)definition, index);
-                    int owner = groupNames.IndexOf(Module1.ToManaged((std.ad*)((byte*)parameter + 56)));
+                    TParameter* parameter = Module1.ParameterAt((std.ParameterVector*)definition, index);
+                    int owner = groupNames.IndexOf(Module1.ToManaged((std.NarrowString*)((byte*)parameter + 56)));
                     if (owner == group || (owner < 0 && group == groupNames.Count))
                     {
-                        var label = new Label { Text = Module1.ToManaged((std.ad*)((byte*)parameter + 28)), Left = 8, Top = row + 3, Width = 220 };
+                        var label = new Label { Text = Module1.ToManaged((std.NarrowString*)((byte*)parameter + 28)), Left = 8, Top = row + 3, Width = 220 };
                         Control control = CreateParameterControl(parameter);
                         control.Left = 232;
                         control.Top = row;
@@ -140,7 +140,7 @@ namespace ValriRio
         /// </summary>
         private unsafe Control CreateParameterControl(TParameter* parameter)
         {
-            TVariable* value = Module1.GetParameterValue(Module1.GetParameterList(), (std.ad*)parameter);
+            TVariable* value = Module1.GetParameterValue(Module1.GetParameterList(), (std.NarrowString*)parameter);
             if (value == null)
             {
                 value = (TVariable*)((byte*)parameter + 144);
@@ -171,7 +171,7 @@ namespace ValriRio
                     control = number;
                     break;
                 case 3:
-                    var text = new TextBox { Text = Module1.ToManaged((std.ad*)((byte*)value + 24)) };
+                    var text = new TextBox { Text = Module1.ToManaged((std.NarrowString*)((byte*)value + 24)) };
                     text.TextChanged += Module1.OnControlValueChanged;
                     control = text;
                     break;
@@ -179,14 +179,14 @@ namespace ValriRio
                     var list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
                     for (int item = 0; item < Module1.GetItemCount(value); item++)
                     {
-                        list.Items.Add(Module1.ToManaged(Module1.StringVectorAt((std.db*)((byte*)value + 52), (uint)item)));
+                        list.Items.Add(Module1.ToManaged(Module1.StringVectorAt((std.StringVector*)((byte*)value + 52), (uint)item)));
                     }
                     list.SelectedIndex = Math.Min(Module1.GetIntValue(value), list.Items.Count - 1);
                     list.SelectedIndexChanged += Module1.OnControlValueChanged;
                     control = list;
                     break;
             }
-            control.Name = Module1.ToManaged((std.ad*)parameter);
+            control.Name = Module1.ToManaged((std.NarrowString*)parameter);
             return control;
         }
 
@@ -196,16 +196,16 @@ namespace ValriRio
         private unsafe void UpdateParamsVisibility()
         {
             TModuleDefinition* definition = Module1.GetModuleDefinition();
-            for (uint index = 0; index < Module1.ParameterVectorSize((std.dd*)definition); index++)
+            for (uint index = 0; index < Module1.ParameterVectorSize((std.ParameterVector*)definition); index++)
             {
-                TParameter* parameter = Module1.ParameterAt((std.dd*)definition, index);
-                if (Module1.StringSize((std.ad*)((byte*)parameter + 84)) == 0)
+                TParameter* parameter = Module1.ParameterAt((std.ParameterVector*)definition, index);
+                if (Module1.StringSize((std.NarrowString*)((byte*)parameter + 84)) == 0)
                 {
                     continue;
                 }
-                bool visible = Module1.IsConditionMet(Module1.GetParameterList(), (std.ad*)((byte*)parameter + 84));
+                bool visible = Module1.IsConditionMet(Module1.GetParameterList(), (std.NarrowString*)((byte*)parameter + 84));
                 Module1.SetParameterVisible(parameter, visible);
-                foreach (Control control in Main_Panel.Controls.Find(Module1.ToManaged((std.ad*)parameter), true))
+                foreach (Control control in Main_Panel.Controls.Find(Module1.ToManaged((std.NarrowString*)parameter), true))
                 {
                     control.Visible = visible;
                     ((Control)control.Tag).Visible = visible;
@@ -220,11 +220,11 @@ namespace ValriRio
         {
             var text = new StringBuilder();
             TModuleDefinition* definition = Module1.GetModuleDefinition();
-            for (uint index = 0; index < Module1.ParameterVectorSize((std.dd*)definition); index++)
+            for (uint index = 0; index < Module1.ParameterVectorSize((std.ParameterVector*)definition); index++)
             {
-                TParameter* parameter = Module1.ParameterAt((std.dd*)definition, index);
-                TVariable* value = Module1.GetParameterValue(Module1.GetParameterList(), (std.ad*)parameter);
-                text.Append(Module1.ToManaged((std.ad*)parameter)).Append('=');
+                TParameter* parameter = Module1.ParameterAt((std.ParameterVector*)definition, index);
+                TVariable* value = Module1.GetParameterValue(Module1.GetParameterList(), (std.NarrowString*)parameter);
+                text.Append(Module1.ToManaged((std.NarrowString*)parameter)).Append('=');
                 text.Append(Module1.FormatVariable(value != null ? value : (TVariable*)((byte*)parameter + 144))).Append("\r\n");
             }
             return text.ToString();
@@ -313,7 +313,7 @@ namespace ValriRio
                 {
                     continue;
                 }
-                std.ad* name = Module1.NewString(equals < 0 ? "" : lines[line].Substring(0, equals).Trim());
+                std.NarrowString* name = Module1.NewString(equals < 0 ? "" : lines[line].Substring(0, equals).Trim());
                 TParameter* parameter = Module1.FindParameter(definition, name);
                 TVariable* value = Module1.InitVariable((TVariable*)Module1.@new(72u));
                 bool valid = parameter != null;
