@@ -1,5 +1,4 @@
 // Container helpers of the native side: strings, vectors, lists and trees, and their allocators.
-using System;
 using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1

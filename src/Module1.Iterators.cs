@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-
-using System.Xml.Serialization; 
 
 internal partial class Module1
 {

@@ -1,13 +1,5 @@
 #pragma warning disable 109
-using System.CodeDom.Compiler;
-using System.ComponentModel.Design;
-using System.ComponentModel.Design.Serialization;
-using System.Drawing.Printing;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Security;
-using System.Windows.Forms;
-using std;
 
 internal partial class Module1
 {

@@ -1,7 +1,7 @@
 using System.Text;
 using Xunit;
 
-// Narrow strings and vectors of strings, through the program's own helpers (Module1.7 underneath).
+// Narrow strings and vectors of strings, through the program's own helpers (Module1.Containers.cs underneath).
 public unsafe class StringVectorTests
 {
     static std.NarrowString* NewStr(string text)

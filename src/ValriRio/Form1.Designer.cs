@@ -231,7 +231,7 @@ namespace ValriRio
             this.ComboBox_module.Size = new System.Drawing.Size(378, 21);
             this.ComboBox_module.Sorted = true;
             this.ComboBox_module.TabIndex = 4;
-            this.ComboBox_module.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.ComboBox_module.SelectedIndexChanged += new System.EventHandler(this.ComboBox_module_SelectedIndexChanged);
             // 
             // Label_module
             // 
@@ -802,7 +802,7 @@ namespace ValriRio
         /// <summary>
         /// Pri zmene vybraného modulu obnoví prvky používateľského rozhrania.
         /// </summary>
-        private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void ComboBox_module_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             resetUIElements();
         }
