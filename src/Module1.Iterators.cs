@@ -20,7 +20,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool NotEqualPairVectorConstIterator(std.PairVectorConstIterator* self, std.PairVectorConstIterator* _Right)
     {
-        return (byte)((*(int*)self == *(int*)_Right) ? '\x0001' : '\0') == '\0';
+        return *(int*)self != *(int*)_Right;
     }
     internal static unsafe uint PointerAllocatorMaxSize(std.PointerAllocator* self)
     {
@@ -34,7 +34,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool EqualPointerVectorConstIterator(std.PointerVectorConstIterator* self, std.PointerVectorConstIterator* _Right)
     {
-        return (byte)((*(int*)self == *(int*)_Right) ? '\x0001' : '\0') != '\0';
+        return *(int*)self == *(int*)_Right;
     }
     internal static unsafe std.PairVectorIterator* ConstructPairVectorIterator(std.PairVectorIterator* self, std.IntUIntPair* _Parg, std._Container_base0* _Pvector)
     {
@@ -53,7 +53,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool EqualPairVectorConstIterator(std.PairVectorConstIterator* self, std.PairVectorConstIterator* _Right)
     {
-        return (byte)((*(int*)self == *(int*)_Right) ? '\x0001' : '\0') != '\0';
+        return *(int*)self == *(int*)_Right;
     }
     internal static unsafe void DestroyPointerVectorConstIterator(std.PointerVectorConstIterator* self, std.PointerVectorConstIterator* other)
     {
@@ -543,7 +543,7 @@ internal partial class Module1
         {
             entered = 0;
         }
-        return (byte)entered != 0;
+        return entered != 0;
     }
     internal static unsafe void LeaveSyncLock(SyncLockObject* self)
     {
@@ -722,7 +722,7 @@ internal partial class Module1
         {
             inside = 0;
         }
-        if ((byte)inside != 0)
+        if (inside != 0)
         {
             int index = ((int)((uint)_Val - *(int*)self) >> 4);
             if (last == (uint)(*(int*)((uint)self + 8)))
@@ -789,7 +789,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PointVectorEmpty(std.PointVector* self)
     {
-        return (byte)((*(int*)self == *(int*)((uint)self + 4)) ? '\x0001' : '\0') != '\0';
+        return *(int*)self == *(int*)((uint)self + 4);
     }
     internal static unsafe std.Point* PointVectorAt(std.PointVector* self, uint _Pos)
     {
@@ -850,7 +850,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool NotEqualDoubleVectorConstIterator(std.DoubleVectorConstIterator* self, std.DoubleVectorConstIterator* _Right)
     {
-        return (byte)((*(int*)self == *(int*)_Right) ? '\x0001' : '\0') == '\0';
+        return *(int*)self != *(int*)_Right;
     }
     internal static unsafe std.Point* DereferencePointVectorIterator(std.PointVectorIterator* self)
     {
@@ -927,7 +927,7 @@ internal partial class Module1
         {
             inside = 0;
         }
-        return (byte)inside != 0;
+        return inside != 0;
     }
     internal static unsafe void PointVectorOrphanRange(std.PointVector* self, std.Point* first, std.Point* last)
     {
@@ -964,7 +964,7 @@ internal partial class Module1
         {
             inside = 0;
         }
-        return (byte)inside != 0;
+        return inside != 0;
     }
     internal static unsafe void LoadDataVectorClear(std.LoadDataVector* self)
     {

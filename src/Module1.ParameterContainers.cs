@@ -15,7 +15,7 @@ internal partial class Module1
         else {
             inside = 1;
         }
-        return (byte)inside != 0;
+        return inside != 0;
     }
     internal static unsafe void
     OrphanGroupRange(std.GroupVector* self, TModuleDefinition.TGroup* first, TModuleDefinition.TGroup* last)
@@ -65,7 +65,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
     ParameterIteratorsEqual(std.ParameterVectorConstIterator* self, std.ParameterVectorConstIterator* _Right)
     {
-        return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
+        return *(int*)self == *(int*)_Right;
     }
     internal static unsafe std.GroupVectorIterator*
     ConstructGroupIterator(std.GroupVectorIterator* self, TModuleDefinition.TGroup* _Parg, std._Container_base0* _Pvector)
@@ -87,7 +87,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
     GroupIteratorsEqual(std.GroupVectorConstIterator* self, std.GroupVectorConstIterator* _Right)
     {
-        return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
+        return *(int*)self == *(int*)_Right;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
     IsMapValueFieldSet(std.ParameterMapPair* self)
@@ -99,7 +99,7 @@ internal partial class Module1
         else {
             isSet = 1;
         }
-        return (byte)isSet != 0;
+        return isSet != 0;
     }
     internal static unsafe std.TagListIterator*
     ConstructTagIterator(std.TagListIterator* self, std.TagListNode._Node* _Pnode, std.TagListValue* _Plist)
@@ -115,7 +115,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
     TagIteratorsEqual(std.TagListConstIterator* self, std.TagListConstIterator* _Right)
     {
-        return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
+        return *(int*)self == *(int*)_Right;
     }
     internal static unsafe std.TagListNode._Node**
     TagListPreviousNode(std.TagListNode._Node* _Pnode)
@@ -251,7 +251,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
     StringIteratorsDiffer(std.StringVectorConstIterator* self, std.StringVectorConstIterator* _Right)
     {
-        return (byte)((byte)((*(int*)self == *(int*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(int*)self != *(int*)_Right;
     }
     internal static unsafe TParameter*
     AllocateParameters(std.ParameterAllocator* self, uint _Count)
@@ -288,7 +288,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
     StringIteratorsEqual(std.StringVectorConstIterator* self, std.StringVectorConstIterator* _Right)
     {
-        return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
+        return *(int*)self == *(int*)_Right;
     }
     internal static unsafe void
     CheckStringIteratorsCompatible(std.StringVectorConstIterator* self, std.StringVectorConstIterator* other)
@@ -971,7 +971,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
     VariableTreeIteratorsDiffer(std.VariableTreeConstIterator* self, std.VariableTreeConstIterator* _Right)
     {
-        return (byte)((byte)((*(int*)self == *(int*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(int*)self != *(int*)_Right;
     }
     internal static unsafe void
     DestroyMjString(std.VariableTextString* self)
@@ -1034,7 +1034,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]internal static unsafe bool
     VariableTreeIteratorsEqual(std.VariableTreeConstIterator* self, std.VariableTreeConstIterator* _Right)
     {
-        return (byte)((*(int*)self == *(int*)_Right) ? 1 : 0) != 0;
+        return *(int*)self == *(int*)_Right;
     }
     internal static unsafe std.VariableTreeNode._Node*
     VariableTreeIteratorNode(std.VariableTreeUncheckedConstIterator* self)

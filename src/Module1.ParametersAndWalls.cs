@@ -87,7 +87,7 @@ internal unsafe partial class Module1 {
         } else {
             tx = 0;
         }
-        return (byte)tx != 0;
+        return tx != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -98,7 +98,7 @@ internal unsafe partial class Module1 {
         } else {
             tx = 1;
         }
-        return (byte)tx != 0;
+        return tx != 0;
     }
 
     internal static TVersion* InitVersion(TVersion* c) {
@@ -173,7 +173,7 @@ internal unsafe partial class Module1 {
         } else {
             tx = 0;
         }
-        return (byte)tx != 0;
+        return tx != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -205,12 +205,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* DeleteString(NarrowString* self, uint flags)
 	{
-		if (*(int*)((IntPtr)(void*)self + 20) >= 16)
+		if (*(int*)((byte*)self + 20) >= 16)
 		{
 			delete(*(void**)self);
 		}
-		*(int*)((IntPtr)(void*)self + 20) = 15;
-		*(int*)((IntPtr)(void*)self + 16) = 0;
+		*(int*)((byte*)self + 20) = 15;
+		*(int*)((byte*)self + 16) = 0;
 		*(sbyte*)self = 0;
 		if ((flags & 1) != 0)
 		{
@@ -258,8 +258,8 @@ internal partial class Module1
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 	}
 
 	internal static unsafe void DestroyMap(ParameterMap* self)
@@ -290,8 +290,8 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe NarrowString* ConstructString(NarrowString* self, NarrowString* _Right)
 	{
-		*(int*)((IntPtr)(void*)self + 20) = 15;
-		*(int*)((IntPtr)(void*)self + 16) = 0;
+		*(int*)((byte*)self + 20) = 15;
+		*(int*)((byte*)self + 16) = 0;
 		*(sbyte*)self = 0;
 		AssignSubstring(self, _Right, 0u, uint.MaxValue);
 		return self;
@@ -299,8 +299,8 @@ internal partial class Module1
 
 	internal static unsafe NarrowString* ConstructString(NarrowString* self)
 	{
-		*(int*)((IntPtr)(void*)self + 20) = 15;
-		*(int*)((IntPtr)(void*)self + 16) = 0;
+		*(int*)((byte*)self + 20) = 15;
+		*(int*)((byte*)self + 16) = 0;
 		*(sbyte*)self = 0;
 		return self;
 	}
@@ -311,8 +311,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe NarrowString* ConstructString(NarrowString* self, sbyte* _Ptr)
 	{
-		*(int*)((IntPtr)(void*)self + 20) = 15;
-		*(int*)((IntPtr)(void*)self + 16) = 0;
+		*(int*)((byte*)self + 20) = 15;
+		*(int*)((byte*)self + 16) = 0;
 		*(sbyte*)self = 0;
 		sbyte* cursor = _Ptr;
 		if (*_Ptr != 0)
@@ -334,8 +334,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe NarrowString* MoveConstructString(NarrowString* self, NarrowString* _Right)
 	{
-		*(int*)((IntPtr)(void*)self + 20) = 15;
-		*(int*)((IntPtr)(void*)self + 16) = 0;
+		*(int*)((byte*)self + 20) = 15;
+		*(int*)((byte*)self + 16) = 0;
 		*(sbyte*)self = 0;
 		MoveAssignString(self, _Right);
 		return self;
@@ -355,12 +355,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DestroyString(NarrowString* self)
 	{
-		if (*(int*)((IntPtr)(void*)self + 20) >= 16)
+		if (*(int*)((byte*)self + 20) >= 16)
 		{
 			delete(*(void**)self);
 		}
-		*(int*)((IntPtr)(void*)self + 20) = 15;
-		*(int*)((IntPtr)(void*)self + 16) = 0;
+		*(int*)((byte*)self + 20) = 15;
+		*(int*)((byte*)self + 16) = 0;
 		*(sbyte*)self = 0;
 	}
 
@@ -389,17 +389,17 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint StringSize(NarrowString* self)
 	{
-		return (uint)(*(int*)((IntPtr)(void*)self + 16));
+		return (uint)(*(int*)((byte*)self + 16));
 	}
 
 	internal static unsafe uint StringLength(NarrowString* self)
 	{
-		return (uint)(*(int*)((IntPtr)(void*)self + 16));
+		return (uint)(*(int*)((byte*)self + 16));
 	}
 
 	internal static unsafe bool StringIsEmpty(NarrowString* self)
 	{
-		return *(int*)((IntPtr)(void*)self + 16) == 0;
+		return *(int*)((byte*)self + 16) == 0;
 	}
 
 	/// <summary>
@@ -409,7 +409,7 @@ internal partial class Module1
 	internal static unsafe int CompareString(NarrowString* self, NarrowString* _Right)
 	{
 		sbyte* text;
-		if ((uint)(*(int*)((IntPtr)(void*)_Right + 20)) >= 16u)
+		if ((uint)(*(int*)((byte*)_Right + 20)) >= 16u)
 		{
 			text = (sbyte*)(*(int*)_Right);
 		}
@@ -417,7 +417,7 @@ internal partial class Module1
 		{
 			text = (sbyte*)_Right;
 		}
-		return CompareSubstring(self, 0u, (uint)(*(int*)((IntPtr)(void*)self + 16)), text, (uint)(*(int*)((IntPtr)(void*)_Right + 16)));
+		return CompareSubstring(self, 0u, (uint)(*(int*)((byte*)self + 16)), text, (uint)(*(int*)((byte*)_Right + 16)));
 	}
 
 	internal static unsafe int CompareString(NarrowString* self, sbyte* _Ptr)
@@ -432,7 +432,7 @@ internal partial class Module1
 			while (*cursor != 0);
 		}
 		int length = (int)(cursor - _Ptr);
-		return CompareSubstring(self, 0u, (uint)(*(int*)((IntPtr)(void*)self + 16)), _Ptr, (uint)length);
+		return CompareSubstring(self, 0u, (uint)(*(int*)((byte*)self + 16)), _Ptr, (uint)length);
 	}
 
 	/// <summary>
@@ -442,8 +442,8 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe WideString* CopyConstructWideString(WideString* self, WideString* _Right)
 	{
-		*(int*)((IntPtr)(void*)self + 20) = 7;
-		*(int*)((IntPtr)(void*)self + 16) = 0;
+		*(int*)((byte*)self + 20) = 7;
+		*(int*)((byte*)self + 16) = 0;
 		*(short*)self = 0;
 		AssignWideSubstring(self, _Right, 0u, uint.MaxValue);
 		return self;
@@ -451,18 +451,18 @@ internal partial class Module1
 
 	internal static unsafe void DestroyWideString(WideString* self)
 	{
-		if (*(int*)((IntPtr)(void*)self + 20) >= 8)
+		if (*(int*)((byte*)self + 20) >= 8)
 		{
 			delete(*(void**)self);
 		}
-		*(int*)((IntPtr)(void*)self + 20) = 7;
-		*(int*)((IntPtr)(void*)self + 16) = 0;
+		*(int*)((byte*)self + 20) = 7;
+		*(int*)((byte*)self + 16) = 0;
 		*(short*)self = 0;
 	}
 
 	internal static unsafe uint WideStringSize(WideString* self)
 	{
-		return (uint)(*(int*)((IntPtr)(void*)self + 16));
+		return (uint)(*(int*)((byte*)self + 16));
 	}
 
 	/// <summary>
@@ -471,8 +471,8 @@ internal partial class Module1
 	internal static unsafe StringVector* ConstructStringVector(StringVector* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 		return self;
 	}
 
@@ -483,7 +483,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void PushBackMovedString(StringVector* self, NarrowString* _Val)
 	{
-		uint oldEnd = (uint)(*(int*)((IntPtr)(void*)self + 4));
+		uint oldEnd = (uint)(*(int*)((byte*)self + 4));
 		// The test is half-open, [first, last), so a pointer equal to last counts as outside.
 		bool isInside = (uint)_Val < oldEnd && (uint)(*(int*)self) <= (uint)_Val;
 		if (isInside)
@@ -491,20 +491,20 @@ internal partial class Module1
 			int index = ((int)_Val - *(int*)self) / 28;
 			// The vector is full when last equals the end of storage; ReserveStringVector is asked for one more
 			// slot.
-			if ((int)oldEnd == *(int*)((IntPtr)(void*)self + 8))
+			if ((int)oldEnd == *(int*)((byte*)self + 8))
 			{
 				ReserveStringVector(self, 1u);
 			}
 			NarrowString* source = (NarrowString*)(index * 28 + *(int*)self);
-			NarrowString* slot = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* slot = (NarrowString*)(*(int*)((byte*)self + 4));
 			try
 			{
 				// The slot is set to the empty state before MoveAssignString, because that method
 				// reads the destination's capacity.
 				if (slot != null)
 				{
-					*(int*)((IntPtr)(void*)slot + 20) = 15;
-					*(int*)((IntPtr)(void*)slot + 16) = 0;
+					*(int*)((byte*)slot + 20) = 15;
+					*(int*)((byte*)slot + 16) = 0;
 					*(sbyte*)slot = 0;
 					MoveAssignString(slot, source);
 				}
@@ -516,21 +516,21 @@ internal partial class Module1
 				delete(slot, slot);
 				throw;
 			}
-			*(int*)((IntPtr)(void*)self + 4) += 28;
+			*(int*)((byte*)self + 4) += 28;
 		}
 		else
 		{
-			if ((int)oldEnd == *(int*)((IntPtr)(void*)self + 8))
+			if ((int)oldEnd == *(int*)((byte*)self + 8))
 			{
 				ReserveStringVector(self, 1u);
 			}
-			NarrowString* slot = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* slot = (NarrowString*)(*(int*)((byte*)self + 4));
 			try
 			{
 				if (slot != null)
 				{
-					*(int*)((IntPtr)(void*)slot + 20) = 15;
-					*(int*)((IntPtr)(void*)slot + 16) = 0;
+					*(int*)((byte*)slot + 20) = 15;
+					*(int*)((byte*)slot + 16) = 0;
 					*(sbyte*)slot = 0;
 					MoveAssignString(slot, _Val);
 				}
@@ -540,7 +540,7 @@ internal partial class Module1
 				delete(slot, slot);
 				throw;
 			}
-			*(int*)((IntPtr)(void*)self + 4) += 28;
+			*(int*)((byte*)self + 4) += 28;
 		}
 	}
 
@@ -554,7 +554,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint StringVectorSize(StringVector* self)
 	{
-		return (uint)((*(int*)((IntPtr)(void*)self + 4) - *(int*)self) / 28);
+		return (uint)((*(int*)((byte*)self + 4) - *(int*)self) / 28);
 	}
 
 	/// <summary>
@@ -571,23 +571,23 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void PushBackString(StringVector* self, NarrowString* _Val)
 	{
-		uint oldEnd = (uint)(*(int*)((IntPtr)(void*)self + 4));
+		uint oldEnd = (uint)(*(int*)((byte*)self + 4));
 		bool isInside = (uint)_Val < oldEnd && (uint)(*(int*)self) <= (uint)_Val;
 		if (isInside)
 		{
 			int index = ((int)_Val - *(int*)self) / 28;
-			if ((int)oldEnd == *(int*)((IntPtr)(void*)self + 8))
+			if ((int)oldEnd == *(int*)((byte*)self + 8))
 			{
 				ReserveStringVector(self, 1u);
 			}
 			NarrowString* source = (NarrowString*)(index * 28 + *(int*)self);
-			NarrowString* slot = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* slot = (NarrowString*)(*(int*)((byte*)self + 4));
 			try
 			{
 				if (slot != null)
 				{
-					*(int*)((IntPtr)(void*)slot + 20) = 15;
-					*(int*)((IntPtr)(void*)slot + 16) = 0;
+					*(int*)((byte*)slot + 20) = 15;
+					*(int*)((byte*)slot + 16) = 0;
 					*(sbyte*)slot = 0;
 					AssignSubstring(slot, source, 0u, uint.MaxValue);
 				}
@@ -597,21 +597,21 @@ internal partial class Module1
 				delete(slot, slot);
 				throw;
 			}
-			*(int*)((IntPtr)(void*)self + 4) += 28;
+			*(int*)((byte*)self + 4) += 28;
 		}
 		else
 		{
-			if ((int)oldEnd == *(int*)((IntPtr)(void*)self + 8))
+			if ((int)oldEnd == *(int*)((byte*)self + 8))
 			{
 				ReserveStringVector(self, 1u);
 			}
-			NarrowString* slot = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* slot = (NarrowString*)(*(int*)((byte*)self + 4));
 			try
 			{
 				if (slot != null)
 				{
-					*(int*)((IntPtr)(void*)slot + 20) = 15;
-					*(int*)((IntPtr)(void*)slot + 16) = 0;
+					*(int*)((byte*)slot + 20) = 15;
+					*(int*)((byte*)slot + 16) = 0;
 					*(sbyte*)slot = 0;
 					AssignSubstring(slot, _Val, 0u, uint.MaxValue);
 				}
@@ -621,7 +621,7 @@ internal partial class Module1
 				delete(slot, slot);
 				throw;
 			}
-			*(int*)((IntPtr)(void*)self + 4) += 28;
+			*(int*)((byte*)self + 4) += 28;
 		}
 	}
 
@@ -644,12 +644,12 @@ internal partial class Module1
 		if (*(void**)self != null)
 		{
 			ContainerOrphanAll((_Container_base0*)self);
-			DestroyNestedRange(self, (DoubleVector*)(*(int*)self), (DoubleVector*)(*(int*)((IntPtr)(void*)self + 4)));
+			DestroyNestedRange(self, (DoubleVector*)(*(int*)self), (DoubleVector*)(*(int*)((byte*)self + 4)));
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 	}
 
 	/// <summary>
@@ -663,8 +663,8 @@ internal partial class Module1
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 	}
 
 	/// <summary>
@@ -679,12 +679,12 @@ internal partial class Module1
 
 	internal static unsafe uint ListSize(StringList* self)
 	{
-		return (uint)(*(int*)((IntPtr)(void*)self + 4));
+		return (uint)(*(int*)((byte*)self + 4));
 	}
 
 	internal static unsafe bool ListIsEmpty(StringList* self)
 	{
-		return *(int*)((IntPtr)(void*)self + 4) == 0;
+		return *(int*)((byte*)self + 4) == 0;
 	}
 
 	/// <summary>
@@ -705,8 +705,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe NarrowString* ConstructString(NarrowString* self, NarrowString* _Right, uint _Roff, uint _Count, CharAllocator* _Al)
 	{
-		*(int*)((IntPtr)(void*)self + 20) = 15;
-		*(int*)((IntPtr)(void*)self + 16) = 0;
+		*(int*)((byte*)self + 20) = 15;
+		*(int*)((byte*)self + 16) = 0;
 		*(sbyte*)self = 0;
 		AssignSubstring(self, _Right, _Roff, _Count);
 		return self;
@@ -721,28 +721,28 @@ internal partial class Module1
 	{
 		if (self != _Right)
 		{
-			if (*(int*)((IntPtr)(void*)self + 20) >= 16)
+			if (*(int*)((byte*)self + 20) >= 16)
 			{
 				delete(*(void**)self);
 			}
-			*(int*)((IntPtr)(void*)self + 20) = 15;
-			*(int*)((IntPtr)(void*)self + 16) = 0;
+			*(int*)((byte*)self + 20) = 15;
+			*(int*)((byte*)self + 16) = 0;
 			*(sbyte*)self = 0;
 			// Short text is copied with length + 1 bytes so the terminator comes along ("hi" takes
 			// 3 bytes); heap text is taken by moving the pointer and clearing _Right's copy of it.
-			if (*(int*)((IntPtr)(void*)_Right + 20) < 16)
+			if (*(int*)((byte*)_Right + 20) < 16)
 			{
-				memmove(self, _Right, (uint)(*(int*)((IntPtr)(void*)_Right + 16) + 1));
+				memmove(self, _Right, (uint)(*(int*)((byte*)_Right + 16) + 1));
 			}
 			else
 			{
 				*(int*)self = *(int*)_Right;
 				*(int*)_Right = 0;
 			}
-			*(int*)((IntPtr)(void*)self + 16) = *(int*)((IntPtr)(void*)_Right + 16);
-			*(int*)((IntPtr)(void*)self + 20) = *(int*)((IntPtr)(void*)_Right + 20);
-			*(int*)((IntPtr)(void*)_Right + 20) = 15;
-			*(int*)((IntPtr)(void*)_Right + 16) = 0;
+			*(int*)((byte*)self + 16) = *(int*)((byte*)_Right + 16);
+			*(int*)((byte*)self + 20) = *(int*)((byte*)_Right + 20);
+			*(int*)((byte*)_Right + 20) = 15;
+			*(int*)((byte*)_Right + 16) = 0;
 			*(sbyte*)_Right = 0;
 		}
 		return self;
@@ -826,7 +826,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe bool StringVectorContains(StringVector* self, NarrowString* _Ptr)
 	{
-		if ((uint)_Ptr < (uint)(*(int*)((IntPtr)(void*)self + 4)) && (uint)(*(int*)self) <= (uint)_Ptr)
+		if ((uint)_Ptr < (uint)(*(int*)((byte*)self + 4)) && (uint)(*(int*)self) <= (uint)_Ptr)
 		{
 			return true;
 		}
@@ -843,28 +843,28 @@ internal partial class Module1
 		{
 			ContainerOrphanAll((_Container_base0*)self);
 			NarrowString* first = (NarrowString*)(*(int*)self);
-			NarrowString* last = (NarrowString*)(*(int*)((IntPtr)(void*)self + 4));
+			NarrowString* last = (NarrowString*)(*(int*)((byte*)self + 4));
 			if (first != last)
 			{
 				NarrowString* current = first;
 				do
 				{
-					if (*(int*)((IntPtr)(void*)current + 20) >= 16)
+					if (*(int*)((byte*)current + 20) >= 16)
 					{
 						delete(*(void**)current);
 					}
-					*(int*)((IntPtr)(void*)current + 20) = 15;
-					*(int*)((IntPtr)(void*)current + 16) = 0;
+					*(int*)((byte*)current + 20) = 15;
+					*(int*)((byte*)current + 16) = 0;
 					*(sbyte*)current = 0;
-					current = (NarrowString*)((IntPtr)(void*)current + 28);
+					current = (NarrowString*)((byte*)current + 28);
 				}
 				while (current != last);
 			}
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 	}
 
 	/// <summary>
@@ -877,8 +877,8 @@ internal partial class Module1
 	internal static unsafe StringVectorValue* ConstructStringVectorValue(StringVectorValue* self, StringAllocator* _Al)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 		return self;
 	}
 
@@ -902,7 +902,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void FreeTreeHead(ParameterTreeValue* self)
 	{
-		delete(*(void**)((IntPtr)(void*)self + 4));
+		delete(*(void**)((byte*)self + 4));
 	}
 
 	/// <summary>
@@ -915,22 +915,22 @@ internal partial class Module1
 		{
 			ContainerOrphanAll((_Container_base0*)self);
 			TParameter* first = (TParameter*)(*(int*)self);
-			TParameter* last = (TParameter*)(*(int*)((IntPtr)(void*)self + 4));
+			TParameter* last = (TParameter*)(*(int*)((byte*)self + 4));
 			if (first != last)
 			{
 				TParameter* current = first;
 				do
 				{
 					DestroyParameter(current);
-					current = (TParameter*)((IntPtr)(void*)current + 240);
+					current = (TParameter*)((byte*)current + 240);
 				}
 				while (current != last);
 			}
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 	}
 
 	internal static unsafe void DestroyParameterVectorValue(ParameterVectorValue* self)
@@ -946,22 +946,22 @@ internal partial class Module1
 		{
 			ContainerOrphanAll((_Container_base0*)self);
 			TModuleDefinition.TGroup* first = (TModuleDefinition.TGroup*)(*(int*)self);
-			TModuleDefinition.TGroup* last = (TModuleDefinition.TGroup*)(*(int*)((IntPtr)(void*)self + 4));
+			TModuleDefinition.TGroup* last = (TModuleDefinition.TGroup*)(*(int*)((byte*)self + 4));
 			if (first != last)
 			{
 				TModuleDefinition.TGroup* current = first;
 				do
 				{
 					DestroyGroup(current);
-					current = (TModuleDefinition.TGroup*)((IntPtr)(void*)current + 56);
+					current = (TModuleDefinition.TGroup*)((byte*)current + 56);
 				}
 				while (current != last);
 			}
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 	}
 
 	internal static unsafe void DestroyGroupVectorValue(GroupVectorValue* self)
@@ -973,12 +973,12 @@ internal partial class Module1
 		if (*(void**)self != null)
 		{
 			ContainerOrphanAll((_Container_base0*)self);
-			DestroyNestedRange(self, (DoubleVector*)(*(int*)self), (DoubleVector*)(*(int*)((IntPtr)(void*)self + 4)));
+			DestroyNestedRange(self, (DoubleVector*)(*(int*)self), (DoubleVector*)(*(int*)((byte*)self + 4)));
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 	}
 
 	internal static unsafe void DestroyNestedVectorValue(ColumnVectorValue* self)
@@ -993,8 +993,8 @@ internal partial class Module1
 			delete(*(void**)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
 	}
 
 	internal static unsafe void DestroyPlainVectorValue(PointVectorValue* self)
@@ -1054,9 +1054,9 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SetWideStringEnd(WideString* self, uint _Newsize)
 	{
-		*(int*)((IntPtr)(void*)self + 16) = (int)_Newsize;
+		*(int*)((byte*)self + 16) = (int)_Newsize;
 		char* buffer;
-		if (*(int*)((IntPtr)(void*)self + 20) >= 8)
+		if (*(int*)((byte*)self + 20) >= 8)
 		{
 			buffer = (char*)(*(int*)self);
 		}
@@ -1077,7 +1077,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint StringVectorCapacity(StringVector* self)
 	{
-		return (uint)((*(int*)((IntPtr)(void*)self + 8) - *(int*)self) / 28);
+		return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 28);
 	}
 
 	/// <summary>
@@ -1099,14 +1099,14 @@ internal partial class Module1
 		{
 			do
 			{
-				if (*(int*)((IntPtr)(void*)current + 20) >= 16)
+				if (*(int*)((byte*)current + 20) >= 16)
 				{
 					delete(*(void**)current);
 				}
-				*(int*)((IntPtr)(void*)current + 20) = 15;
-				*(int*)((IntPtr)(void*)current + 20 - 4) = 0;
+				*(int*)((byte*)current + 20) = 15;
+				*(int*)((byte*)current + 20 - 4) = 0;
 				*(sbyte*)current = 0;
-				current = (NarrowString*)((IntPtr)(void*)current + 28);
+				current = (NarrowString*)((byte*)current + 28);
 			}
 			while (current != _Last);
 		}
@@ -1118,7 +1118,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint StringVectorGrowTo(StringVector* self, uint _Count)
 	{
-		uint capacity = (uint)((*(int*)((IntPtr)(void*)self + 8) - *(int*)self) / 28);
+		uint capacity = (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 28);
 		uint half = capacity / 2;
 		uint grown;
 		// If adding half would pass the limit, grown becomes 0, so the requested _Count is
@@ -1149,7 +1149,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe ParameterTreeIterator* TreeEnd(ParameterTree* self, ParameterTreeIterator* result)
 	{
-		*(int*)result = *(int*)((IntPtr)(void*)self + 4);
+		*(int*)result = *(int*)((byte*)self + 4);
 		return result;
 	}
 
@@ -1169,7 +1169,7 @@ internal partial class Module1
 			do
 			{
 				DestroyParameter(current);
-				current = (TParameter*)((IntPtr)(void*)current + 240);
+				current = (TParameter*)((byte*)current + 240);
 			}
 			while (current != _Last);
 		}
@@ -1188,7 +1188,7 @@ internal partial class Module1
 			do
 			{
 				DestroyGroup(current);
-				current = (TModuleDefinition.TGroup*)((IntPtr)(void*)current + 56);
+				current = (TModuleDefinition.TGroup*)((byte*)current + 56);
 			}
 			while (current != _Last);
 		}
@@ -1216,9 +1216,9 @@ internal partial class Module1
 					delete(*(void**)current);
 				}
 				*(int*)current = 0;
-				*(int*)((IntPtr)(void*)current + 8 - 4) = 0;
-				*(int*)((IntPtr)(void*)current + 8) = 0;
-				current = (DoubleVector*)((IntPtr)(void*)current + 16);
+				*(int*)((byte*)current + 8 - 4) = 0;
+				*(int*)((byte*)current + 8) = 0;
+				current = (DoubleVector*)((byte*)current + 16);
 			}
 			while (current != _Last);
 		}
@@ -1246,12 +1246,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe StringListNode._Node** ListPreviousNode(StringListNode._Node* _Pnode)
 	{
-		return (StringListNode._Node**)((IntPtr)(void*)_Pnode + 4);
+		return (StringListNode._Node**)((byte*)_Pnode + 4);
 	}
 
 	internal static unsafe NarrowString* ListNodeValue(StringListNode._Node* _Pnode)
 	{
-		return (NarrowString*)((IntPtr)(void*)_Pnode + 8);
+		return (NarrowString*)((byte*)_Pnode + 8);
 	}
 
 	internal static unsafe void DeallocateListNode(StringListNodeAllocator* self, StringListNode._Node* _Ptr, uint count)
@@ -1284,7 +1284,7 @@ internal partial class Module1
 		if (_Ptr != null)
 		{
 			sbyte* start;
-			if ((uint)(*(int*)((IntPtr)(void*)self + 20)) >= 16u)
+			if ((uint)(*(int*)((byte*)self + 20)) >= 16u)
 			{
 				start = (sbyte*)(*(int*)self);
 			}
@@ -1295,7 +1295,7 @@ internal partial class Module1
 			if (!(_Ptr < start))
 			{
 				sbyte* text;
-				if ((uint)(*(int*)((IntPtr)(void*)self + 20)) >= 16u)
+				if ((uint)(*(int*)((byte*)self + 20)) >= 16u)
 				{
 					text = (sbyte*)(*(int*)self);
 				}
@@ -1303,7 +1303,7 @@ internal partial class Module1
 				{
 					text = (sbyte*)self;
 				}
-				if (text + *(int*)((IntPtr)(void*)self + 16) > _Ptr)
+				if (text + *(int*)((byte*)self + 16) > _Ptr)
 				{
 					return true;
 				}
@@ -1336,7 +1336,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe ParameterTreeNode._Node** TreeLeftmost(ParameterTree* self)
 	{
-		return (ParameterTreeNode._Node**)(*(int*)((IntPtr)(void*)self + 4));
+		return (ParameterTreeNode._Node**)(*(int*)((byte*)self + 4));
 	}
 
 	internal static unsafe StringListUncheckedConstIterator* ConstructListNodeIterator(StringListUncheckedConstIterator* result, StringListNode._Node* _Pnode, StringListValue* _Plist)
@@ -1378,12 +1378,12 @@ internal partial class Module1
 
 	internal static unsafe ParameterTreeNode._Node** TreeRightmost(ParameterTree* self)
 	{
-		return (ParameterTreeNode._Node**)(*(int*)((IntPtr)(void*)self + 4) + 8);
+		return (ParameterTreeNode._Node**)(*(int*)((byte*)self + 4) + 8);
 	}
 
 	internal static unsafe ParameterTreeNode._Node** TreeRoot(ParameterTree* self)
 	{
-		return (ParameterTreeNode._Node**)(*(int*)((IntPtr)(void*)self + 4) + 4);
+		return (ParameterTreeNode._Node**)(*(int*)((byte*)self + 4) + 4);
 	}
 
 	/// <summary>
@@ -1392,12 +1392,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe sbyte* TreeNodeColor(ParameterTreeNode._Node* _Pnode)
 	{
-		return (sbyte*)((IntPtr)(void*)_Pnode + 288);
+		return (sbyte*)((byte*)_Pnode + 288);
 	}
 
 	internal static unsafe sbyte* TreeNodeIsNil(ParameterTreeNode._Node* _Pnode)
 	{
-		return (sbyte*)((IntPtr)(void*)_Pnode + 289);
+		return (sbyte*)((byte*)_Pnode + 289);
 	}
 
 	internal static unsafe ParameterTreeNode._Node** TreeNodeLeft(ParameterTreeNode._Node* _Pnode)
@@ -1407,17 +1407,17 @@ internal partial class Module1
 
 	internal static unsafe ParameterTreeNode._Node** TreeNodeParent(ParameterTreeNode._Node* _Pnode)
 	{
-		return (ParameterTreeNode._Node**)((IntPtr)(void*)_Pnode + 4);
+		return (ParameterTreeNode._Node**)((byte*)_Pnode + 4);
 	}
 
 	internal static unsafe ParameterTreeNode._Node** TreeNodeRight(ParameterTreeNode._Node* _Pnode)
 	{
-		return (ParameterTreeNode._Node**)((IntPtr)(void*)_Pnode + 8);
+		return (ParameterTreeNode._Node**)((byte*)_Pnode + 8);
 	}
 
 	internal static unsafe ParameterTreePair* TreeNodeValue(ParameterTreeNode._Node* _Pnode)
 	{
-		return (ParameterTreePair*)((IntPtr)(void*)_Pnode + 16);
+		return (ParameterTreePair*)((byte*)_Pnode + 16);
 	}
 
 	internal static unsafe ParameterTreeConstIterator* ConstructTreeConstIterator(ParameterTreeConstIterator* result, ParameterTreeNode._Node* _Pnode, ParameterTreeValue* _Plist)

@@ -929,7 +929,7 @@ internal partial class Module1
             inside = 0;
         }
         TParameter* place;
-        if ((byte)inside != 0)
+        if (inside != 0)
         {
             int index = ((int)_Val - *(int*)self) / 240;
             if ((int)last == *(int*)((byte*)self + 8))
@@ -1017,7 +1017,7 @@ internal partial class Module1
             inside = 0;
         }
         TModuleDefinition.TGroup* place;
-        if ((byte)inside != 0)
+        if (inside != 0)
         {
             int index = ((int)_Val - *(int*)self) / 56;
             if ((int)last == *(int*)((byte*)self + 8))
@@ -1119,7 +1119,7 @@ internal partial class Module1
             inside = 0;
         }
         TModuleDefinition.TGroup* place;
-        if ((byte)inside != 0)
+        if (inside != 0)
         {
             int index = ((int)_Val - *(int*)self) / 56;
             if ((int)last == *(int*)((byte*)self + 8))
@@ -1239,7 +1239,7 @@ internal partial class Module1
         {
             open = 1;
         }
-        return (byte)open != 0;
+        return open != 0;
     }
 
     internal static unsafe XmlTag* TagIteratorValue(std.TagListIterator* self)
@@ -1303,7 +1303,7 @@ internal partial class Module1
         {
             inside = 0;
         }
-        return (byte)inside != 0;
+        return inside != 0;
     }
 
     internal static unsafe std.ParameterVectorValue* InitVector(std.ParameterVectorValue* self, std.ParameterAllocator* _Al)
