@@ -55,7 +55,7 @@ internal partial class Module1
     {
         return *(int*)self == *(int*)_Right;
     }
-    internal static unsafe void DestroyPointerVectorConstIterator(std.PointerVectorConstIterator* self, std.PointerVectorConstIterator* other)
+    internal static unsafe void CheckPointerVectorIteratorsCompatible(std.PointerVectorConstIterator* self, std.PointerVectorConstIterator* other)
     {
     }
     internal static unsafe std.PairVectorConstIterator* ConstructPairVectorConstIterator(std.PairVectorConstIterator* self, std.IntUIntPair* _Parg, std._Container_base0* _Pvector)
@@ -63,7 +63,7 @@ internal partial class Module1
         *(int*)self = (int)_Parg;
         return self;
     }
-    internal static unsafe void DestroyPairVectorConstIterator(std.PairVectorConstIterator* self, std.PairVectorConstIterator* other)
+    internal static unsafe void CheckPairVectorIteratorsCompatible(std.PairVectorConstIterator* self, std.PairVectorConstIterator* other)
     {
     }
     internal static unsafe std.IntUIntPair* InitPair(std.IntUIntPair* self, int* _Val1, uint* _Val2)

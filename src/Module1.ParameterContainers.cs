@@ -938,7 +938,7 @@ internal partial class Module1
         TidyVariableTree((std.VariableTree*)self);
     }
     internal static unsafe void
-    DestroyKeyString(std.ParameterNameString* self)
+    DestroyParameterNameString(std.ParameterNameString* self)
     {
         DestroyStringBase((std.VariableTreeString*)self);
     }
@@ -974,12 +974,12 @@ internal partial class Module1
         return *(int*)self != *(int*)_Right;
     }
     internal static unsafe void
-    DestroyMjString(std.VariableTextString* self)
+    DestroyVariableTextString(std.VariableTextString* self)
     {
         DestroyStringBase((std.VariableTreeString*)self);
     }
     internal static unsafe void
-    DestroyMkString(std.VariableKeyString* self)
+    DestroyVariableKeyString(std.VariableKeyString* self)
     {
         DestroyStringBase((std.VariableTreeString*)self);
     }
